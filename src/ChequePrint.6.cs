@@ -1,0 +1,308 @@
+using System;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+
+namespace ChequePrintingSoftware
+{
+    public partial class ChequePrint : Form
+    {
+        private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            int i = 0;
+            int j = 0;
+            int s = 0;
+
+            StringFormat drawFormat = new StringFormat();
+            drawFormat.Alignment = StringAlignment.Near;
+            drawFormat.LineAlignment = StringAlignment.Center;
+            drawFormat.Trimming = StringTrimming.EllipsisCharacter;
+            Pen blackPen = new Pen(Color.Black, 2.5f);
+            g = e.Graphics;
+            SolidBrush blueBrush = new SolidBrush(Color.Black);
+            Font font = new Font("Lucida Fax", 9);
+
+            Font fntDate = new Font(ddlDateFont.Text, Convert.ToInt32(txtDateSize.Text), cbDate.Checked ? FontStyle.Bold : FontStyle.Regular);
+            Font fntParty = new Font(ddlPartyFont.Text, Convert.ToInt32(txtPartySize.Text), cbParty.Checked ? FontStyle.Bold : FontStyle.Regular);
+            Font fntPayee = new Font(ddlPayFont.Text, Convert.ToInt32(txtPaySize.Text), cbPay.Checked ? FontStyle.Bold : FontStyle.Regular);
+            Font fntAmo = new Font(ddlAmoFont.Text, Convert.ToInt32(txtAmoSize.Text), cbAmo.Checked ? FontStyle.Bold : FontStyle.Regular);
+            Font fntWord = new Font(ddlWordFont.Text, Convert.ToInt32(txtWordSize.Text), cbWord.Checked ? FontStyle.Bold : FontStyle.Regular);
+            Font fntPrintRemark = new Font(ddlPremarkFont.Text, Convert.ToInt32(txtPremarkSize.Text), cbPremark.Checked ? FontStyle.Bold : FontStyle.Regular);
+
+            StringFormat rightAlign = new StringFormat();
+            rightAlign.Alignment = StringAlignment.Far;
+
+            StringFormat centerAlign = new StringFormat();
+            centerAlign.Alignment = StringAlignment.Center;
+
+            StringFormat horzAlign = new StringFormat();
+            horzAlign.Alignment = StringAlignment.Near;
+
+            // Positions are entered in millimetres and scaled by 3.78 to get drawing units.
+            // Example: a top of 20 gives 75.6, drawn at 76 after Math.Ceiling.
+            a = Convert.ToDouble(txtPayTop.Text) * 3.78;
+            b = Convert.ToDouble(txtPayLeft.Text) * 3.78;
+            c = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
+            d = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
+
+            f = Convert.ToDouble(txtDateTop.Text) * 3.78;
+            h = Convert.ToDouble(txtDateLeft.Text) * 3.78;
+
+            k = Convert.ToDouble(txtPartyTop.Text) * 3.78;
+            l = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
+
+            m = Convert.ToDouble(txtAmoTop.Text) * 3.78;
+            n = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
+
+            o = Convert.ToDouble(txtWordTop.Text) * 3.78;
+            q = Convert.ToDouble(txtWordLeft.Text) * 3.78;
+
+            lblAmountInWord.Text = "";
+            string sampleText = "";
+            // Splits the amount in words on spaces and puts a line break before the tenth word
+            // (index 9), so long amounts wrap onto a second line. With nine words or fewer, the
+            // text stays on one line but gains a leading space.
+            string[] array = lblOrgWrd.Text.Split(' ');
+            for (int cc = 0; cc < array.Length; ++cc)
+            {
+                if (cc != 9)
+                {
+                    sampleText = sampleText + " " + array[cc];
+                }
+                if (cc == 9)
+                {
+                    sampleText = sampleText + "\r\n\n " + array[cc];
+                }
+            }
+            lblAmountInWord.Text = "";
+            lblAmountInWord.Text = sampleText;
+            sampleText = "";
+            array = null;
+            ///////////////////////Print Remark //////////////////////////////////////////////////////////////////////////////////////////
+            if (!chkprintback.Checked)
+            {
+                if(txtChqPrintRemark.Text.Trim() != "")
+                {
+                    string str = txtChqPrintRemark.Text;
+                    string str2 = "";
+                    // Breaks the remark every 25 characters and adds a space after each character,
+                    // so a 30-character remark ends up on two lines of spaced-out letters.
+                    int num2 = 25;
+                    if (str.Length > 0)
+                    {
+                        int num3 = str.Length - 1;
+                        for (int ccc = 0; ccc <= num3; ccc++)
+                        {
+                            if (ccc == num2)
+                            {
+                                num2 += 25;
+                                str2 = str2 + "\n" + str[ccc].ToString() + " ";
+                            }
+                            else
+                            {
+                                str2 = str2 + str[ccc].ToString() + " ";
+                            }
+                        }
+                    }
+                    lblPrintRemark.Text = str2;
+                }
+                else
+                {
+                 lblPrintRemark.Text  = "";
+                }
+              
+            }
+            else
+            {
+                lblPrintRemark.Text = "";
+            }
+            // Each field is drawn only when its checkbox is ticked, at its own font and its
+            // converted millimetre position.
+            if (chkpayee.Checked)
+                g.DrawString(lblPayee.Text, fntPayee, blueBrush, Convert.ToInt32(Math.Ceiling(b)), Convert.ToInt32(Math.Ceiling(a)));
+
+            if (chkdate.Checked)
+            {
+                // DateTime.ToString never returns an empty string, so this check always passes.
+                if (dtDate.Value.ToString() != "")
+                    g.DrawString(lblDate.Text, fntDate, blueBrush, Convert.ToInt32(Math.Ceiling(h)), Convert.ToInt32(Math.Ceiling(f)));
+            }
+            if (chkprintremark.Checked)
+                g.DrawString(lblPrintRemark.Text, fntPrintRemark, blueBrush, Convert.ToInt32(Math.Ceiling(d)), Convert.ToInt32(Math.Ceiling(c)));
+
+            if (chkparty.Checked)
+                g.DrawString(lblPartyName.Text, fntParty, blueBrush, Convert.ToInt32(Math.Ceiling(l)), Convert.ToInt32(Math.Ceiling(k)));
+
+            if (chkamount.Checked)
+            {
+                // The amount label is drawn only when a bare amount has been typed, even if a
+                // prefix or suffix is set.
+                if(txtAmount.Text!="")
+                {
+                    g.DrawString(lblAmount.Text, fntAmo, blueBrush, Convert.ToInt32(Math.Ceiling(n)), Convert.ToInt32(Math.Ceiling(m)));
+                }
+              
+            }
+
+            if (chkamountinword.Checked)
+                g.DrawString(lblAmountInWord.Text, fntWord, blueBrush, Convert.ToInt32(Math.Ceiling(q)), Convert.ToInt32(Math.Ceiling(o)));
+
+
+
+        }
+
+        /// <summary>
+        /// Back-side page: only the remark is printed, wrapped every 60 characters instead of 25.
+        /// </summary>
+        private void printDocument2_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            int i = 0;
+            int j = 0;
+            int s = 0;
+            StringFormat drawFormat = new StringFormat();
+            drawFormat.Alignment = StringAlignment.Near;
+            drawFormat.LineAlignment = StringAlignment.Center;
+            drawFormat.Trimming = StringTrimming.EllipsisCharacter;
+            Pen blackPen = new Pen(Color.Black, 2.5f);
+
+            // Here the position comes from the fields a and b left by an earlier front-page pass,
+            // scaled by 3.78 a second time. The roles are also swapped: b becomes the top and a
+            // the left. These values are what the front page set for the payee position.
+            c = b *  3.78;
+            d = a * 3.78;
+
+            g = e.Graphics;
+            SolidBrush blueBrush = new SolidBrush(Color.Black);
+            Font font = new Font("Lucida Fax", 9);
+   
+            Font fntPrintRemark = new Font(ddlPremarkFont.Text, Convert.ToInt32(txtPremarkSize.Text), cbPremark.Checked ? FontStyle.Bold : FontStyle.Regular);
+            // With a blank remark, the label keeps whatever text it already had.
+            if(txtChqPrintRemark.Text.Trim() != "")
+            {
+                string str = txtChqPrintRemark.Text;
+                string str2 = "";
+                int num2 = 60;
+                if (str.Length > 0)
+                {
+                    int num3 = str.Length - 1;
+                    for (int ccc = 0; ccc <= num3; ccc++)
+                    {
+                        if (ccc == num2)
+                        {
+                            
+                            num2 += 60;
+                            str2 = str2 + "\n" + str[ccc].ToString() + " ";
+                        }
+                        else
+                        {
+                            str2 = str2 + str[ccc].ToString() + " ";
+                        }
+                    }
+                }
+                this.lblPrintRemark.Text = str2;                          
+            }
+            if (chkprintremark.Checked)
+                g.DrawString(lblPrintRemark.Text, fntPrintRemark, blueBrush, Convert.ToInt32(Math.Ceiling(d)), Convert.ToInt32(Math.Ceiling(c)));
+
+        }
+        private void btnImport_Click(object sender, EventArgs e)
+        {
+            ImportSalary ImpSalFrm = new ImportSalary();
+            ImpSalFrm.ShowDialog();
+        }
+        private void FunPrintCheque(string BackPrint)
+        {
+            PrintDocument chk = new PrintDocument();
+            PaperSize psize=null;
+            if (cbLandscape.Checked == true)
+            {
+                // The paper-size arguments are in hundredths of an inch, so 858 by 342 is about
+                // 8.58 by 3.42 inches. In landscape, the dimensions are swapped as well as the
+                // Landscape flag being set.
+                psize = new PaperSize("First custom size", 342, 858);
+                chk.DefaultPageSettings.Landscape = true;
+            }
+            else
+                psize = new PaperSize("First custom size", 858, 342);
+            
+            chk.DefaultPageSettings.PaperSize = psize;
+            int Mtop, MLeft;
+            // Val reads the leading number and ignores trailing text, so "12mm" gives 12.
+            // Convert.ToInt32 then rounds any fraction.
+            Mtop = Convert.ToInt32(Microsoft.VisualBasic.Conversion.Val(txttopmrg.Text).ToString());
+            MLeft = Convert.ToInt32(Microsoft.VisualBasic.Conversion.Val(txtleftmrg.Text).ToString());
+            // The origin is moved to the margins only when at least one margin is positive. A
+            // value of zero leaves that side at the printer's default margin.
+            if (Mtop > 0 || MLeft > 0)
+            {
+                chk.OriginAtMargins = true;
+                if (Mtop > 0) chk.DefaultPageSettings.Margins.Top = Mtop;
+                if (MLeft > 0) chk.DefaultPageSettings.Margins.Left = MLeft;
+
+            }
+            else
+                chk.OriginAtMargins = false;
+
+            // Any value other than "yes" (case and surrounding spaces ignored) prints the front
+            // page.
+            if (BackPrint.ToLower().Trim() == "yes")
+                chk.PrintPage += new PrintPageEventHandler(this.printDocument2_PrintPage);
+            else
+                chk.PrintPage += new PrintPageEventHandler(this.printDocument1_PrintPage);
+
+            PrintDialog pdlg = new PrintDialog();
+            PrintPreviewDialog ppv = new PrintPreviewDialog();
+            // Prints straight to the default printer without showing a dialog or preview.
+            chk.Print();
+        }
+        private void txtAmoStar_TextChanged(object sender, EventArgs e)
+        {
+            // The later assignments win: when a suffix is set, the label is rebuilt with the
+            // prefix even if the prefix is blank, which leaves a leading space.
+            if (txtAmoStar.Text.Trim() != "")
+                lblAmount.Text = txtAmoStar.Text.Trim()  +" "+ txtAmount.Text;
+            if (txtAmountSuffix.Text.Trim() != "")
+                lblAmount.Text = txtAmoStar.Text.Trim() +" "+ txtAmount.Text + " " + txtAmountSuffix.Text;
+
+            if (txtAmoStar.Text.Trim() == "" && txtAmountSuffix.Text.Trim() == "")
+                lblAmount.Text = txtAmount.Text;
+        }
+
+        private void txtleftmrg_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Only digits and Backspace (code 8) are accepted, so the '.' test never changes the
+            // result and decimal margins cannot be typed.
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9' && e.KeyChar != '.') || e.KeyChar == 8)
+            {
+                e.Handled = false;
+
+            }
+            else
+            {
+                e.Handled = true;
+            }
+        }
+        private void txtParty_TextChanged(object sender, EventArgs e)
+        {
+            // An empty party name shows the placeholder "Party" so the label stays visible for
+            // positioning.
+            if (txtParty.Text.Trim() == "")
+            {
+                lblPartyName.Text = "Party";
+            }
+            else
+            {
+                lblPartyName.Text = txtParty.Text.Trim();
+
+            }
+            if (txtPartyStar.Text.Trim() != "")
+            {
+                // The suffix path uses the untrimmed party text. If the party is blank, this
+                // replaces the placeholder with just a space and the suffix.
+                lblPartyName.Text = txtParty.Text + " " + txtPartyStar.Text.Trim();
+
+            }
+         
+        }
+    }
+}
