@@ -12,7 +12,6 @@ namespace ChequePrintingSoftware
 { 
     public partial class ChequePrint : Form
     {
-        private System.ComponentModel.IContainer components = null;
         private bool selected = false;
         private Print p = new Print();
         private string cqN = "";

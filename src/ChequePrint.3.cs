@@ -1,11 +1,8 @@
 namespace ChequePrintingSoftware
 {
-    using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.Shared;
     using DBL;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
-    using SoftwareLocker;
     using System;
     using System.CodeDom.Compiler;
     using System.Data;

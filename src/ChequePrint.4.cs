@@ -5,8 +5,6 @@ using System.Data.Common;
 using System.Drawing;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using ChequePrintingSoftware.DBClasses;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace ChequePrintingSoftware
 {

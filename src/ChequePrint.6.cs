@@ -209,6 +209,7 @@ namespace ChequePrintingSoftware
         {
             ImportSalary ImpSalFrm = new ImportSalary();
             ImpSalFrm.ShowDialog();
+            BindGrid();
         }
         private void FunPrintCheque(string BackPrint)
         {

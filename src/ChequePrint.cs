@@ -17,6 +17,12 @@ namespace ChequePrintingSoftware
         /// it rather than the key code alone.
         /// </summary>
         private const Keys PasteKeys = (Keys.V | Keys.Control);
+
+        /// <summary>
+        /// The main window's MDI client area, in which the form centres itself.
+        /// </summary>
+        private static int MdiWidth { get { return ChequePrintingSoftware.MdiWidth; } }
+        private static int MdiHeight { get { return ChequePrintingSoftware.MdiHeight; } }
         #endregion
 
         #region extra_designer_or_private_variables_are_defined_here

@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ChequePrintingSoftware.Tests
+{
+    /// <summary>
+    /// What the tests share: a new database each, the forms' private members, and the message
+    /// boxes the forms show.
+    /// </summary>
+    static class TestSupport
+    {
+        /// <summary>
+        /// Points the data layer at a new database file, made from the schema on first use.
+        /// </summary>
+        public static void FreshDatabase()
+        {
+            DBL.DBL.DatabasePath = Path.Combine(Path.GetTempPath(), "cheque-test-" + Guid.NewGuid().ToString("N") + ".db");
+        }
+
+        public static T Get<T>(object obj, string name)
+        {
+            return (T)obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(obj);
+        }
+
+        public static object Call(object obj, string method, params object[] args)
+        {
+            MethodInfo m = obj.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            try
+            {
+                return m.Invoke(obj, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        /// <summary>
+        /// Calls a (sender, EventArgs) handler as its control would.
+        /// </summary>
+        public static void Click(object form, string handler)
+        {
+            Call(form, handler, null, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>
+    /// Answers the message boxes a form shows while it is in use, in the order given, and keeps
+    /// their texts. A box with no answer left gets OK (or No).
+    /// </summary>
+    sealed class MessageBoxes : IDisposable
+    {
+        public readonly List<string> Texts = new List<string>();
+        private readonly Queue<DialogResult> answers;
+        private readonly Timer timer = new Timer { Interval = 50 };
+
+        public MessageBoxes(params DialogResult[] answers)
+        {
+            this.answers = new Queue<DialogResult>(answers);
+            timer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    Texts.Add(string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text).Concat(new[] { MessageOf(box) }).Where(t => !string.IsNullOrEmpty(t))));
+                    box.DialogResult = this.answers.Count > 0 ? this.answers.Dequeue() : DialogResult.OK;
+                }
+            };
+            timer.Start();
+        }
+
+        private static string MessageOf(Form box)
+        {
+            FieldInfo f = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            return f == null ? "" : (string)f.GetValue(box);
+        }
+
+        public string All { get { return string.Join(" | ", Texts); } }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            timer.Dispose();
+        }
+    }
+}
