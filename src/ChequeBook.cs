@@ -443,7 +443,7 @@ myClass.TopMargin = txttopmrg.Text;
                                                     
                         // Images live under ChqImage beside the executable, named by the ChqImg
                         // column.
-                        imgChq.ImageLocation = Application.StartupPath + "\\ChqImage\\" +Image5FileName;
+                        imgChq.ImageLocation = Application.StartupPath + "/ChqImage/" +Image5FileName;
                     }
                     else
                     {
@@ -455,10 +455,10 @@ myClass.TopMargin = txttopmrg.Text;
                 }
                 bl = true;
 
-                // Unticking the pickers means a later save leaves the dates in objChq unchanged
-                // unless the user ticks them again.
-                dtFromDate.Checked = false;
-                dtToDate.Checked = false;
+                // Ticking the pickers means a later save writes the book's dates back, not
+                // whatever objChq last held.
+                dtFromDate.Checked = true;
+                dtToDate.Checked = true;
 
 
             }
@@ -736,7 +736,7 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
                 if(Image5FileName!="")
 
                 {
-                imgChq.Image.Save(Application.StartupPath + "\\ChqImage\\" + Image5FileName);
+                imgChq.Image.Save(Application.StartupPath + "/ChqImage/" + Image5FileName);
                 }
             }
             catch { }
@@ -807,7 +807,7 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
             {
                 if(Image5FileName!="")
                 {
-                imgChq.Image.Save(Application.StartupPath + "\\ChqImage\\" + Image5FileName);
+                imgChq.Image.Save(Application.StartupPath + "/ChqImage/" + Image5FileName);
                 }
             }
             catch { }
@@ -889,8 +889,9 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
                 lblTitle.Location = new Point(430, 10);
                 button1.Visible = false;
                 label25.Visible = false;
-                // Unticking reloads ddlBank with this company's non-system banks.
-                chkshowsysbank.Checked = false;
+                // Ticking reloads ddlBank with every bank, as Load does, so a grid row of a
+                // system bank can be loaded again.
+                chkshowsysbank.Checked = true;
                 pnlChqPreview.BackgroundImage = null;
             }
         }
@@ -965,7 +966,7 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
                         Image5FileName =  gvChqBook.CurrentRow.Cells["ChqImg"].Value.ToString();
                         if (Image5FileName != "")
                         {
-                            imgChq.ImageLocation = Application.StartupPath + "\\ChqImage\\" + Image5FileName;
+                            imgChq.ImageLocation = Application.StartupPath + "/ChqImage/" + Image5FileName;
                         }
                         else
                         {
@@ -1055,14 +1056,13 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
                 if (gvChqBook.CurrentRow.Cells["SDate"].Value.ToString() != "")
                 {
 
-                    // Here the raw stored date goes into the picker text, not the dd/MM/yyyy
-                    // column used by gvChqBook_Click.
-                    dtFromDate.Text = gvChqBook.CurrentRow.Cells["SDate"].Value.ToString();
+                    // As in gvChqBook_Click, the dd/MM/yyyy column goes into the picker.
+                    dtFromDate.Value = ConvertStringToDatetime(gvChqBook.CurrentRow.Cells["StartDate"].Value.ToString());
                 }
                 if (gvChqBook.CurrentRow.Cells["EDate"].Value.ToString() != "")
                 {
 
-                dtToDate.Text = gvChqBook.CurrentRow.Cells["EDate"].Value.ToString();
+                dtToDate.Value = ConvertStringToDatetime(gvChqBook.CurrentRow.Cells["EndDate"].Value.ToString());
                 }
                 txtChqFromNo.Text = gvChqBook.CurrentRow.Cells["StartNo"].Value.ToString();
                 txtToChq.Text = gvChqBook.CurrentRow.Cells["EndNo"].Value.ToString();
@@ -1091,7 +1091,7 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
                   Image5FileName = gvChqBook.CurrentRow.Cells["ChqImg"].Value.ToString();
                   if (Image5FileName != "")
                   {
-                      imgChq.ImageLocation = Application.StartupPath + "\\ChqImage\\" + Image5FileName;
+                      imgChq.ImageLocation = Application.StartupPath + "/ChqImage/" + Image5FileName;
                   }
                   else
                   {
@@ -1309,7 +1309,7 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
                 img = new Bitmap(od.FileName);
                 
                 string name = od.SafeFileName;
-                string directoryPath = Application.StartupPath + "\\ChqImage";
+                string directoryPath = Application.StartupPath + "/ChqImage";
                 try
                 {
                     if (!System.IO.Directory.Exists(directoryPath))
@@ -1325,7 +1325,7 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
                 od.RestoreDirectory = true;
                 // The stored name is relative to Application.StartupPath and built from the bank,
                 // start and end numbers.
-                txtChqImgName.Text = "\\ChqImage\\" + ddlBank.Text + "_" + txtChqFromNo.Text + "_" + txtToChq.Text + ".jpg";
+                txtChqImgName.Text = "/ChqImage/" + ddlBank.Text + "_" + txtChqFromNo.Text + "_" + txtToChq.Text + ".jpg";
             }
             #endregion
             if (od.FileName != "")
@@ -1653,7 +1653,7 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
             od.FilterIndex = 1;
             od.ShowDialog();
             
-            directoryPath = Application.StartupPath + "\\ChqImage";
+            directoryPath = Application.StartupPath + "/ChqImage";
             try
             {
                 if (!System.IO.Directory.Exists(directoryPath))
@@ -1724,7 +1724,7 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
 
             this.Location = new Point(((ChequePrintingSoftware.MdiWidth - this.Width) / 2), ((ChequePrintingSoftware.MdiHeight - this.Height) / 2));
             lblTitle.Location = new Point(430, 10);
-            chkshowsysbank.Checked = false;
+            chkshowsysbank.Checked = true;
             button1.Visible = false;
             label25.Visible = false;
         }
@@ -1856,7 +1856,7 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
                         {
                            // Loads the file named in Image5FileName, not the chqimg value just
                            // read.
-                           pnlChqPreview.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + "\\ChqImage\\" + Image5FileName);
+                           pnlChqPreview.BackgroundImage = System.Drawing.Image.FromFile(Application.StartupPath + "/ChqImage/" + Image5FileName);
                         }
                         else
                         {

@@ -42,7 +42,7 @@ namespace ChequePrintingSoftware
                     pnlChqPreview.Size = new Size(Convert.ToInt32(Math.Ceiling(tP)), Convert.ToInt32(Math.Ceiling(lP)));
                     try
                     {
-                        pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + @"\ChqImage\" + dt.Rows[0][2].ToString());
+                        pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dt.Rows[0][2].ToString());
                     }
                     catch
                     {
@@ -68,7 +68,7 @@ namespace ChequePrintingSoftware
                         pnlChqPreview.Size = new Size(Convert.ToInt32(Math.Ceiling(tP)), Convert.ToInt32(Math.Ceiling(lP)));
                         try
                         {
-                            pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + @"\ChqImage\" + dt.Rows[0][2].ToString());
+                            pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dt.Rows[0][2].ToString());
                         }
                         catch
                         {
@@ -81,7 +81,7 @@ namespace ChequePrintingSoftware
                         pnlChqPreview.Size = new Size(Convert.ToInt32(Math.Ceiling(tP)), Convert.ToInt32(Math.Ceiling(lP)));
                         try
                         {
-                            pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + @"\ChqImage\" + dt.Rows[0][2].ToString());
+                            pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dt.Rows[0][2].ToString());
                         }
                         catch
                         {

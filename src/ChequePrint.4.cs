@@ -123,7 +123,7 @@ namespace ChequePrintingSoftware
                             // folder next to the executable.
                             if (dq.Rows[0][0].ToString().Trim() != "")
                             {
-                                pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "\\ChqImage\\" + dq.Rows[0][0].ToString());
+                                pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dq.Rows[0][0].ToString());
                             }
                             else
                             {
@@ -194,7 +194,7 @@ namespace ChequePrintingSoftware
                 DataTable dq = objdbl.ExecuteDataTable(q);
                 if (dq.Rows[0][0].ToString().Trim() != "")
                 {
-                    pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "\\ChqImage\\" + dq.Rows[0][0].ToString());
+                    pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dq.Rows[0][0].ToString());
                 }
                 else
                 {

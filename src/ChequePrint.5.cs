@@ -57,7 +57,7 @@ namespace ChequePrintingSoftware
                 // priority over the built-in bank images.
                 if (dtimg.Rows[0][0].ToString().Trim() != "")
                 {
-                    pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + @"\ChqImage\" + dtimg.Rows[0][0].ToString());
+                    pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dtimg.Rows[0][0].ToString());
                 }
                 else
                 {
@@ -554,7 +554,7 @@ namespace ChequePrintingSoftware
 				DataTable dtimg=objdbl.ExecuteDataTable(cmdst1);
 				if (dtimg.Rows[0][0].ToString().Trim() != "")
                 {
-                    pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + @"\ChqImage\" + dtimg.Rows[0][0].ToString());
+                    pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dtimg.Rows[0][0].ToString());
                 }
 				else
 				{
@@ -698,7 +698,7 @@ namespace ChequePrintingSoftware
                 {
                    // This reloads the image named in column 2 of dt. If that fails, the empty
                    // catch leaves the preview blank.
-                   pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + @"\ChqImage\" + dt.Rows[0][2].ToString());
+                   pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dt.Rows[0][2].ToString());
                 }
                 catch
                 {

@@ -165,7 +165,7 @@ namespace ChequePrintingSoftware
                 objPrint.PartyName = payee[0].Trim();
                 objPrint.Amount = double.Parse(payee[1].Trim(), NumberStyles.Number, CultureInfo.InvariantCulture);
                 objPrint.ChequeNo = (nextNo++).ToString();
-                objPrint.IssueDate = dtDate.Text;
+                objPrint.IssueDate = dtDate.Value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                 objPrint.AddCPU = objdbl.GetCPUName();
                 objPrint.AddDate = objdbl.GetServerDate();
                 objdbl.Insert((DBL.PropertyClass)objPrint, objPrint.Table_name);

@@ -282,8 +282,8 @@ namespace ChequePrintingSoftware
             {
                 DateTime dt1 = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
                 DateTime dt2 = dt1.AddMonths(1).AddDays(-1);
-                dtpFromDate.Text = dt1.ToString();
-                dtpTodate.Text = dt2.ToString();
+                dtpFromDate.Value = dt1;
+                dtpTodate.Value = dt2;
             }
             catch
             {
@@ -994,7 +994,7 @@ namespace ChequePrintingSoftware
 
                 DataTable cdt1 = ObjDBL.ExecuteDataTable(cqry);
 
-                DataTable mailrecords = ObjDBL.ExecuteDataTable("select bankid,startno,endno,max(chequeno) from missingchequeview group by chequerange order by Bankname,chequerange");
+                DataTable mailrecords = ObjDBL.ExecuteDataTable("select bankid,startno,endno,max(chequeno) from missingchequeview where bankid in (" + countCheck + ") group by chequerange order by Bankname,chequerange");
 
                 string missingcheque = string.Empty;
                 int a = 0;
@@ -1014,7 +1014,7 @@ namespace ChequePrintingSoftware
                         }
                     }
 
-                    for (int t = startno; t <= endno; t++)
+                    for (int t = startno; t < endno; t++)
                     {
 
                         if (missingcheque == string.Empty)
@@ -1032,7 +1032,7 @@ namespace ChequePrintingSoftware
                         {
                             string ccheque = "," + cdt1.Rows[b]["ChequeNo"].ToString() + ",";
                             if (ccheque != "0,")
-                                missingcheque = missingcheque.Replace(ccheque, ",");
+                                missingcheque = ("," + missingcheque + ",").Replace(ccheque, ",").Trim(',');
                         }
                     }
 

@@ -43,6 +43,32 @@ namespace ChequePrintingSoftware.Tests
         }
 
         /// <summary>
+        /// Runs print (which prints to the default printer, the cups-pdf queue) and returns the
+        /// text of the PDF it leaves under $HOME/PDF, or "" when none comes.
+        /// </summary>
+        public static string PrintedText(Action print)
+        {
+            string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            Directory.CreateDirectory(dir);
+            HashSet<string> before = new HashSet<string>(Directory.GetFiles(dir, "*.pdf"));
+            print();
+            for (int i = 0; i < 300; i++)
+            {
+                string pdf = Directory.GetFiles(dir, "*.pdf").FirstOrDefault(f => !before.Contains(f));
+                if (pdf != null)
+                {
+                    System.Threading.Thread.Sleep(500);
+                    System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+                    string text = p.StandardOutput.ReadToEnd();
+                    p.WaitForExit();
+                    return text;
+                }
+                System.Threading.Thread.Sleep(100);
+            }
+            return "";
+        }
+
+        /// <summary>
         /// Calls a (sender, EventArgs) handler as its control would.
         /// </summary>
         public static void Click(object form, string handler)

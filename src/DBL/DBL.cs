@@ -70,9 +70,9 @@ namespace DBL
             using (SQLiteCommand cmd = new SQLiteCommand(sql, con))
             {
                 cmd.Parameters.AddRange(parameters);
-                using (SQLiteDataReader reader = cmd.ExecuteReader())
+                using (SQLiteDataAdapter adapter = new SQLiteDataAdapter(cmd))
                 {
-                    dt.Load(reader);
+                    adapter.Fill(dt);
                 }
             }
             return dt;
