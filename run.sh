@@ -35,7 +35,7 @@ export MONO_IOMAP=all
 
 case "${1:-test}" in
     test)
-        dotnet test tests/ChequePrintingSoftware.Tests.csproj
+        dotnet test tests/ChequePrintingSoftware.Tests.csproj --blame-hang-timeout 10m --blame-hang-dump-type none
         ;;
     start)
         dotnet build src/ChequePrintingSoftware.csproj

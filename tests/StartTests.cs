@@ -12,6 +12,7 @@ namespace ChequePrintingSoftware.Tests
         {
             TestSupport.FreshDatabase();
             global::ChequePrintingSoftware.ChequePrintingSoftware main = new global::ChequePrintingSoftware.ChequePrintingSoftware();
+            using (MessageBoxes boxes = new MessageBoxes())
             try
             {
                 main.Show();
