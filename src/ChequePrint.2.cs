@@ -191,6 +191,7 @@ namespace ChequePrintingSoftware
                             // Insert and Update return a count, and only a result of 1 shows the
                             // success message. Any other result is silent.
                             val = objdbl.Insert((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
+                            ChqBookRowId = objdbl.ExecuteDataTable("select max(RowID) from ChequePrintTransaction").Rows[0][0].ToString();
                             BindGrid();
                         }
                         else if (oprn == "Update")
@@ -229,8 +230,9 @@ namespace ChequePrintingSoftware
                                     lblPrintRemark.Text = txtChqPrintRemark.Text.Trim();
                                 }
                                 // The print date is written to the record before the cheque is
-                                // sent to the printer. The record is picked by ChqBookRowId, which
-                                // is the value already held, also in Add mode.
+                                // sent to the printer. The record is picked by ChqBookRowId: the
+                                // loaded row's id, or in Add mode the new row's, taken after the
+                                // Insert.
                                 objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqBookRowId));
                                 // The print date is stored as dd/MM/yyyy text using the local
                                 // clock, not the server date used for AddDate and ModDate.
@@ -368,6 +370,7 @@ namespace ChequePrintingSoftware
                         objPrint.AddCPU = objdbl.GetCPUName();
                         objPrint.AddDate = objdbl.GetServerDate();
                         val = objdbl.Insert((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
+                        ChqBookRowId = objdbl.ExecuteDataTable("select max(RowID) from ChequePrintTransaction").Rows[0][0].ToString();
                         BindGrid();
                     }
                     else if (oprn == "Update")

@@ -376,7 +376,7 @@ namespace ChequePrintingSoftware
             gvChqPrint.Columns["IssueDate"].Width = 75;
             gvChqPrint.Columns["PrintDate"].Width = 75;
             gvChqPrint.Columns["Amount"].Width = 100;
-            gvChqPrint.Columns["REmark"].Width = 111;
+            gvChqPrint.Columns["Remark"].Width = 111;
             gvChqPrint.Columns["ChequePrintRemark"].Width = 135;
             gvChqPrint.Columns["IsCanceled"].Width = 100;
             gvChqPrint.Columns["IDate"].Visible = false;
@@ -390,8 +390,8 @@ namespace ChequePrintingSoftware
                 // value leaves the form partly filled and bl unset. ChqBookRowId is set first,
                 // which switches btnPrint_Click into update mode.
                 ChqBookRowId = gvChqPrint.CurrentRow.Cells["RowID"].Value.ToString();
-                ddlBank.SelectedValue = gvChqPrint.CurrentRow.Cells["BankId"].Value.ToString();
-                ddlChqbook.SelectedValue = gvChqPrint.CurrentRow.Cells["ChequeBookId"].Value.ToString();
+                ddlBank.SelectedValue = gvChqPrint.CurrentRow.Cells["BankId"].Value;
+                ddlChqbook.SelectedValue = gvChqPrint.CurrentRow.Cells["ChequeBookId"].Value;
                 txtChequeNo.Text = gvChqPrint.CurrentRow.Cells["ChequeNo"].Value.ToString();
                 // cqN keeps the cheque number as loaded, so ValidationFunction can tell this
                 // cheque's own row from a real duplicate.
@@ -423,7 +423,7 @@ namespace ChequePrintingSoftware
                 try
                 {
                     // The inner catch keeps a bad or empty date from skipping the bl flag below.
-                    dtDate.Text = gvChqPrint.CurrentRow.Cells["IDate"].Value.ToString();
+                    dtDate.Value = Convert.ToDateTime(gvChqPrint.CurrentRow.Cells["IDate"].Value);
                 }
                 catch
                 {
@@ -558,8 +558,9 @@ namespace ChequePrintingSoftware
             {
                 SetName();
                 // A non-null ChqBookRowId means a row was loaded from the grid, so the cheque is
-                // updated. It is reset to null after the update so the next print adds a new row.
-                // An empty string here would still count as an update.
+                // updated. It is reset to null after either save (an Add leaves the new row's id
+                // in it) so the next print adds a new row. An empty string here would still count
+                // as an update. A new cheque starts with no print date (objPrint is reused).
                 if (ChqBookRowId != null)
                 {
                     oprn = "Update";
@@ -569,7 +570,9 @@ namespace ChequePrintingSoftware
                 else
                 {
                     oprn = "Add";
+                    objPrint.PrintDate = null;
                     AddUpdateFunction();
+                    ChqBookRowId = null;
                 }
             }
         }
@@ -697,12 +700,11 @@ namespace ChequePrintingSoftware
                     res = MessageBox.Show("Do YOu Want To Preview Back Side?", "Cheque Print", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (res == DialogResult.Yes)
                     {
-                        // Before the back side is previewed, the print date is stamped on the
-                        // loaded transaction. If no row was loaded, Val turns a null or empty
-                        // ChqBookRowId into 0, so the update targets RowID 0.
-                        this.objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqBookRowId));
-                        this.objPrint.PrintDate = (DateTime.Now.Date).ToString("dd/MM/yyyy");
-                        this.objdbl.Update(objPrint, objPrint.Table_name);
+                        // Before the back side is previewed, the print date alone is stamped on
+                        // the loaded transaction (objPrint holds the last saved cheque, or nothing,
+                        // so it is not written back). If no row was loaded, Val turns a null or
+                        // empty ChqBookRowId into 0, so the update targets RowID 0.
+                        this.objdbl.ExecuteDataTable("update ChequePrintTransaction set PrintDate = @PrintDate where RowID = @RowID", new System.Data.SQLite.SQLiteParameter("@PrintDate", DateTime.Now.ToString("yyyy-MM-dd")), new System.Data.SQLite.SQLiteParameter("@RowID", Conversion.Val(ChqBookRowId)));
                         FunPrintCheque("yes");
                     }
 

@@ -617,7 +617,7 @@ namespace ChequePrintingSoftware
                 }
                 // When the books are loaded, the first one is selected (the default book, from the
                 // sort order) to trigger the preview refresh.
-                if (ddlBank.SelectedIndex > -1)
+                if (ddlBank.SelectedIndex > -1 && dtChqBook1.Rows.Count > 0)
                     ddlChqbook.SelectedIndex = 0;
                 else ddlChqbook.SelectedIndex = -1;
             }
