@@ -25,27 +25,7 @@ namespace ChequePrintingSoftware.Tests
 
         static T G<T>(ChequeBook f, string name) { return TestSupport.Get<T>(f, name); }
 
-        /// <summary>
-        /// Opens the form, runs the body while the given answers go to its message boxes, and
-        /// closes it (the exit question gets OK).
-        /// </summary>
-        static MessageBoxes Use(Action<ChequeBook> body, params DialogResult[] answers)
-        {
-            MessageBoxes boxes = new MessageBoxes(answers);
-            ChequeBook f = new ChequeBook();
-            try
-            {
-                f.Show();
-                body(f);
-            }
-            finally
-            {
-                f.Close();
-                f.Dispose();
-                boxes.Dispose();
-            }
-            return boxes;
-        }
+        static MessageBoxes Use(Action<ChequeBook> body, params DialogResult[] answers) { return TestSupport.Use(body, answers); }
 
         /// <summary>
         /// Add, then the book's bank, numbers and ticked dates, as a user fills them.

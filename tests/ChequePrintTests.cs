@@ -32,22 +32,7 @@ namespace ChequePrintingSoftware.Tests
 
         static T G<T>(ChequePrint f, string name) { return TestSupport.Get<T>(f, name); }
 
-        static MessageBoxes Use(Action<ChequePrint> body, params DialogResult[] answers)
-        {
-            MessageBoxes boxes = new MessageBoxes(answers);
-            ChequePrint f = new ChequePrint();
-            try
-            {
-                f.Show();
-                body(f);
-            }
-            finally
-            {
-                f.Dispose();
-                boxes.Dispose();
-            }
-            return boxes;
-        }
+        static MessageBoxes Use(Action<ChequePrint> body, params DialogResult[] answers) { return TestSupport.Use(body, answers); }
 
         int Id(string table) { return Convert.ToInt32(db.ExecuteDataTable("select max(RowID) from " + table).Rows[0][0]); }
 

@@ -69,6 +69,27 @@ namespace ChequePrintingSoftware.Tests
         }
 
         /// <summary>
+        /// Opens a new form, runs the body while the given answers go to its message boxes, and
+        /// disposes of it.
+        /// </summary>
+        public static MessageBoxes Use<T>(Action<T> body, params DialogResult[] answers) where T : Form, new()
+        {
+            MessageBoxes boxes = new MessageBoxes(answers);
+            T f = new T();
+            try
+            {
+                f.Show();
+                body(f);
+            }
+            finally
+            {
+                f.Dispose();
+                boxes.Dispose();
+            }
+            return boxes;
+        }
+
+        /// <summary>
         /// Calls a (sender, EventArgs) handler as its control would.
         /// </summary>
         public static void Click(object form, string handler)
