@@ -127,7 +127,7 @@ namespace ChequePrintingSoftware
         /// (a message is shown and nothing is inserted). Lines whose amount is not a number are
         /// counted in skipped.
         /// </summary>
-        internal int ImportFile(string path, out int skipped)
+        private int ImportFile(string path, out int skipped)
         {
             skipped = 0;
             long bookId = SelectedId(ddlChqbook);
