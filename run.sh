@@ -2,7 +2,7 @@
 # ./run.sh test  builds the program and runs every test.
 # ./run.sh start builds the program and starts it.
 # Both install what the machine lacks (Debian packages) and start what the program needs:
-# an X display (Xvfb :99 unless DISPLAY is set) and CUPS with the cups-pdf queue "PDF" as the
+# an X display (a new Xvfb unless DISPLAY is set) and CUPS with the cups-pdf queue "PDF" as the
 # default printer, so that a printed cheque or report lands as a PDF under $HOME/PDF.
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -17,13 +17,9 @@ if [ ${#missing[@]} -gt 0 ]; then
     DEBIAN_FRONTEND=noninteractive apt-get install -y "${missing[@]}"
 fi
 
-if [ -z "${DISPLAY:-}" ]; then
-    export DISPLAY=:99
-    if [ ! -e /tmp/.X11-unix/X99 ]; then
-        Xvfb :99 -screen 0 1400x900x24 >/dev/null 2>&1 &
-        for _ in $(seq 50); do [ -e /tmp/.X11-unix/X99 ] && break; sleep 0.1; done
-    fi
-fi
+# Without a display, run under a new Xvfb on a free display number.
+display=()
+[ -n "${DISPLAY:-}" ] || display=(xvfb-run -a -s "-screen 0 1400x900x24")
 
 pgrep -x cupsd >/dev/null || cupsd
 for _ in $(seq 50); do lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 0.1; done
@@ -35,11 +31,11 @@ export MONO_IOMAP=all
 
 case "${1:-test}" in
     test)
-        dotnet test tests/ChequePrintingSoftware.Tests.csproj --blame-hang-timeout 10m --blame-hang-dump-type none
+        "${display[@]}" dotnet test tests/ChequePrintingSoftware.Tests.csproj --blame-hang-timeout 10m --blame-hang-dump-type none
         ;;
     start)
         dotnet build src/ChequePrintingSoftware.csproj
-        exec mono src/bin/Debug/net48/ChequePrintingSoftware.exe
+        exec "${display[@]}" mono src/bin/Debug/net48/ChequePrintingSoftware.exe
         ;;
     *)
         echo "usage: ./run.sh test|start" >&2
