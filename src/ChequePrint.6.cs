@@ -244,6 +244,11 @@ namespace ChequePrintingSoftware
             else
                 chk.OriginAtMargins = false;
 
+            // Mono's printer page counts in points (1/72 inch), not hundredths of an inch: scale
+            // it so that the layout lands where it does on Windows (the fonts scale with it).
+            if (Type.GetType("Mono.Runtime") != null)
+                chk.PrintPage += (s, pe) => pe.Graphics.ScaleTransform(0.72f, 0.72f, System.Drawing.Drawing2D.MatrixOrder.Append);
+
             // Any value other than "yes" (case and surrounding spaces ignored) prints the front
             // page.
             if (BackPrint.ToLower().Trim() == "yes")

@@ -48,7 +48,8 @@ namespace ChequePrintingSoftware.Tests
         }
 
         /// <summary>
-        /// A layout (millimetres) that fits the 8.58 × 3.42 in cheque page.
+        /// A layout (millimetres) that fits the 8.58 × 3.42 in cheque page, date and amount near
+        /// its right edge.
         /// </summary>
         void Layout(int bank, int book)
         {
@@ -56,10 +57,10 @@ namespace ChequePrintingSoftware.Tests
             {
                 UserID = 1, CompanyId = 1, BankId = bank, ChequeId = book,
                 AccountPayeeFont = "Arial", AccountPayeeLeft = 5, AccountPayeeTop = 4, AccountPayeeSize = 10, AccountPayeeBold = 1,
-                DateFont = "Arial", DateLeft = 100, DateTop = 8, DateFontSize = 10,
+                DateFont = "Arial", DateLeft = 160, DateTop = 8, DateFontSize = 10,
                 PartyFont = "Arial", PartyNameLeft = 20, PartyNameTop = 16, PartyFontSize = 10, PartyFontBold = 1,
                 InwordsFont = "Arial", InwordsLeft = 20, InwordsTop = 24, InwordsFontSize = 10,
-                AmountFont = "Arial", AmountLeft = 100, AmountTop = 32, AmountFontSize = 10,
+                AmountFont = "Arial", AmountLeft = 150, AmountTop = 32, AmountFontSize = 10,
                 RemarkFont = "Arial", RemarkLeft = 20, RemarkTop = 45, RemarkSize = 8
             };
             db.Insert(t, t.Table_name);
@@ -171,7 +172,7 @@ namespace ChequePrintingSoftware.Tests
                 ComboBox books = G<ComboBox>(f, "ddlChqbook");
                 Assert.Equal(new[] { "100-149", "200-249" }, books.Items.Cast<DataRowView>().Select(r => r["ChNo"].ToString()));
                 Assert.Equal("100-149", books.Text);
-                Assert.Equal(new[] { "100", "8", "Arial" }, new[] { G<TextBox>(f, "txtDateLeft").Text, G<TextBox>(f, "txtDateTop").Text, G<ComboBox>(f, "ddlDateFont").Text });
+                Assert.Equal(new[] { "160", "8", "Arial" }, new[] { G<TextBox>(f, "txtDateLeft").Text, G<TextBox>(f, "txtDateTop").Text, G<ComboBox>(f, "ddlDateFont").Text });
                 Panel preview = G<Panel>(f, "pnlChqPreview");
                 Assert.NotNull(preview.BackgroundImage);
                 Assert.Equal(new Size(816, 351), preview.Size);
@@ -185,7 +186,7 @@ namespace ChequePrintingSoftware.Tests
                 G<TextBox>(f, "txtChqPrintRemark").Text = "Salary";
                 Assert.Equal(new[] { "15/03/2026", "A/C Payee", "S a l a r y " }, new[] { G<Label>(f, "lblDate").Text, G<Label>(f, "lblPayee").Text, G<Label>(f, "lblPrintRemark").Text });
                 // The layout's millimetres at 3.78 px each, rounded up.
-                Assert.Equal(new Point(378, 31), G<Label>(f, "lblDate").Location);
+                Assert.Equal(new Point(605, 31), G<Label>(f, "lblDate").Location);
                 Assert.Equal(new Point(76, 61), G<Label>(f, "lblPartyName").Location);
                 Assert.Equal(new Point(76, 171), G<Label>(f, "lblPrintRemark").Location);
             });
