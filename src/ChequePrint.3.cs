@@ -704,7 +704,7 @@ namespace ChequePrintingSoftware
                         // the loaded transaction (objPrint holds the last saved cheque, or nothing,
                         // so it is not written back). If no row was loaded, Val turns a null or
                         // empty ChqBookRowId into 0, so the update targets RowID 0.
-                        this.objdbl.ExecuteDataTable("update ChequePrintTransaction set PrintDate = @PrintDate where RowID = @RowID", new System.Data.SQLite.SQLiteParameter("@PrintDate", DateTime.Now.ToString("yyyy-MM-dd")), new System.Data.SQLite.SQLiteParameter("@RowID", Conversion.Val(ChqBookRowId)));
+                        this.objdbl.ExecuteNonQuery("update ChequePrintTransaction set PrintDate = @PrintDate where RowID = @RowID", new System.Data.SQLite.SQLiteParameter("@PrintDate", DateTime.Now.ToString("yyyy-MM-dd")), new System.Data.SQLite.SQLiteParameter("@RowID", Conversion.Val(ChqBookRowId)));
                         FunPrintCheque("yes");
                     }
 
