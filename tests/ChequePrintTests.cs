@@ -1,12 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -105,32 +101,6 @@ namespace ChequePrintingSoftware.Tests
             return pdf.Split('\n').Select(l => Regex.Replace(l.Trim(), @"\s+", " ")).Where(l => l != "").ToArray();
         }
 
-        /// <summary>
-        /// Like TestSupport.PrintedText, for an action that prints several pages as separate
-        /// jobs: the texts of the first count new PDFs, in job order.
-        /// </summary>
-        static string[] PrintedTexts(int count, Action print)
-        {
-            string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-            Directory.CreateDirectory(dir);
-            HashSet<string> before = new HashSet<string>(Directory.GetFiles(dir, "*.pdf"));
-            print();
-            string[] pdfs = new string[0];
-            for (int i = 0; i < 300 && pdfs.Length < count; i++)
-            {
-                Thread.Sleep(100);
-                pdfs = Directory.GetFiles(dir, "*.pdf").Where(p => !before.Contains(p)).ToArray();
-            }
-            Thread.Sleep(500);
-            return pdfs.OrderBy(p => int.Parse(Regex.Match(p, @"(\d+)\.pdf$").Groups[1].Value)).Take(count).Select(p =>
-            {
-                Process t = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + p + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-                string text = t.StandardOutput.ReadToEnd();
-                t.WaitForExit();
-                return text;
-            }).ToArray();
-        }
-
         [Fact]
         public void ListShowsTheCompanysChequesAndFindAndBankNarrowIt()
         {
@@ -225,7 +195,7 @@ namespace ChequePrintingSoftware.Tests
                 Enter(f, "SBI", "Ramesh Kumar", "10");
                 G<CheckBox>(f, "chkprintback").Checked = true;
                 G<TextBox>(f, "txtChqPrintRemark").Text = remark;
-                pdfs = PrintedTexts(2, () => TestSupport.Click(f, "btnPrint_Click"));
+                pdfs = TestSupport.PrintedTexts(2, () => TestSupport.Click(f, "btnPrint_Click"));
             }, DialogResult.OK, DialogResult.Yes, DialogResult.Yes);
 
             Assert.Equal(new[] { "A/C Payee", "15/03/2026", "Ramesh Kumar", "Rupees Ten Only", "*** 10 ***" }, Lines(pdfs[0]));
@@ -448,7 +418,7 @@ namespace ChequePrintingSoftware.Tests
                 TestSupport.Click(f, "btnUpd_Click");
                 G<CheckBox>(f, "chkprintback").Checked = true;
                 G<TextBox>(f, "txtChqPrintRemark").Text = "Salary";
-                pdfs = PrintedTexts(2, () => TestSupport.Click(f, "btnPreview_Click"));
+                pdfs = TestSupport.PrintedTexts(2, () => TestSupport.Click(f, "btnPreview_Click"));
             }, DialogResult.Yes);
 
             Assert.Contains("Ramesh Kumar", pdfs[0]);

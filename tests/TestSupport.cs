@@ -48,24 +48,33 @@ namespace ChequePrintingSoftware.Tests
         /// </summary>
         public static string PrintedText(Action print)
         {
+            return PrintedTexts(1, print).FirstOrDefault() ?? "";
+        }
+
+        /// <summary>
+        /// Like PrintedText, for an action that prints several pages as separate jobs: the texts
+        /// of the first count new PDFs, in job order.
+        /// </summary>
+        public static string[] PrintedTexts(int count, Action print)
+        {
             string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
             Directory.CreateDirectory(dir);
             HashSet<string> before = new HashSet<string>(Directory.GetFiles(dir, "*.pdf"));
             print();
-            for (int i = 0; i < 300; i++)
+            string[] pdfs = new string[0];
+            for (int i = 0; i < 300 && pdfs.Length < count; i++)
             {
-                string pdf = Directory.GetFiles(dir, "*.pdf").FirstOrDefault(f => !before.Contains(f));
-                if (pdf != null)
-                {
-                    System.Threading.Thread.Sleep(500);
-                    System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-                    string text = p.StandardOutput.ReadToEnd();
-                    p.WaitForExit();
-                    return text;
-                }
                 System.Threading.Thread.Sleep(100);
+                pdfs = Directory.GetFiles(dir, "*.pdf").Where(p => !before.Contains(p)).ToArray();
             }
-            return "";
+            System.Threading.Thread.Sleep(500);
+            return pdfs.OrderBy(p => int.Parse(System.Text.RegularExpressions.Regex.Match(p, @"(\d+)\.pdf$").Groups[1].Value)).Take(count).Select(p =>
+            {
+                System.Diagnostics.Process t = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + p + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+                string text = t.StandardOutput.ReadToEnd();
+                t.WaitForExit();
+                return text;
+            }).ToArray();
         }
 
         /// <summary>
