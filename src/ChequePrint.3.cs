@@ -227,7 +227,7 @@ namespace ChequePrintingSoftware
             DialogResult result;
             // The preview path checks only the party name. Bank, cheque book, cheque number and
             // amount are checked only on the print path. bt is set to "preview" before the
-            // preview, and nothing in this method resets it.
+            // preview, and back to "" before the print.
             if (bt == "preview")
             {
                 if (txtParty.Text.Trim() == "")
@@ -554,6 +554,7 @@ namespace ChequePrintingSoftware
 
         private void btnPrint_Click(System.Object sender, System.EventArgs e)
         {
+            bt = "";
             if (ValidationFunction())
             {
                 SetName();

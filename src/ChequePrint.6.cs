@@ -165,11 +165,8 @@ namespace ChequePrintingSoftware
             drawFormat.Trimming = StringTrimming.EllipsisCharacter;
             Pen blackPen = new Pen(Color.Black, 2.5f);
 
-            // Here the position comes from the fields a and b left by an earlier front-page pass,
-            // scaled by 3.78 a second time. The roles are also swapped: b becomes the top and a
-            // the left. These values are what the front page set for the payee position.
-            c = b *  3.78;
-            d = a * 3.78;
+            c = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
+            d = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
 
             g = e.Graphics;
             SolidBrush blueBrush = new SolidBrush(Color.Black);

@@ -142,11 +142,14 @@ namespace ChequePrintingSoftware
                     skipped++;
             }
 
-            // Next number as the entry view picks it: one more than the book's highest cheque
-            // number, else the book's start number.
+            // Next number and amount suffix as the entry view picks them: one more than the
+            // book's highest cheque number and that cheque's suffix, else the book's start number
+            // and "***".
             DataTable dtBook = objdbl.ExecuteDataTable("select StartNo, EndNo, (select max(chequeno)+1 from chequeprinttransaction where chequebookid=@BookId) as NextNo, " +
+                "(select AmountSuffix from chequeprinttransaction where chequebookid=@BookId order by chequeno desc limit 1) as AmountSuffix, " +
                 "(select RowID from TemplateMaster where ChequeId=@BookId) as TemplateId from ChequeBookMaster where RowID=@BookId", new SQLiteParameter("@BookId", bookId));
             long nextNo = Convert.ToInt64(Conversion.Val(dtBook.Rows[0]["NextNo"].ToString() == "" ? dtBook.Rows[0]["StartNo"].ToString() : dtBook.Rows[0]["NextNo"].ToString()));
+            string suffix = dtBook.Rows[0]["NextNo"].ToString() == "" ? "***" : dtBook.Rows[0]["AmountSuffix"].ToString();
             long endNo = Convert.ToInt64(Conversion.Val(dtBook.Rows[0]["EndNo"].ToString()));
             if (nextNo + payees.Count - 1 > endNo)
             {
@@ -165,6 +168,7 @@ namespace ChequePrintingSoftware
                 objPrint.PartyName = payee[0].Trim();
                 objPrint.Amount = double.Parse(payee[1].Trim(), NumberStyles.Number, CultureInfo.InvariantCulture);
                 objPrint.ChequeNo = (nextNo++).ToString();
+                objPrint.AmountSuffix = suffix;
                 objPrint.IssueDate = dtDate.Value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
                 objPrint.AddCPU = objdbl.GetCPUName();
                 objPrint.AddDate = objdbl.GetServerDate();

@@ -195,12 +195,16 @@ namespace ChequePrintingSoftware.Tests
                 Enter(f, "SBI", "Ramesh Kumar", "10");
                 G<CheckBox>(f, "chkprintback").Checked = true;
                 G<TextBox>(f, "txtChqPrintRemark").Text = remark;
-                pdfs = TestSupport.PrintedTexts(2, () => TestSupport.Click(f, "btnPrint_Click"));
+                pdfs = TestSupport.PrintedPdfs(2, () => TestSupport.Click(f, "btnPrint_Click"));
             }, DialogResult.OK, DialogResult.Yes, DialogResult.Yes);
 
-            Assert.Equal(new[] { "A/C Payee", "15/03/2026", "Ramesh Kumar", "Rupees Ten Only", "*** 10 ***" }, Lines(pdfs[0]));
+            Assert.Equal(new[] { "A/C Payee", "15/03/2026", "Ramesh Kumar", "Rupees Ten Only", "*** 10 ***" }, Lines(TestSupport.PdfText(pdfs[0])));
             // Each character gets a space after it, which pdftotext reads back unevenly.
-            Assert.Equal(new[] { new string('a', 60), "bcd" }, Lines(pdfs[1]).Select(l => l.Replace(" ", "")));
+            Assert.Equal(new[] { new string('a', 60), "bcd" }, Lines(TestSupport.PdfText(pdfs[1])).Select(l => l.Replace(" ", "")));
+            // The remark stands at the layout's place (left 20 mm, top 45 mm at 3.78 / 100 in, in points).
+            Match first = Regex.Match(TestSupport.PdfText(pdfs[1], "-bbox"), "<word xMin=\"([\\d.]+)\" yMin=\"([\\d.]+)\"");
+            Assert.InRange(double.Parse(first.Groups[1].Value, System.Globalization.CultureInfo.InvariantCulture), 54, 57);
+            Assert.InRange(double.Parse(first.Groups[2].Value, System.Globalization.CultureInfo.InvariantCulture), 123, 128);
             Assert.Equal(new object[] { remark, DateTime.Now.ToString("yyyy-MM-dd") }, Row("select ChequePrintRemark, PrintDate from ChequePrintTransaction").ItemArray);
         }
 
@@ -354,6 +358,8 @@ namespace ChequePrintingSoftware.Tests
                 TestSupport.Click(f, "btnPrint_Click");
                 Enter(f, "SBI", "", "0");
                 G<TextBox>(f, "txtChequeNo").Text = "";
+                // A preview first: the print after it still checks all.
+                TestSupport.Click(f, "btnPreview_Click");
                 TestSupport.Click(f, "btnPrint_Click");
                 G<TextBox>(f, "txtChequeNo").Text = "100";
                 TestSupport.Click(f, "btnPrint_Click");
@@ -364,9 +370,9 @@ namespace ChequePrintingSoftware.Tests
                 G<TextBox>(f, "txtAmount").Text = "10";
                 G<TextBox>(f, "txtChequeNo").Text = "150";
                 TestSupport.Click(f, "btnPrint_Click");
-            }, DialogResult.OK, DialogResult.OK, DialogResult.No, DialogResult.No, DialogResult.No, DialogResult.No);
+            }, DialogResult.OK, DialogResult.No, DialogResult.OK, DialogResult.No, DialogResult.No, DialogResult.No, DialogResult.No);
 
-            Assert.Equal(new[] { "Select Bank Name.", "ChequeNo can not be blank", "Cheque Number Already Exist.Do You Want To Continue?",
+            Assert.Equal(new[] { "Select Bank Name.", "Party Name Is Not Selected... \nDo You Want To Continue?", "ChequeNo can not be blank", "Cheque Number Already Exist.Do You Want To Continue?",
                                  "Party Name Is Not Selected...\nDo You Want To Continue?", "Amount is Zero Do You want to Continue ?", "Cheque Number Not Valid Do You want to continue?" },
                          boxes.Texts.Select(t => t.Replace("OK ", "").Replace("Yes No ", "")));
             Assert.Equal(1, Count("ChequePrintTransaction"));

@@ -51,7 +51,7 @@ namespace ChequePrintingSoftware.Tests
         {
             DBL.DBL db = new DBL.DBL();
             db.Insert(new DBL.ChequeBookMasterProperty { BankId = 2, CompanyId = 1, StartNo = 500, EndNo = 510, IsDefault = 1 }, "ChequeBookMaster");
-            db.Insert(new DBL.ChequePrintTransactionProperty { BankId = 2, CompanyId = 1, ChequeBookId = 1, ChequeNo = "500", PartyName = "Earlier", Amount = 1 }, "ChequePrintTransaction");
+            db.Insert(new DBL.ChequePrintTransactionProperty { BankId = 2, CompanyId = 1, ChequeBookId = 1, ChequeNo = "500", PartyName = "Earlier", Amount = 1, AmountSuffix = "/-" }, "ChequePrintTransaction");
             string file = Path.GetTempFileName();
             File.WriteAllLines(file, new[] { "PartyName,Amount", "Asha Rao,25000.50", "Vikram Shah,18000" });
 
@@ -66,9 +66,10 @@ namespace ChequePrintingSoftware.Tests
                 Assert.Contains("2 Cheque(s) Imported, 1 Line(s) Skipped.", boxes.All);
             }
 
-            System.Data.DataTable rows = db.ExecuteDataTable("select PartyName, ChequeNo, Amount, BankId, strftime('%d/%m/%Y', IssueDate) from ChequePrintTransaction where RowID > 1 order by ChequeNo");
-            Assert.Equal(new object[] { "Asha Rao", 501L, 25000.5, 2L, "31/03/2026" }, rows.Rows[0].ItemArray);
-            Assert.Equal(new object[] { "Vikram Shah", 502L, 18000.0, 2L, "31/03/2026" }, rows.Rows[1].ItemArray);
+            // Each takes the suffix of the book's highest cheque, as the entry view gives it.
+            System.Data.DataTable rows = db.ExecuteDataTable("select PartyName, ChequeNo, Amount, AmountSuffix, BankId, strftime('%d/%m/%Y', IssueDate) from ChequePrintTransaction where RowID > 1 order by ChequeNo");
+            Assert.Equal(new object[] { "Asha Rao", 501L, 25000.5, "/-", 2L, "31/03/2026" }, rows.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "Vikram Shah", 502L, 18000.0, "/-", 2L, "31/03/2026" }, rows.Rows[1].ItemArray);
         }
 
         [Fact]

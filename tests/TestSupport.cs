@@ -57,6 +57,14 @@ namespace ChequePrintingSoftware.Tests
         /// </summary>
         public static string[] PrintedTexts(int count, Action print)
         {
+            return PrintedPdfs(count, print).Select(p => PdfText(p)).ToArray();
+        }
+
+        /// <summary>
+        /// The files of the first count new PDFs that print leaves, in job order.
+        /// </summary>
+        public static string[] PrintedPdfs(int count, Action print)
+        {
             string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
             Directory.CreateDirectory(dir);
             HashSet<string> before = new HashSet<string>(Directory.GetFiles(dir, "*.pdf"));
@@ -68,13 +76,18 @@ namespace ChequePrintingSoftware.Tests
                 pdfs = Directory.GetFiles(dir, "*.pdf").Where(p => !before.Contains(p)).ToArray();
             }
             System.Threading.Thread.Sleep(500);
-            return pdfs.OrderBy(p => int.Parse(System.Text.RegularExpressions.Regex.Match(p, @"(\d+)\.pdf$").Groups[1].Value)).Take(count).Select(p =>
-            {
-                System.Diagnostics.Process t = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + p + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-                string text = t.StandardOutput.ReadToEnd();
-                t.WaitForExit();
-                return text;
-            }).ToArray();
+            return pdfs.OrderBy(p => int.Parse(System.Text.RegularExpressions.Regex.Match(p, @"(\d+)\.pdf$").Groups[1].Value)).Take(count).ToArray();
+        }
+
+        /// <summary>
+        /// What pdftotext reads from a PDF: its text laid out, or with -bbox each word's place in points.
+        /// </summary>
+        public static string PdfText(string pdf, string options = "-layout")
+        {
+            System.Diagnostics.Process t = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", options + " \"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+            string text = t.StandardOutput.ReadToEnd();
+            t.WaitForExit();
+            return text;
         }
 
         /// <summary>
