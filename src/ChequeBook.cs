@@ -127,9 +127,9 @@ namespace ChequePrintingSoftware
             if (rowId == string.Empty)
             {
                 // Overlap test against every book of this bank in the current company. It warns
-                // when either the new start or the new end falls inside an existing range. For
-                // example, an existing 100–149 and a new 140–199 trigger it because 140 lies
-                // within. Answering Yes only moves on to the next row.
+                // when either the new start or the new end falls inside an existing range, or the
+                // new range encloses one. For example, an existing 100–149 and a new 140–199
+                // trigger it because 140 lies within. Answering Yes only moves on to the next row.
                 string str = "select startno,endno from chequebookmaster where bankid=" + ddlBank.SelectedValue.ToString() + " and companyid=" + myClass.companyId + " ";
                 DataTable dt = objdbl.ExecuteDataTable(str);
                 if (dt.Rows.Count > 0)
@@ -138,7 +138,7 @@ namespace ChequePrintingSoftware
                     {
                         int strno = int.Parse(dt.Rows[i]["Startno"].ToString());
                         int endstrno = int.Parse(dt.Rows[i]["endno"].ToString());
-                        if (int.Parse(txtChqFromNo.Text.Trim()) >= strno & int.Parse(txtChqFromNo.Text.Trim()) <= endstrno || int.Parse(txtToChq.Text.Trim()) >= strno & int.Parse(txtToChq.Text.Trim()) <= endstrno)
+                        if (int.Parse(txtChqFromNo.Text.Trim()) >= strno & int.Parse(txtChqFromNo.Text.Trim()) <= endstrno || int.Parse(txtToChq.Text.Trim()) >= strno & int.Parse(txtToChq.Text.Trim()) <= endstrno || int.Parse(txtChqFromNo.Text.Trim()) <= strno & int.Parse(txtToChq.Text.Trim()) >= endstrno)
                         {
                             DialogResult dr = MessageBox.Show("Chequebook Already Exists! Do You want to Continue ?", "Information", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
 
@@ -150,15 +150,15 @@ namespace ChequePrintingSoftware
                     }
                 }
             }
-            // Edit path. The range is rechecked only when both the start and the end differ from
-            // the stored row.
+            // Edit path. The range is rechecked when the start or the end differs from the stored
+            // row.
             if (rowId != string.Empty)
             {
                 str = "select StartNo,EndNo from ChequeBookMaster where rowid=" + txtRowId.Text;
                 dt = objdbl.ExecuteDataTable(str);
                 if (dt.Rows.Count > 0)
                 {
-                    if (dt.Rows[0]["StartNo"].ToString() != txtChqFromNo.Text.Trim() && dt.Rows[0]["EndNo"].ToString() != txtToChq.Text.Trim())
+                    if (dt.Rows[0]["StartNo"].ToString() != txtChqFromNo.Text.Trim() || dt.Rows[0]["EndNo"].ToString() != txtToChq.Text.Trim())
                     {
                         str = "select StartNo,EndNo from ChequeBookMaster where StartNo=" + int.Parse(txtChqFromNo.Text.Trim()) + " and EndNo=" + int.Parse(txtToChq.Text.Trim()) + "  and bankid=" + ddlBank.SelectedValue.ToString();
                         dt = objdbl.ExecuteDataTable(str);
@@ -739,15 +739,21 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
                 imgChq.Image.Save(Application.StartupPath + "/ChqImage/" + Image5FileName);
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                // A book is not stored with the name of an image that was not saved.
+                MessageBox.Show(ex.Message.ToString());
+                Image5FileName = "";
+            }
             objChq.UserID = Convert.ToInt32(myClass.UserID);
             if (!(ddlBank.SelectedIndex == -1))
             {
                 objChq.BankId = Convert.ToInt32(ddlBank.SelectedValue.ToString());
             }
             objChq.CompanyId = Convert.ToInt32(myClass.companyId);
-            // When the picker is unticked, objChq keeps whatever StartDate it last held, because
-            // the field is not reset here.
+            // An unticked picker stores no date, not whatever objChq last held.
+            objChq.StartDate = "";
+            objChq.EndDate = "";
             if (dtFromDate.Checked)
             {
                 objChq.StartDate = dtFromDate.Text;
@@ -820,7 +826,10 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
                 objChq.BankId = Convert.ToInt32(ddlBank.SelectedValue.ToString());
             }
             objChq.CompanyId = Convert.ToInt32(myClass.companyId);
-
+            // An unticked picker keeps the book's own stored date, not whatever objChq last held.
+            dt = objdbl.ExecuteDataTable("select StartDate,EndDate,AddCPU,AddDate from ChequeBookMaster where RowID=@RowID", new SQLiteParameter("@RowID", objChq.RowID));
+            objChq.StartDate = dt.Rows[0]["StartDate"].ToString();
+            objChq.EndDate = dt.Rows[0]["EndDate"].ToString();
             if (dtFromDate.Checked)
             {
                 objChq.StartDate = dtFromDate.Text;
@@ -853,10 +862,11 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
 
 
             objChq.IsDefault = (chkIsDefault.Checked ? 1 : 0);
-            objChq.AddCPU = objdbl.GetCPUName();
-            objChq.ModCPU = "";
-            objChq.AddDate = objdbl.GetServerDate();
-            objChq.ModDate = "";
+            // The book keeps who added it and when; the edit is stamped as its modification.
+            objChq.AddCPU = dt.Rows[0]["AddCPU"].ToString();
+            objChq.ModCPU = objdbl.GetCPUName();
+            objChq.AddDate = dt.Rows[0]["AddDate"].ToString();
+            objChq.ModDate = objdbl.GetServerDate();
             objdbl.Update(objChq, objChq.Table_name);
             MessageBox.Show("Record Saved Successfully.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
             txtRowId.Text = gvChqBook.CurrentRow.Cells["RowID"].Value.ToString();
@@ -1322,6 +1332,7 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
                 }
                 // Only a thumbnail the size of the picture box is kept as the background.
                 imgChq.BackgroundImage = img.GetThumbnailImage(imgChq.Width, imgChq.Height, null, new System.IntPtr());
+                img.Dispose();
                 od.RestoreDirectory = true;
                 // The stored name is relative to Application.StartupPath and built from the bank,
                 // start and end numbers.

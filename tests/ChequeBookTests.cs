@@ -312,11 +312,61 @@ namespace ChequePrintingSoftware.Tests
                 Assert.Equal(1, Count("ChequeBookMaster"));
                 AddBook(f, "SBI", "140", "199");
                 AddBook(f, "HDFC", "140", "199");
-            }, DialogResult.OK, DialogResult.No, DialogResult.Yes);
-            Assert.Equal(new[] { "saved", "asked", "asked", "saved", "saved" },
-                         boxes.Texts.Take(5).Select(t => t.Contains("Chequebook Already Exists! Do You want to Continue ?") ? "asked" : t.Contains("Record Saved Successfully.") ? "saved" : t));
+                // A range that encloses an existing one overlaps it too.
+                AddBook(f, "SBI", "50", "299");
+            }, DialogResult.OK, DialogResult.No, DialogResult.Yes, DialogResult.OK, DialogResult.OK, DialogResult.No);
+            Assert.Equal(new[] { "saved", "asked", "asked", "saved", "saved", "asked" },
+                         boxes.Texts.Take(6).Select(t => t.Contains("Chequebook Already Exists! Do You want to Continue ?") ? "asked" : t.Contains("Record Saved Successfully.") ? "saved" : t));
             Assert.Equal(3, Count("ChequeBookMaster"));
             Assert.Equal(3, Count("TemplateMaster"));
+        }
+
+        [Fact]
+        public void EditingOneEndOntoAnotherBooksRangeAsksBeforeItIsSaved()
+        {
+            foreach (int end in new[] { 149, 199 })
+            {
+                DBL.ChequeBookMasterProperty book = new DBL.ChequeBookMasterProperty { BankId = 1, CompanyId = 1, StartNo = 100, EndNo = end, TotalChq = end - 99, ChqWidth = 215 * 3.78, ChqHeight = 92 * 3.78 };
+                db.Insert(book, book.Table_name);
+            }
+            MessageBoxes boxes = Use(f =>
+            {
+                DataGridView gv = G<DataGridView>(f, "gvChqBook");
+                gv.CurrentCell = gv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["EndNo"].Value.ToString() == "149").Cells["BankName"];
+                TestSupport.Click(f, "gvChqBook_Click");
+                TestSupport.Click(f, "btnUpd_Click");
+                G<TextBox>(f, "txtToChq").Text = "199";
+                TestSupport.Click(f, "btnSave_Click");
+            }, DialogResult.No);
+            Assert.Contains("Chequebok is Already Exist! Do You want to Continue ?", boxes.All);
+            Assert.Equal(new object[] { 149L, 199L }, db.ExecuteDataTable("select EndNo from ChequeBookMaster order by RowID").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void EditWithUntickedDatesKeepsEachBooksOwnDates()
+        {
+            Use(f =>
+            {
+                AddBook(f, "SBI", "100", "149");
+                Fill(f, "HDFC", "300", "349", new DateTime(2026, 2, 1), new DateTime(2026, 6, 30));
+                TestSupport.Click(f, "btnSave_Click");
+            });
+            // A double-click loads a book with the date pickers left unticked.
+            Use(f =>
+            {
+                DataGridView gv = G<DataGridView>(f, "gvChqBook");
+                foreach (string bank in new[] { "HDFC", "SBI" })
+                {
+                    gv.CurrentCell = gv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["BankName"].Value.ToString() == bank).Cells["BankName"];
+                    TestSupport.Call(f, "gvChqBook_CellMouseDoubleClick", gv, new DataGridViewCellMouseEventArgs(1, gv.CurrentCell.RowIndex, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)));
+                    Assert.False(G<DateTimePicker>(f, "dtFromDate").Checked);
+                    G<TextBox>(f, "txtChqHeight").Text = "80";
+                    TestSupport.Click(f, "btnSave_Click");
+                    TestSupport.Click(f, "btn_ViewAll");
+                }
+            });
+            Assert.Equal(new[] { "100 2026-01-05 2026-12-31 302.4", "300 2026-02-01 2026-06-30 302.4" },
+                         db.ExecuteDataTable("select StartNo, StartDate, EndDate, round(ChqHeight, 6) from ChequeBookMaster order by StartNo").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
         }
     }
 }
