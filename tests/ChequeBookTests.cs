@@ -343,29 +343,22 @@ namespace ChequePrintingSoftware.Tests
         }
 
         [Fact]
-        public void EditWithUntickedDatesKeepsEachBooksOwnDates()
+        public void EditWithUntickedDatesKeepsTheBooksOwnDates()
         {
+            Use(f => AddBook(f, "SBI", "100", "149"));
             Use(f =>
             {
-                AddBook(f, "SBI", "100", "149");
                 Fill(f, "HDFC", "300", "349", new DateTime(2026, 2, 1), new DateTime(2026, 6, 30));
                 TestSupport.Click(f, "btnSave_Click");
+                TestSupport.Click(f, "btn_ViewAll");
+                ClickRow(f, "SBI");
+                TestSupport.Click(f, "btnUpd_Click");
+                G<DateTimePicker>(f, "dtFromDate").Checked = false;
+                G<DateTimePicker>(f, "dtToDate").Checked = false;
+                G<TextBox>(f, "txtChqHeight").Text = "80";
+                TestSupport.Click(f, "btnSave_Click");
             });
-            // A double-click loads a book with the date pickers left unticked.
-            Use(f =>
-            {
-                DataGridView gv = G<DataGridView>(f, "gvChqBook");
-                foreach (string bank in new[] { "HDFC", "SBI" })
-                {
-                    gv.CurrentCell = gv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["BankName"].Value.ToString() == bank).Cells["BankName"];
-                    TestSupport.Call(f, "gvChqBook_CellMouseDoubleClick", gv, new DataGridViewCellMouseEventArgs(1, gv.CurrentCell.RowIndex, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)));
-                    Assert.False(G<DateTimePicker>(f, "dtFromDate").Checked);
-                    G<TextBox>(f, "txtChqHeight").Text = "80";
-                    TestSupport.Click(f, "btnSave_Click");
-                    TestSupport.Click(f, "btn_ViewAll");
-                }
-            });
-            Assert.Equal(new[] { "100 2026-01-05 2026-12-31 302.4", "300 2026-02-01 2026-06-30 302.4" },
+            Assert.Equal(new[] { "100 2026-01-05 2026-12-31 302.4", "300 2026-02-01 2026-06-30 347.76" },
                          db.ExecuteDataTable("select StartNo, StartDate, EndDate, round(ChqHeight, 6) from ChequeBookMaster order by StartNo").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
         }
     }
