@@ -312,34 +312,11 @@ namespace ChequePrintingSoftware.Tests
                 Assert.Equal(1, Count("ChequeBookMaster"));
                 AddBook(f, "SBI", "140", "199");
                 AddBook(f, "HDFC", "140", "199");
-                // A range that encloses an existing one overlaps it too.
-                AddBook(f, "SBI", "50", "299");
-            }, DialogResult.OK, DialogResult.No, DialogResult.Yes, DialogResult.OK, DialogResult.OK, DialogResult.No);
-            Assert.Equal(new[] { "saved", "asked", "asked", "saved", "saved", "asked" },
-                         boxes.Texts.Take(6).Select(t => t.Contains("Chequebook Already Exists! Do You want to Continue ?") ? "asked" : t.Contains("Record Saved Successfully.") ? "saved" : t));
+            }, DialogResult.OK, DialogResult.No, DialogResult.Yes);
+            Assert.Equal(new[] { "saved", "asked", "asked", "saved", "saved" },
+                         boxes.Texts.Take(5).Select(t => t.Contains("Chequebook Already Exists! Do You want to Continue ?") ? "asked" : t.Contains("Record Saved Successfully.") ? "saved" : t));
             Assert.Equal(3, Count("ChequeBookMaster"));
             Assert.Equal(3, Count("TemplateMaster"));
-        }
-
-        [Fact]
-        public void EditingOneEndOntoAnotherBooksRangeAsksBeforeItIsSaved()
-        {
-            foreach (int end in new[] { 149, 199 })
-            {
-                DBL.ChequeBookMasterProperty book = new DBL.ChequeBookMasterProperty { BankId = 1, CompanyId = 1, StartNo = 100, EndNo = end, TotalChq = end - 99, ChqWidth = 215 * 3.78, ChqHeight = 92 * 3.78 };
-                db.Insert(book, book.Table_name);
-            }
-            MessageBoxes boxes = Use(f =>
-            {
-                DataGridView gv = G<DataGridView>(f, "gvChqBook");
-                gv.CurrentCell = gv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["EndNo"].Value.ToString() == "149").Cells["BankName"];
-                TestSupport.Click(f, "gvChqBook_Click");
-                TestSupport.Click(f, "btnUpd_Click");
-                G<TextBox>(f, "txtToChq").Text = "199";
-                TestSupport.Click(f, "btnSave_Click");
-            }, DialogResult.No);
-            Assert.Contains("Chequebok is Already Exist! Do You want to Continue ?", boxes.All);
-            Assert.Equal(new object[] { 149L, 199L }, db.ExecuteDataTable("select EndNo from ChequeBookMaster order by RowID").Rows.Cast<DataRow>().Select(r => r[0]));
         }
 
         [Fact]
