@@ -1014,9 +1014,7 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
                             str = "delete from TemplateMaster where chequeid=" + Convert.ToInt32(rowId);
                             objMycls.insert_update_delete(str);
 
-                            // Convert.ToInt16 throws for ids above 32767. The surrounding catch
-                            // then silently skips the delete and the grid refresh.
-                            objChq.RowID = Convert.ToInt16(rowId);
+                            objChq.RowID = Convert.ToInt32(rowId);
                             int res = objdbl.Delete(objChq, objChq.Table_name, "");
 
                             try
