@@ -68,6 +68,7 @@ namespace ChequePrintingSoftware
             // Every installed font family is offered for each printed field, so a saved template
             // font that is not installed here will not match any list entry.
             System.Drawing.Text.InstalledFontCollection iif = new System.Drawing.Text.InstalledFontCollection();
+            if (ddlPartyFont.Items.Count == 0)
             foreach (FontFamily family in iif.Families)
             {
                 ddlPartyFont.Items.Add(family.Name);
@@ -134,8 +135,8 @@ namespace ChequePrintingSoftware
                 string[] nm = txt.Split('-');
                 // The cheque book text is expected as "start-end", as built by the range column in
                 // BindDropDown1. A blank or non-numeric cheque number or bound makes
-                // Convert.ToInt32 throw. The outer catch then ends the save with no message and
-                // nothing stored.
+                // Convert.ToInt32 throw. The outer catch then ends the save with the error shown
+                // and nothing stored.
                 if (Convert.ToInt32(txtChequeNo.Text) < Convert.ToInt32(nm[0]) || Convert.ToInt32(txtChequeNo.Text)>Convert.ToInt32(nm[1]))
                 {
                     DialogResult dr = MessageBox.Show("Cheque Number Not Valid Do You want to continue?", "Information",
@@ -451,8 +452,9 @@ namespace ChequePrintingSoftware
 
                 }
             }
-            catch 
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message.ToString());
             }
           
         }
@@ -577,7 +579,7 @@ namespace ChequePrintingSoftware
             // Each range is shown as "start-end", with a null bound shown as '0'.
             // AddUpdateFunction splits this text on '-' to check the cheque number, so the format
             // must stay in step with that split.
-            string sql = "select rowid,(coalesce(startno, '0') || '-'|| coalesce(endno, '0') ) as range from chequebookmaster where bankid='" + myClass.companyId + "'";
+            string sql = "select rowid,(coalesce(startno, '0') || '-'|| coalesce(endno, '0') ) as range from chequebookmaster where bankid='" + ddlBank.SelectedValue + "'";
             DataTable dt = new DataTable();
             dt = objdbl.ExecuteDataTable(sql);
             ddlChqbook.DataSource = dt;

@@ -316,9 +316,9 @@ namespace ChequePrintingSoftware
                             lblPartyName.Text = "";
                         }
                     }
-                    // double.Parse throws FormatException on non-numeric text. The || stops an
-                    // empty field before it reaches the parse.
-                    if (txtAmount.Text.Trim() == "" || double.Parse(txtAmount.Text)==0 )
+                    // Conversion.Val reads the amount as the save does, so text that is no
+                    // number counts as zero.
+                    if (txtAmount.Text.Trim() == "" || Conversion.Val(txtAmount.Text)==0 )
                     {
                         DialogResult res;
                         res = MessageBox.Show("Amount is Zero Do You want to Continue ?", "Information", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
@@ -650,9 +650,8 @@ namespace ChequePrintingSoftware
 
 
                         // A non-empty txtRowID, filled by Display from an existing template, means
-                        // update. Otherwise a new template row is inserted. The insert shows
-                        // success whatever it returns, while the update shows it only when exactly
-                        // one row is affected.
+                        // update. Otherwise a new template row is inserted. Either shows success
+                        // only when exactly one row is affected.
                         if (txtRowID.Text != "")
                         {
                             objTemp.RowID = Convert.ToDouble(Conversion.Val(txtRowID.Text));
@@ -670,14 +669,18 @@ namespace ChequePrintingSoftware
                             objTemp.AddCPU = objdbl.GetCPUName();
                             objTemp.AddDate = objdbl.GetServerDate();
                             result = objdbl.Insert(objTemp, objTemp.Table_name);
-                            MessageBox.Show("Record Saved Successfully.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            ddlBank.Focus();
+                            if (result == 1)
+                            {
+                                MessageBox.Show("Record Saved Successfully.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                ddlBank.Focus();
+                            }
                         }
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message.ToString());
             }
         }
 

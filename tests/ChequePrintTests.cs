@@ -314,9 +314,16 @@ namespace ChequePrintingSoftware.Tests
                 Assert.Equal(new[] { "150", "33.5" }, new[] { G<TextBox>(f, "txtDateLeft").Text, G<TextBox>(f, "txtAmoTop").Text });
                 G<TextBox>(f, "txtDateLeft").Text = "140";
                 TestSupport.Click(f, "btnOk_Click");
-            }, DialogResult.Yes, DialogResult.OK, DialogResult.Yes);
+                // The database out of reach: the failed save is told.
+                string path = DBL.DBL.DatabasePath;
+                DBL.DBL.DatabasePath = System.IO.Path.GetTempPath();
+                G<TextBox>(f, "txtDateLeft").Text = "130";
+                TestSupport.Click(f, "btnOk_Click");
+                DBL.DBL.DatabasePath = path;
+            }, DialogResult.Yes, DialogResult.OK, DialogResult.Yes, DialogResult.OK, DialogResult.Yes);
 
             Assert.Equal(2, boxes.Texts.Count(t => t.Contains("Record Saved Successfully.")));
+            Assert.Contains("unable to open database", boxes.Texts.Last());
             Assert.Equal(new object[] { 2L, (long)book, 140.0, 33.5, true, 4.0 },
                          Row("select BankId, ChequeId, DateLeft, AmountTop, AmountFontBold, LeftMargin from TemplateMaster").ItemArray);
         }
@@ -367,13 +374,20 @@ namespace ChequePrintingSoftware.Tests
                 TestSupport.Click(f, "btnPrint_Click");
                 G<TextBox>(f, "txtParty").Text = "Ramesh Kumar";
                 TestSupport.Click(f, "btnPrint_Click");
+                // An amount that is no number reads as zero, as it would be saved.
+                G<TextBox>(f, "txtAmount").Text = "Rs 10";
+                TestSupport.Click(f, "btnPrint_Click");
                 G<TextBox>(f, "txtAmount").Text = "10";
                 G<TextBox>(f, "txtChequeNo").Text = "150";
                 TestSupport.Click(f, "btnPrint_Click");
-            }, DialogResult.OK, DialogResult.No, DialogResult.OK, DialogResult.No, DialogResult.No, DialogResult.No, DialogResult.No);
+                // A number past the range check's int: the failed save is told.
+                G<TextBox>(f, "txtChequeNo").Text = "9999999999";
+                TestSupport.Click(f, "btnPrint_Click");
+            }, DialogResult.OK, DialogResult.No, DialogResult.OK, DialogResult.No, DialogResult.No, DialogResult.No, DialogResult.No, DialogResult.No, DialogResult.OK);
 
             Assert.Equal(new[] { "Select Bank Name.", "Party Name Is Not Selected... \nDo You Want To Continue?", "ChequeNo can not be blank", "Cheque Number Already Exist.Do You Want To Continue?",
-                                 "Party Name Is Not Selected...\nDo You Want To Continue?", "Amount is Zero Do You want to Continue ?", "Cheque Number Not Valid Do You want to continue?" },
+                                 "Party Name Is Not Selected...\nDo You Want To Continue?", "Amount is Zero Do You want to Continue ?", "Amount is Zero Do You want to Continue ?",
+                                 "Cheque Number Not Valid Do You want to continue?", "Value was either too large or too small for an Int32." },
                          boxes.Texts.Select(t => t.Replace("OK ", "").Replace("Yes No ", "")));
             Assert.Equal(1, Count("ChequePrintTransaction"));
         }
@@ -405,9 +419,14 @@ namespace ChequePrintingSoftware.Tests
                 G<TextBox>(f, "txtParty").Text = "Suresh Rao";
                 G<TextBox>(f, "txtAmount").Text = "200";
                 TestSupport.Click(f, "btnPrint_Click");
-            }, DialogResult.OK, DialogResult.Yes, DialogResult.OK, DialogResult.No);
+                // A number out of the book's range, kept and printed: the date goes on its own row.
+                G<TextBox>(f, "txtParty").Text = "Mohan Das";
+                G<TextBox>(f, "txtAmount").Text = "75";
+                G<TextBox>(f, "txtChequeNo").Text = "300";
+                Assert.Contains("Mohan Das", TestSupport.PrintedText(() => TestSupport.Click(f, "btnPrint_Click")));
+            }, DialogResult.OK, DialogResult.Yes, DialogResult.OK, DialogResult.No, DialogResult.Yes, DialogResult.OK, DialogResult.Yes);
 
-            Assert.Equal(new[] { "100 Ramesh Kumar 1500 " + DateTime.Now.ToString("yyyy-MM-dd"), "101 Suresh Rao 200 " },
+            Assert.Equal(new[] { "100 Ramesh Kumar 1500 " + DateTime.Now.ToString("yyyy-MM-dd"), "101 Suresh Rao 200 ", "300 Mohan Das 75 " + DateTime.Now.ToString("yyyy-MM-dd") },
                          db.ExecuteDataTable("select ChequeNo, PartyName, Amount, PrintDate from ChequePrintTransaction order by RowID").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
         }
 
