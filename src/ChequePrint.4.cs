@@ -265,7 +265,7 @@ namespace ChequePrintingSoftware
             // A null id marks this as a new record rather than an edit.
             ChqBookRowId = null;
 
-            DataTable dt=new DataTable();
+            DataTable dt=new DataTable(); dt.Columns.Add("ChNo"); dt.Columns.Add("RowID");
             if (chkshowsys.Checked)
             {
                 // The placeholder row uses RowID 0 and i = -1. The outer ORDER BY forces it first,
@@ -276,8 +276,8 @@ namespace ChequePrintingSoftware
                                                         " union select rowid from bankmaster where isshown=1 and sysbank=1)" +
                                                         " order by isDefault desc  ) as temp order by case when i=-1 then 0 else 1 end");
             }
-            // When "show" is unchecked, dt stays empty, so the combo has no items and only shows
-            // the placeholder text.
+            // When "show" is unchecked, dt stays empty (its columns only), so the combo has no
+            // items and only shows the placeholder text.
             ddlChqbook.DataSource = dt; ddlChqbook.ValueMember = "rowid"; ddlChqbook.DisplayMember = "ChNo";
             if (dt.Rows.Count == 0) { ddlChqbook.Text = "<--- Select Cheque Book --->"; }
             chkData();
@@ -466,11 +466,11 @@ namespace ChequePrintingSoftware
                 }
                 else
                 {
-                    // With empty search text and a bank chosen, every record of that bank is
-                    // listed; otherwise BindGrid restores the full list.
+                    // With empty search text and a bank chosen, every record of that bank for this
+                    // company is listed; otherwise BindGrid restores the full list.
                     if (ddlSlectBank.SelectedIndex > 0)
                     {
-                        qry = "SELECT cpt.RowID, cpt.BankId, cpt.ChequeBookId, cpt.ChequeNo, bm.BankName,cpt.PartyName, (cbm.StartNo ||'-'|| cbm.EndNo) AS ChNo, cpt.Amount,(CASE WHEN cpt.AccountPayee = 'True' THEN 'Yes' ELSE 'No' END) AS AccountPayee, cpt.IssueDate, cpt.PrintDate,cpt.Remark,cpt.ChequePrintRemark, (case iscanceled when 1 then 1 else 0 end) as IsCanceled FROM ChequeBookMaster cbm LEFT OUTER JOIN ChequePrintTransaction cpt  ON cbm.RowID = cpt.ChequeBookId LEFT OUTER JOIN BankMaster bm ON bm.RowID = cpt.BankId where cpt.BankId = '" + ddlSlectBank.SelectedValue.ToString() + "' order by Bankname";
+                        qry = "SELECT cpt.RowID, cpt.BankId, cpt.ChequeBookId, cpt.ChequeNo, bm.BankName,cpt.PartyName, (cbm.StartNo ||'-'|| cbm.EndNo) AS ChNo, cpt.Amount,(CASE WHEN cpt.AccountPayee = 'True' THEN 'Yes' ELSE 'No' END) AS AccountPayee, cpt.IssueDate, cpt.PrintDate,cpt.Remark,cpt.ChequePrintRemark, (case iscanceled when 1 then 1 else 0 end) as IsCanceled FROM ChequeBookMaster cbm LEFT OUTER JOIN ChequePrintTransaction cpt  ON cbm.RowID = cpt.ChequeBookId LEFT OUTER JOIN BankMaster bm ON bm.RowID = cpt.BankId where cpt.BankId = '" + ddlSlectBank.SelectedValue.ToString() + "' and cpt.CompanyID=" + myClass.companyId + " order by Bankname";
                         DataTable dt = objdbl.ExecuteDataTable(qry);
                         gvChqPrint.DataSource = dt;
                     }
@@ -701,9 +701,11 @@ namespace ChequePrintingSoftware
                         {
                             //Text is only numeric!
                             e.SuppressKeyPress = false;
-                            // The pasted text is all digits here, so it is inserted as is.
+                            // The pasted text is all digits here, so it is inserted as is, once: the
+                            // key is then suppressed so that the box does not paste it again.
                             if (e.KeyData == (Keys.V | Keys.Control))
                             {
+                                e.SuppressKeyPress = true;
                                 txtAmount.Paste();
                             }
                         }

@@ -36,7 +36,7 @@ namespace ChequePrintingSoftware
         private void ddlChqbook_SelectedIndexChanged(object sender, EventArgs e)
         {
             // i, j, s and ua hold form values so they survive the call to clearall() below.
-            string i, j, s, ua;
+            string i, j = "", s = "", ua;
             try
             {
                 
@@ -50,14 +50,18 @@ namespace ChequePrintingSoftware
 
 
                 // The selected book's row must exist for this company; if the query returns no
-                // rows, Rows[0] throws and the empty catch drops the rest of the refresh.
+                // rows, the user is told (unless the placeholder, RowID 0, is chosen), Rows[0]
+                // throws and the catch puts party and amount back.
                 string cmdst1 = "select chqimg,bankid,rowid from chequebookmaster where rowid=" + ddlChqbook.SelectedValue.ToString() + " and companyid=" + myClass.companyId;
                 DataTable dtimg = objdbl.ExecuteDataTable(cmdst1);
+                if (dtimg.Rows.Count == 0 && ddlChqbook.SelectedValue.ToString() != "0") MessageBox.Show("Cheque Book Not Found.");
                 // A stored cheque image file in the ChqImage folder under the start-up path takes
                 // priority over the built-in bank images.
                 if (dtimg.Rows[0][0].ToString().Trim() != "")
                 {
-                    pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dtimg.Rows[0][0].ToString());
+                    // A missing image file is reported, and the rest of the refresh still runs.
+                    try { pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dtimg.Rows[0][0].ToString()); }
+                    catch (System.IO.FileNotFoundException) { MessageBox.Show("Cheque Image Not Found."); }
                 }
                 else
                 {
@@ -115,6 +119,7 @@ namespace ChequePrintingSoftware
             }
             catch
             {
+                txtParty.Text = j; txtAmount.Text = s;
             }
 
         }
@@ -171,7 +176,7 @@ namespace ChequePrintingSoftware
                 // the grid always gets a plain flag.
                 string cmdselect = "SELECT cpt.RowID, cpt.BankId, cpt.ChequeBookId, cpt.ChequeNo, bm.BankName,cpt.PartyName, (cbm.StartNo ||'-'|| cbm.EndNo) AS ChNo, cpt.Amount," +
                     "(CASE WHEN cpt.AccountPayee = 'True' THEN 'Yes' ELSE 'No' END) AS AccountPayee, cpt.IssueDate, cpt.PrintDate,cpt.Remark,cpt.ChequePrintRemark, (case iscanceled when 1 then 1 else 0 end) as IsCanceled FROM ChequeBookMaster cbm LEFT OUTER JOIN " +
-                    "ChequePrintTransaction cpt  ON cbm.RowID = cpt.ChequeBookId LEFT OUTER JOIN BankMaster bm ON bm.RowID = cpt.BankId where cpt.BankId = '" + ddlSlectBank.SelectedValue.ToString() + "' order by Bankname";
+                    "ChequePrintTransaction cpt  ON cbm.RowID = cpt.ChequeBookId LEFT OUTER JOIN BankMaster bm ON bm.RowID = cpt.BankId where cpt.BankId = '" + ddlSlectBank.SelectedValue.ToString() + "' and cpt.CompanyID=" + myClass.companyId + " order by Bankname";
                 DataTable cmddlselect = objdbl.ExecuteDataTable(cmdselect);
                 gvChqPrint.DataSource = cmddlselect;
                
@@ -548,8 +553,9 @@ namespace ChequePrintingSoftware
                     {
                     }
                 // This reloads the preview background using the same rules as the cheque book
-                // change handler. It runs outside the try block, so a failed lookup here is not
-                // caught.
+                // change handler. With no book chosen, or its row gone, the preview is left as it is.
+                try
+                {
                 string cmdst1 = "select chqimg,bankid from chequebookmaster where rowid="+ddlChqbook.SelectedValue.ToString() +" and companyid="+myClass.companyId;
 				DataTable dtimg=objdbl.ExecuteDataTable(cmdst1);
 				if (dtimg.Rows[0][0].ToString().Trim() != "")
@@ -585,6 +591,10 @@ namespace ChequePrintingSoftware
 						
 					}
 				}
+                }
+                catch
+                {
+                }
                     
                 }
             }

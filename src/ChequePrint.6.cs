@@ -227,8 +227,8 @@ namespace ChequePrintingSoftware
             int Mtop, MLeft;
             // Val reads the leading number and ignores trailing text, so "12mm" gives 12.
             // Convert.ToInt32 then rounds any fraction.
-            Mtop = Convert.ToInt32(Microsoft.VisualBasic.Conversion.Val(txttopmrg.Text).ToString());
-            MLeft = Convert.ToInt32(Microsoft.VisualBasic.Conversion.Val(txtleftmrg.Text).ToString());
+            Mtop = Convert.ToInt32(Microsoft.VisualBasic.Conversion.Val(txttopmrg.Text));
+            MLeft = Convert.ToInt32(Microsoft.VisualBasic.Conversion.Val(txtleftmrg.Text));
             // The origin is moved to the margins only when at least one margin is positive. A
             // value of zero leaves that side at the printer's default margin.
             if (Mtop > 0 || MLeft > 0)

@@ -108,6 +108,8 @@ namespace ChequePrintingSoftware.Tests
             Cheque(1, sbi, "Ramesh Kumar", 100, 1500, "16/03/2026");
             Cheque(1, sbi, "Suresh Rao", 101, 200);
             Cheque(2, hdfc, "Ramesh Kumar", 500, 75);
+            DBL.ChequePrintTransactionProperty other = new DBL.ChequePrintTransactionProperty { UserId = 1, BankId = 1, CompanyId = 2, ChequeBookId = sbi, PartyName = "Other Company", ChequeNo = "120", Amount = 5, IssueDate = "15/03/2026" };
+            db.Insert(other, other.Table_name);
             Use(f =>
             {
                 DataGridView gv = G<DataGridView>(f, "gvChqPrint");
@@ -124,6 +126,8 @@ namespace ChequePrintingSoftware.Tests
                 Assert.Equal(new[] { "Ramesh Kumar", "Suresh Rao" }, Parties(f).OrderBy(p => p));
                 G<TextBox>(f, "txtFind").Text = "ram";
                 Assert.Equal(new[] { "Ramesh Kumar" }, Parties(f));
+                G<TextBox>(f, "txtFind").Text = "";
+                Assert.Equal(new[] { "Ramesh Kumar", "Suresh Rao" }, Parties(f).OrderBy(p => p));
             });
         }
 
@@ -149,7 +153,15 @@ namespace ChequePrintingSoftware.Tests
 
                 G<TextBox>(f, "txtPCode").Text = "P01";
                 Assert.Equal("Ramesh Kumar", G<TextBox>(f, "txtParty").Text);
-                G<TextBox>(f, "txtAmount").Text = "1500.50";
+                // Ctrl+V of plain digits pastes them, and the key is kept from the box, which
+                // would paste them again.
+                TextBox amount = G<TextBox>(f, "txtAmount");
+                Clipboard.SetText("250");
+                amount.Text = "";
+                KeyEventArgs paste = new KeyEventArgs(Keys.Control | Keys.V);
+                TestSupport.Call(f, "txtAmount_KeyDown", amount, paste);
+                Assert.Equal(new object[] { "250", true }, new object[] { amount.Text, paste.SuppressKeyPress });
+                amount.Text = "1500.50";
                 Assert.Equal("*** 1500.50 ***", G<Label>(f, "lblAmount").Text);
                 Assert.Equal("Rupees One Thousand Five Hundred and Fifty Paise Only", G<Label>(f, "lblAmountInWord").Text);
                 G<DateTimePicker>(f, "dtDate").Value = Issue;
@@ -192,6 +204,10 @@ namespace ChequePrintingSoftware.Tests
             string[] pdfs = null;
             Use(f =>
             {
+                // Back side on and off again while the chosen bank has no cheque book.
+                Enter(f, "HDFC", "Ramesh Kumar", "10");
+                G<CheckBox>(f, "chkprintback").Checked = true;
+                G<CheckBox>(f, "chkprintback").Checked = false;
                 Enter(f, "SBI", "Ramesh Kumar", "10");
                 G<CheckBox>(f, "chkprintback").Checked = true;
                 G<TextBox>(f, "txtChqPrintRemark").Text = remark;
@@ -221,6 +237,7 @@ namespace ChequePrintingSoftware.Tests
                 G<TextBox>(f, "txtParty").Text = "Suresh Rao";
                 preview = TestSupport.PrintedText(() => TestSupport.Click(f, "btnPreview_Click"));
                 G<TextBox>(f, "txtAmount").Text = "250";
+                G<TextBox>(f, "txtleftmrg").Text = "2.5";
                 print = TestSupport.PrintedText(() => TestSupport.Click(f, "button1_Click"));
             }, DialogResult.No);
 
@@ -382,7 +399,7 @@ namespace ChequePrintingSoftware.Tests
         public void NextChequeNumberIsTheBooksHighestPlusOneElseItsStart()
         {
             int book = Book(1, 100, 1);
-            Use(f =>
+            MessageBoxes boxes = Use(f =>
             {
                 TestSupport.Click(f, "btnAdd_Click");
                 G<ComboBox>(f, "ddlBank").Text = "SBI";
@@ -391,7 +408,18 @@ namespace ChequePrintingSoftware.Tests
                 Cheque(1, book, "Ramesh Kumar", 104, 1500, "", "/-");
                 TestSupport.Call(f, "ddlChqbook_SelectedIndexChanged", null, EventArgs.Empty);
                 Assert.Equal(new[] { "105", "/-" }, new[] { G<TextBox>(f, "txtChequeNo").Text, G<TextBox>(f, "txtAmountSuffix").Text });
+
+                // The book's image file is gone: said so, and the cheque is still numbered. Then
+                // the book itself is gone: said so, and the party stays.
+                db.ExecuteDataTable("update ChequeBookMaster set ChqImg = 'gone.jpg'");
+                G<TextBox>(f, "txtParty").Text = "Ramesh Kumar";
+                TestSupport.Call(f, "ddlChqbook_SelectedIndexChanged", null, EventArgs.Empty);
+                Assert.Equal(new[] { "105", "Ramesh Kumar" }, new[] { G<TextBox>(f, "txtChequeNo").Text, G<TextBox>(f, "txtParty").Text });
+                db.ExecuteDataTable("delete from ChequeBookMaster");
+                TestSupport.Call(f, "ddlChqbook_SelectedIndexChanged", null, EventArgs.Empty);
+                Assert.Equal("Ramesh Kumar", G<TextBox>(f, "txtParty").Text);
             });
+            Assert.Equal(new[] { "OK Cheque Image Not Found.", "OK Cheque Book Not Found." }, boxes.Texts);
         }
 
         [Fact]
