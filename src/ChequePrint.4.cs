@@ -97,9 +97,9 @@ namespace ChequePrintingSoftware
                         }
                         lblPrintRemark.Text = fb2;
                     }
-                    // Ceiling keeps a fractional offset from ever being moved up or left. Here
-                    // 15.0 maps to 15.
-                    lblPrintRemark.Location = new Point(Convert.ToInt32(Math.Ceiling(left)), Convert.ToInt32(Math.Ceiling(top)));
+                    // The offsets are millimetres at 3.78 px each, as the boxes' own handlers place
+                    // the label; Ceiling keeps a fraction from moving it up or left: 15 maps to 57.
+                    lblPrintRemark.Location = new Point(Convert.ToInt32(Math.Ceiling(left * 3.78)), Convert.ToInt32(Math.Ceiling(top * 3.78)));
                     btnback.Text = "<<Front";
                     }
                 else if (btnback.Text == "<<Front")
@@ -333,9 +333,7 @@ namespace ChequePrintingSoftware
                     DialogResult result = MessageBox.Show("Are You Sure You Want to Delete This Record ?", "Delete", MessageBoxButtons.YesNo);
                     if (result == DialogResult.Yes)
                     {
-                        // Convert.ToInt16 limits ids to -32768..32767; a larger id throws
-                        // OverflowException.
-                        objPrint.RowID = Convert.ToInt16(ChqBookRowId);
+                        objPrint.RowID = Convert.ToInt32(ChqBookRowId);
                         int i = objdbl.Delete(objPrint, objPrint.Table_name, "");
                         // Only the success message depends on the count. The form is cleared and
                         // the grid rebound after any confirmed delete.
@@ -370,8 +368,10 @@ namespace ChequePrintingSoftware
                 Image img = new Bitmap(openfile.FileName);
                 string fname = openfile.SafeFileName;
                 pnlChqPreview.BackgroundImage = img.GetThumbnailImage(pnlChqPreview.Width, pnlChqPreview.Height, null, new System.IntPtr()); ;
+                img.Dispose();
                 openfile.RestoreDirectory = true;
             }
+            openfile.Dispose();
         }
         /// <summary>
         /// Prints with the trimmed remark. A blank remark is sent as an empty string rather than

@@ -106,7 +106,7 @@ namespace ChequePrintingSoftware
                 if (dt1.Rows[0][0].ToString() != "")
                 {
                     txtChequeNo.Text = objdbl.ExecuteDataTable(cmdst).Rows[0][0].ToString();
-                    txtAmountSuffix.Text = objdbl.ExecuteDataTable("select amountsuffix from chequeprinttransaction where chequeno=(select max(chequeno) from chequeprinttransaction where chequebookid=" + ddlChqbook.SelectedValue.ToString() + ")").Rows[0][0].ToString();
+                    txtAmountSuffix.Text = objdbl.ExecuteDataTable("select amountsuffix from chequeprinttransaction where chequebookid=" + ddlChqbook.SelectedValue.ToString() + " and chequeno=(select max(chequeno) from chequeprinttransaction where chequebookid=" + ddlChqbook.SelectedValue.ToString() + ")").Rows[0][0].ToString();
                 }
                 else
                 {
@@ -607,10 +607,10 @@ namespace ChequePrintingSoftware
         {
             if (chkshowsys.Checked)
             {
-                // The placeholder row has RowID 0 and sorts in with the bank names. Checked: all
-                // non-system banks plus the shown system banks of this company. Unchecked: only
-                // this company's non-system banks.
-                string cmdselect = "select 0 as RowID, '<--Select Bank-->>' as BankName from Bankmaster union select rowid,bankname from bankmaster where sysbank !=1 " +
+                // The placeholder row has RowID 0 and sorts in with the bank names. Checked: this
+                // company's non-system banks plus its shown system banks. Unchecked: only this
+                // company's non-system banks.
+                string cmdselect = "select 0 as RowID, '<--Select Bank-->>' as BankName from Bankmaster union select rowid,bankname from bankmaster where sysbank !=1 and companyid='" + myClass.companyId + "' " +
                     "union select rowid,bankname from bankmaster where sysbank =1 and isshown=1 and companyid='" + myClass.companyId + "' order by bankname";
                 DataTable cmdsys = objdbl.ExecuteDataTable(cmdselect);
                 ddlBank.DataSource = cmdsys;
@@ -664,7 +664,7 @@ namespace ChequePrintingSoftware
             {
                 // The same bank list rules as chkshowsys are used, but they fill the grid's filter
                 // list.
-                string cmdselect = "select 0 as RowID, '<--Select Bank-->>' as BankName from Bankmaster union select rowid,bankname from bankmaster where sysbank !=1 " +
+                string cmdselect = "select 0 as RowID, '<--Select Bank-->>' as BankName from Bankmaster union select rowid,bankname from bankmaster where sysbank !=1 and companyid='" + myClass.companyId + "' " +
                    "union select rowid,bankname from bankmaster where sysbank =1 and isshown=1 and companyid='" + myClass.companyId + "' order by bankname";
                 DataTable cmdsys = objdbl.ExecuteDataTable(cmdselect);
                 ddlSlectBank.DataSource = cmdsys;

@@ -146,6 +146,9 @@ namespace ChequePrintingSoftware
 
             if (chkamountinword.Checked)
                 g.DrawString(lblAmountInWord.Text, fntWord, blueBrush, Convert.ToInt32(Math.Ceiling(q)), Convert.ToInt32(Math.Ceiling(o)));
+            // The page's formats, pen, brush and fonts hold GDI handles: release them.
+            foreach (IDisposable gdi in new IDisposable[] { drawFormat, blackPen, blueBrush, font, fntDate, fntParty, fntPayee, fntAmo, fntWord, fntPrintRemark, rightAlign, centerAlign, horzAlign })
+                gdi.Dispose();
 
 
 
@@ -200,12 +203,15 @@ namespace ChequePrintingSoftware
             }
             if (chkprintremark.Checked)
                 g.DrawString(lblPrintRemark.Text, fntPrintRemark, blueBrush, Convert.ToInt32(Math.Ceiling(d)), Convert.ToInt32(Math.Ceiling(c)));
+            foreach (IDisposable gdi in new IDisposable[] { drawFormat, blackPen, blueBrush, font, fntPrintRemark })
+                gdi.Dispose();
 
         }
         private void btnImport_Click(object sender, EventArgs e)
         {
             ImportSalary ImpSalFrm = new ImportSalary();
             ImpSalFrm.ShowDialog();
+            ImpSalFrm.Dispose();
             BindGrid();
         }
         private void FunPrintCheque(string BackPrint)
@@ -257,6 +263,7 @@ namespace ChequePrintingSoftware
             PrintPreviewDialog ppv = new PrintPreviewDialog();
             // Prints straight to the default printer without showing a dialog or preview.
             chk.Print();
+            chk.Dispose(); pdlg.Dispose(); ppv.Dispose();
         }
         private void txtAmoStar_TextChanged(object sender, EventArgs e)
         {
