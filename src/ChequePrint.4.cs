@@ -97,9 +97,9 @@ namespace ChequePrintingSoftware
                         }
                         lblPrintRemark.Text = fb2;
                     }
-                    // Ceiling keeps a fractional offset from ever being moved up or left. Here
-                    // 15.0 maps to 15.
-                    lblPrintRemark.Location = new Point(Convert.ToInt32(Math.Ceiling(left)), Convert.ToInt32(Math.Ceiling(top)));
+                    // The offsets are millimetres at 3.78 px each, as the boxes' own handlers place
+                    // the label; Ceiling keeps a fraction from moving it up or left: 15 maps to 57.
+                    lblPrintRemark.Location = new Point(Convert.ToInt32(Math.Ceiling(left * 3.78)), Convert.ToInt32(Math.Ceiling(top * 3.78)));
                     btnback.Text = "<<Front";
                     }
                 else if (btnback.Text == "<<Front")
@@ -265,7 +265,7 @@ namespace ChequePrintingSoftware
             // A null id marks this as a new record rather than an edit.
             ChqBookRowId = null;
 
-            DataTable dt=new DataTable();
+            DataTable dt=new DataTable(); dt.Columns.Add("ChNo"); dt.Columns.Add("RowID");
             if (chkshowsys.Checked)
             {
                 // The placeholder row uses RowID 0 and i = -1. The outer ORDER BY forces it first,
@@ -276,8 +276,8 @@ namespace ChequePrintingSoftware
                                                         " union select rowid from bankmaster where isshown=1 and sysbank=1)" +
                                                         " order by isDefault desc  ) as temp order by case when i=-1 then 0 else 1 end");
             }
-            // When "show" is unchecked, dt stays empty, so the combo has no items and only shows
-            // the placeholder text.
+            // When "show" is unchecked, dt stays empty (its columns only), so the combo has no
+            // items and only shows the placeholder text.
             ddlChqbook.DataSource = dt; ddlChqbook.ValueMember = "rowid"; ddlChqbook.DisplayMember = "ChNo";
             if (dt.Rows.Count == 0) { ddlChqbook.Text = "<--- Select Cheque Book --->"; }
             chkData();
@@ -333,9 +333,7 @@ namespace ChequePrintingSoftware
                     DialogResult result = MessageBox.Show("Are You Sure You Want to Delete This Record ?", "Delete", MessageBoxButtons.YesNo);
                     if (result == DialogResult.Yes)
                     {
-                        // Convert.ToInt16 limits ids to -32768..32767; a larger id throws
-                        // OverflowException.
-                        objPrint.RowID = Convert.ToInt16(ChqBookRowId);
+                        objPrint.RowID = Convert.ToInt32(ChqBookRowId);
                         int i = objdbl.Delete(objPrint, objPrint.Table_name, "");
                         // Only the success message depends on the count. The form is cleared and
                         // the grid rebound after any confirmed delete.
@@ -370,8 +368,10 @@ namespace ChequePrintingSoftware
                 Image img = new Bitmap(openfile.FileName);
                 string fname = openfile.SafeFileName;
                 pnlChqPreview.BackgroundImage = img.GetThumbnailImage(pnlChqPreview.Width, pnlChqPreview.Height, null, new System.IntPtr()); ;
+                img.Dispose();
                 openfile.RestoreDirectory = true;
             }
+            openfile.Dispose();
         }
         /// <summary>
         /// Prints with the trimmed remark. A blank remark is sent as an empty string rather than
@@ -466,11 +466,11 @@ namespace ChequePrintingSoftware
                 }
                 else
                 {
-                    // With empty search text and a bank chosen, every record of that bank is
-                    // listed; otherwise BindGrid restores the full list.
+                    // With empty search text and a bank chosen, every record of that bank for this
+                    // company is listed; otherwise BindGrid restores the full list.
                     if (ddlSlectBank.SelectedIndex > 0)
                     {
-                        qry = "SELECT cpt.RowID, cpt.BankId, cpt.ChequeBookId, cpt.ChequeNo, bm.BankName,cpt.PartyName, (cbm.StartNo ||'-'|| cbm.EndNo) AS ChNo, cpt.Amount,(CASE WHEN cpt.AccountPayee = 'True' THEN 'Yes' ELSE 'No' END) AS AccountPayee, cpt.IssueDate, cpt.PrintDate,cpt.Remark,cpt.ChequePrintRemark, (case iscanceled when 1 then 1 else 0 end) as IsCanceled FROM ChequeBookMaster cbm LEFT OUTER JOIN ChequePrintTransaction cpt  ON cbm.RowID = cpt.ChequeBookId LEFT OUTER JOIN BankMaster bm ON bm.RowID = cpt.BankId where cpt.BankId = '" + ddlSlectBank.SelectedValue.ToString() + "' order by Bankname";
+                        qry = "SELECT cpt.RowID, cpt.BankId, cpt.ChequeBookId, cpt.ChequeNo, bm.BankName,cpt.PartyName, (cbm.StartNo ||'-'|| cbm.EndNo) AS ChNo, cpt.Amount,(CASE WHEN cpt.AccountPayee = 'True' THEN 'Yes' ELSE 'No' END) AS AccountPayee, cpt.IssueDate, cpt.PrintDate,cpt.Remark,cpt.ChequePrintRemark, (case iscanceled when 1 then 1 else 0 end) as IsCanceled FROM ChequeBookMaster cbm LEFT OUTER JOIN ChequePrintTransaction cpt  ON cbm.RowID = cpt.ChequeBookId LEFT OUTER JOIN BankMaster bm ON bm.RowID = cpt.BankId where cpt.BankId = '" + ddlSlectBank.SelectedValue.ToString() + "' and cpt.CompanyID=" + myClass.companyId + " order by Bankname";
                         DataTable dt = objdbl.ExecuteDataTable(qry);
                         gvChqPrint.DataSource = dt;
                     }
@@ -701,9 +701,11 @@ namespace ChequePrintingSoftware
                         {
                             //Text is only numeric!
                             e.SuppressKeyPress = false;
-                            // The pasted text is all digits here, so it is inserted as is.
+                            // The pasted text is all digits here, so it is inserted as is, once: the
+                            // key is then suppressed so that the box does not paste it again.
                             if (e.KeyData == (Keys.V | Keys.Control))
                             {
+                                e.SuppressKeyPress = true;
                                 txtAmount.Paste();
                             }
                         }

@@ -146,6 +146,9 @@ namespace ChequePrintingSoftware
 
             if (chkamountinword.Checked)
                 g.DrawString(lblAmountInWord.Text, fntWord, blueBrush, Convert.ToInt32(Math.Ceiling(q)), Convert.ToInt32(Math.Ceiling(o)));
+            // The page's formats, pen, brush and fonts hold GDI handles: release them.
+            foreach (IDisposable gdi in new IDisposable[] { drawFormat, blackPen, blueBrush, font, fntDate, fntParty, fntPayee, fntAmo, fntWord, fntPrintRemark, rightAlign, centerAlign, horzAlign })
+                gdi.Dispose();
 
 
 
@@ -200,12 +203,15 @@ namespace ChequePrintingSoftware
             }
             if (chkprintremark.Checked)
                 g.DrawString(lblPrintRemark.Text, fntPrintRemark, blueBrush, Convert.ToInt32(Math.Ceiling(d)), Convert.ToInt32(Math.Ceiling(c)));
+            foreach (IDisposable gdi in new IDisposable[] { drawFormat, blackPen, blueBrush, font, fntPrintRemark })
+                gdi.Dispose();
 
         }
         private void btnImport_Click(object sender, EventArgs e)
         {
             ImportSalary ImpSalFrm = new ImportSalary();
             ImpSalFrm.ShowDialog();
+            ImpSalFrm.Dispose();
             BindGrid();
         }
         private void FunPrintCheque(string BackPrint)
@@ -227,8 +233,8 @@ namespace ChequePrintingSoftware
             int Mtop, MLeft;
             // Val reads the leading number and ignores trailing text, so "12mm" gives 12.
             // Convert.ToInt32 then rounds any fraction.
-            Mtop = Convert.ToInt32(Microsoft.VisualBasic.Conversion.Val(txttopmrg.Text).ToString());
-            MLeft = Convert.ToInt32(Microsoft.VisualBasic.Conversion.Val(txtleftmrg.Text).ToString());
+            Mtop = Convert.ToInt32(Microsoft.VisualBasic.Conversion.Val(txttopmrg.Text));
+            MLeft = Convert.ToInt32(Microsoft.VisualBasic.Conversion.Val(txtleftmrg.Text));
             // The origin is moved to the margins only when at least one margin is positive. A
             // value of zero leaves that side at the printer's default margin.
             if (Mtop > 0 || MLeft > 0)
@@ -257,6 +263,7 @@ namespace ChequePrintingSoftware
             PrintPreviewDialog ppv = new PrintPreviewDialog();
             // Prints straight to the default printer without showing a dialog or preview.
             chk.Print();
+            chk.Dispose(); pdlg.Dispose(); ppv.Dispose();
         }
         private void txtAmoStar_TextChanged(object sender, EventArgs e)
         {
