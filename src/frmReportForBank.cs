@@ -519,8 +519,6 @@ namespace ChequePrintingSoftware
                     }
 
                     g.DrawString("Page " + page + "", drawFont1, drawBrush, (float)800, (float)vpos1, drawFormatRight);
-                    j = 0;
-                    i = 1;
                     if (startposition > e.MarginBounds.Height)
                     {
                         startposition = 50;
@@ -528,6 +526,8 @@ namespace ChequePrintingSoftware
                         e.HasMorePages = true;
                         return;
                     }
+                    j = 0;
+                    i = 1;
                     vpos1 += 15;
                 }
                 else
@@ -666,7 +666,6 @@ namespace ChequePrintingSoftware
                                 i++;
                             }
                             fl = "";
-                            j = 0;                          
 
                             g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 13;
@@ -682,6 +681,7 @@ namespace ChequePrintingSoftware
                                 g.DrawString("Page " + page + "", drawFontArial14Bold, drawBrush, (float)800, (float)(vpos1 + 20), drawFormatRight);
                                 return;
                             }
+                            j = 0;
                             g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 17;
                             g.DrawString("Grand Total:", drawFontArial14Bold, drawBrush, (float)660, (float)vpos1, drawFormatRight);
@@ -817,7 +817,6 @@ namespace ChequePrintingSoftware
                                 i++;
                             }
                             fl = "";
-                            j = 0;
 
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 13;
@@ -834,6 +833,7 @@ namespace ChequePrintingSoftware
                                 g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
                                 return;
                             }
+                            j = 0;
                             g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 17;
                             g.DrawString("Grand Total:", drawFontArial14Bold, drawBrush, (float)700, (float)vpos1, drawFormatRight);
@@ -960,7 +960,6 @@ namespace ChequePrintingSoftware
                             g.DrawString(string.Format("{0:0.00}", gruptotal), drawFontArial14Bold, drawBrush, (float)815, (float)vpos1, drawFormatRight);
                         }
                     }
-                    j = 0;
                     vpos1 += 3;
                     if (startposition > e.MarginBounds.Height)
                     {
@@ -969,6 +968,7 @@ namespace ChequePrintingSoftware
                         e.HasMorePages = true;
                         return;
                     }
+                    j = 0;
                     g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                     vpos1 += 13;
                     g.DrawString("Grand Total", drawFontArial14Bold, drawBrush, (float)680, (float)vpos1, drawFormatRight);
@@ -1130,7 +1130,6 @@ namespace ChequePrintingSoftware
                         i++;
                     }
                     fl = "";
-                    j = 0;
                     if (startposition > e.MarginBounds.Height)
                     {
                         startposition = 50;
@@ -1138,6 +1137,7 @@ namespace ChequePrintingSoftware
                         e.HasMorePages = true;
                         return;
                     }
+                    j = 0;
                     vpos1 += 15;
                 }
                 else
@@ -1226,7 +1226,6 @@ namespace ChequePrintingSoftware
                         i++;
                     }
                     fl = "";
-                    j = 0;
                     if (startposition > e.MarginBounds.Height)
                     {
                         startposition = 50;
@@ -1234,6 +1233,7 @@ namespace ChequePrintingSoftware
                         e.HasMorePages = true;
                         return;
                     }
+                    j = 0;
                 }
                 else
                 {

@@ -71,6 +71,7 @@ namespace ChequePrintingSoftware.Tests
             TestSupport.Get<DateTimePicker>(f, "dtpFromDate").Value = new DateTime(2026, 3, fromDay);
             TestSupport.Get<DateTimePicker>(f, "dtpTodate").Value = new DateTime(2026, 3, toDay);
             using (MessageBoxes boxes = new MessageBoxes())
+            using (new PageLimit(f))
             using (Timer closer = new Timer { Interval = 500 })
             {
                 closer.Tick += delegate
@@ -103,6 +104,40 @@ namespace ChequePrintingSoftware.Tests
             }
         }
 
+        /// <summary>
+        /// Ends the form's document at its 20th page, in the preview and in print alike, so that
+        /// a report that asks for page after page cannot hang the run. It joins the document as
+        /// soon as OK makes it, before the preview draws.
+        /// </summary>
+        private sealed class PageLimit : IMessageFilter, IDisposable
+        {
+            private readonly frmReportForBank form;
+            private System.Drawing.Printing.PrintDocument joined;
+            private int pages;
+
+            public PageLimit(frmReportForBank form)
+            {
+                this.form = form;
+                Application.AddMessageFilter(this);
+            }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (form.document != null && form.document != joined)
+                {
+                    joined = form.document;
+                    joined.BeginPrint += delegate { pages = 0; };
+                    joined.PrintPage += (s, e) => { if (++pages == 20) e.HasMorePages = false; };
+                }
+                return false;
+            }
+
+            public void Dispose()
+            {
+                Application.RemoveMessageFilter(this);
+            }
+        }
+
         /// <summary>Takes the tick off the rows showing the text, as a click on their tick box does.</summary>
         private static void Untick(frmReportForBank f, string text)
         {
@@ -129,6 +164,16 @@ namespace ChequePrintingSoftware.Tests
             Assert.Matches(@"1\s+HDFC\s+2\s+IDBI\s+3\s+SBI", page);
             Assert.DoesNotContain("Axis", page);
             Assert.Equal("", messages);
+
+            // 37 banks fill the first page to its margin: the report ends there (a second page
+            // holds only the heading) and does not start over.
+            new DBL.DBL().ExecuteDataTable("with recursive n(x) as (select 1 union all select x + 1 from n where x < 33) insert into BankMaster (BankName, CompanyID, sysbank, isshown) select 'Bank ' || x, 1, 0, 1 from n");
+            f.Close();
+            page = Ok(Open("mnuBankReport_Click"), out messages);
+
+            Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(page, "Bank Statement Report").Count);
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(page, @"\bSBI\b").Cast<object>());
+            Assert.Matches(@"37\s+SBI", page);
         }
 
         [Fact]
