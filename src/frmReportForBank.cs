@@ -994,7 +994,7 @@ namespace ChequePrintingSoftware
 
                 DataTable cdt1 = ObjDBL.ExecuteDataTable(cqry);
 
-                DataTable mailrecords = ObjDBL.ExecuteDataTable("select bankid,startno,endno,max(chequeno) from missingchequeview where bankid in (" + countCheck + ") group by chequerange order by Bankname,chequerange");
+                DataTable mailrecords = ObjDBL.ExecuteDataTable("select bankid,startno,endno,max(chequeno) from missingchequeview where bankid in (" + countCheck + ") and CompanyId = @CompanyId group by chequerange order by Bankname,chequerange", new System.Data.SQLite.SQLiteParameter("@CompanyId", myClass.companyId));
 
                 string missingcheque = string.Empty;
                 int a = 0;

@@ -31,16 +31,16 @@ namespace ChequePrintingSoftware.Tests
 
         #region data, entered as the program's forms do
 
-        private static int Book(int bank, int start, int end)
+        private static int Book(int bank, int start, int end, int company = 1)
         {
             DBL.DBL db = new DBL.DBL();
-            db.Insert(new ChequeBookMasterProperty { UserID = 1, BankId = bank, CompanyId = 1, StartNo = start, EndNo = end, TotalChq = end - start + 1, StartDate = "01/03/2026", EndDate = "31/03/2027" }, "ChequeBookMaster");
+            db.Insert(new ChequeBookMasterProperty { UserID = 1, BankId = bank, CompanyId = company, StartNo = start, EndNo = end, TotalChq = end - start + 1, StartDate = "01/03/2026", EndDate = "31/03/2027" }, "ChequeBookMaster");
             return Convert.ToInt32(db.ExecuteDataTable("select max(RowID) from ChequeBookMaster").Rows[0][0]);
         }
 
-        private static void Cheque(int bank, int book, string party, int no, double amount, string issueDate, string printDate, int cancelled = 0)
+        private static void Cheque(int bank, int book, string party, int no, double amount, string issueDate, string printDate, int cancelled = 0, int company = 1)
         {
-            new DBL.DBL().Insert(new ChequePrintTransactionProperty { UserId = 1, TemplateId = 1, BankId = bank, CompanyId = 1, ChequeBookId = book, PartyName = party, ChequeNo = no.ToString(), Amount = amount, AccountPayee = 1, IssueDate = issueDate, PrintDate = printDate, isCanceled = cancelled }, "ChequePrintTransaction");
+            new DBL.DBL().Insert(new ChequePrintTransactionProperty { UserId = 1, TemplateId = 1, BankId = bank, CompanyId = company, ChequeBookId = book, PartyName = party, ChequeNo = no.ToString(), Amount = amount, AccountPayee = 1, IssueDate = issueDate, PrintDate = printDate, isCanceled = cancelled }, "ChequePrintTransaction");
         }
 
         /// <summary>SBI: book 1-5, cheques 1 and 2; HDFC: book 11-15, cheque 11 (cancelled); all in March 2026.</summary>
@@ -229,6 +229,9 @@ namespace ChequePrintingSoftware.Tests
             int sbi = Book(1, 1, 5), hdfc = Book(2, 11, 15);
             foreach (int no in new[] { 1, 2, 4 }) Cheque(1, sbi, "Ravi Traders", no, 100, "05/03/2026", "06/03/2026");
             foreach (int no in new[] { 11, 13, 12, 15 }) Cheque(2, hdfc, "Ravi Traders", no, 100, "05/03/2026", "06/03/2026");
+            // Another company's book, on a bank that sorts first, stays out of this company's report.
+            int other = Book(4, 31, 35, 2);
+            foreach (int no in new[] { 31, 33 }) Cheque(4, other, "Ravi Traders", no, 100, "05/03/2026", "06/03/2026", 0, 2);
             string messages;
             string page = Ok(Open("mnuMissingCheque_Click"), out messages);
 
@@ -237,6 +240,8 @@ namespace ChequePrintingSoftware.Tests
             // Below the highest printed number: 3 of 1-5 and 14 of 11-15; never the highest itself.
             Assert.Matches(@"HDFC\s+1\s+11-15\s+14,\s", page);
             Assert.Matches(@"SBI\s+1\s+1-5\s+3,\s", page);
+            Assert.DoesNotContain("31-35", page);
+            Assert.DoesNotContain("32,", page);
         }
 
         [Fact]
