@@ -541,6 +541,7 @@ namespace ChequePrintingSoftware
 
             if (myClass.ReportName == "BWC")
             {
+                dt = new DataTable();
                 if (cmbDate.Text == "With Date")
                 {
                     string strqry = "select *,'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" +
@@ -704,6 +705,7 @@ namespace ChequePrintingSoftware
             }
             if (myClass.ReportName == "PDWC")
             {
+                    dt = new DataTable();
                     if (cmbDate.Text == "With Date")
                     {
                         dt = ObjDBL.ExecuteDataTable(" select *,'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" + dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,strftime('%d-%m-%Y',Printdate) as printdate  from ChequePrint_Bank_Company_Print_Master  where RowID in (" + countCheck + ") and CompanyId = '" + myClass.companyId + "' and strftime('%Y%m%d',ConDate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',ConDate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' and PrintDate != ''  order by PrintDate,BankName");
@@ -1150,6 +1152,7 @@ namespace ChequePrintingSoftware
             }
             if (myClass.ReportName == "CC")
             {
+                dt = new DataTable();
                 if (cmbDate.Text == "With Date")
                 {
                     dt = ObjDBL.ExecuteDataTable(" select *, '" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" + dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,(case iscanceled when 1 then 1 else 0 end) as iscanceled,strftime('%d/%m/%Y',Issuedate) as Issuedate from chequecancelledview where  Rowid in (" + countCheck + ") and companyId = '" + myClass.companyId + "' and strftime('%Y%m%d',ConDate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',ConDate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' and IssueDate != '' and iscanceled=1 order by BankName,IssueDate");

@@ -313,10 +313,20 @@ namespace ChequePrintingSoftware.Tests
         {
             SomeCheques();
             string messages;
-            string page = Ok(Open("mnuCancelledCheque_Click"), out messages, 13, 31);
+            frmReportForBank f = Open("mnuCancelledCheque_Click");
+            string page = Ok(f, out messages, 13, 31);
 
             Assert.Contains("Record Not Found.!", messages);
             Assert.DoesNotContain("Canceled Cheque Report", page);
+
+            // No date option chosen: nothing is fetched, and the report says so.
+            f.Close();
+            f = Open("mnuBankWiseCheque_Click");
+            TestSupport.Get<ComboBox>(f, "cmbDate").SelectedIndex = -1;
+            page = Ok(f, out messages);
+
+            Assert.Contains("Record Not Found.!", messages);
+            Assert.DoesNotContain("Bank Wise Cheque Report", page);
         }
 
         #endregion
