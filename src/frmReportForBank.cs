@@ -354,6 +354,7 @@ namespace ChequePrintingSoftware
                 }
 
                 ppd.ShowDialog();
+                ppd.Dispose();
 
             }
             else
@@ -391,7 +392,7 @@ namespace ChequePrintingSoftware
 
         private void dgvReports_SelectionChanged(object sender, EventArgs e)
         {
-            if (dgvReports.CurrentRow.DefaultCellStyle.ForeColor == SystemColors.HotTrack)
+            if (dgvReports.CurrentRow != null && dgvReports.CurrentRow.DefaultCellStyle.ForeColor == SystemColors.HotTrack)
             {
                 dgvReports.CurrentRow.DefaultCellStyle.SelectionBackColor = Color.SteelBlue;
             }
@@ -405,6 +406,7 @@ namespace ChequePrintingSoftware
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message.ToString());
             }
         }
 
