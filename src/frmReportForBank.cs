@@ -990,7 +990,7 @@ namespace ChequePrintingSoftware
             if (myClass.ReportName == "CMR")
             {
                 DataTable cdt = new DataTable();
-                string cqry = "select * from MissingChequeView where bankid in (" + countCheck + ") and CompanyId = '" + myClass.companyId + "' group by chequerange order by Bankname,chequerange";
+                string cqry = "select * from MissingChequeView where bankid in (" + countCheck + ") and CompanyId = '" + myClass.companyId + "' group by chequebookid order by Bankname,chequerange";
 
                 cdt = ObjDBL.ExecuteDataTable(cqry);
 
@@ -998,7 +998,7 @@ namespace ChequePrintingSoftware
 
                 DataTable cdt1 = ObjDBL.ExecuteDataTable(cqry);
 
-                DataTable mailrecords = ObjDBL.ExecuteDataTable("select bankid,startno,endno,max(chequeno) from missingchequeview where bankid in (" + countCheck + ") and CompanyId = @CompanyId group by chequerange order by Bankname,chequerange", new System.Data.SQLite.SQLiteParameter("@CompanyId", myClass.companyId));
+                DataTable mailrecords = ObjDBL.ExecuteDataTable("select bankid,startno,endno,max(chequeno) from missingchequeview where bankid in (" + countCheck + ") and CompanyId = @CompanyId group by chequebookid order by Bankname,chequerange", new System.Data.SQLite.SQLiteParameter("@CompanyId", myClass.companyId));
 
                 string missingcheque = string.Empty;
                 int a = 0;

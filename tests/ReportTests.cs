@@ -232,6 +232,9 @@ namespace ChequePrintingSoftware.Tests
             // Another company's book, on a bank that sorts first, stays out of this company's report.
             int other = Book(4, 31, 35, 2);
             foreach (int no in new[] { 31, 33 }) Cheque(4, other, "Ravi Traders", no, 100, "05/03/2026", "06/03/2026", 0, 2);
+            // A book of another bank numbered as SBI's is a row of its own.
+            int idbi = Book(3, 1, 5);
+            foreach (int no in new[] { 1, 3 }) Cheque(3, idbi, "Ravi Traders", no, 100, "05/03/2026", "06/03/2026");
             string messages;
             string page = Ok(Open("mnuMissingCheque_Click"), out messages);
 
@@ -240,6 +243,7 @@ namespace ChequePrintingSoftware.Tests
             // Below the highest printed number: 3 of 1-5 and 14 of 11-15; never the highest itself.
             Assert.Matches(@"HDFC\s+1\s+11-15\s+14,\s", page);
             Assert.Matches(@"SBI\s+1\s+1-5\s+3,\s", page);
+            Assert.Matches(@"IDBI\s+1\s+1-5\s+2,\s", page);
             Assert.DoesNotContain("31-35", page);
             Assert.DoesNotContain("32,", page);
         }
