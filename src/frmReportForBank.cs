@@ -354,6 +354,7 @@ namespace ChequePrintingSoftware
                 }
 
                 ppd.ShowDialog();
+                ppd.Dispose();
 
             }
             else
@@ -391,7 +392,7 @@ namespace ChequePrintingSoftware
 
         private void dgvReports_SelectionChanged(object sender, EventArgs e)
         {
-            if (dgvReports.CurrentRow.DefaultCellStyle.ForeColor == SystemColors.HotTrack)
+            if (dgvReports.CurrentRow != null && dgvReports.CurrentRow.DefaultCellStyle.ForeColor == SystemColors.HotTrack)
             {
                 dgvReports.CurrentRow.DefaultCellStyle.SelectionBackColor = Color.SteelBlue;
             }
@@ -405,6 +406,7 @@ namespace ChequePrintingSoftware
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message.ToString());
             }
         }
 
@@ -519,8 +521,6 @@ namespace ChequePrintingSoftware
                     }
 
                     g.DrawString("Page " + page + "", drawFont1, drawBrush, (float)800, (float)vpos1, drawFormatRight);
-                    j = 0;
-                    i = 1;
                     if (startposition > e.MarginBounds.Height)
                     {
                         startposition = 50;
@@ -528,6 +528,8 @@ namespace ChequePrintingSoftware
                         e.HasMorePages = true;
                         return;
                     }
+                    j = 0;
+                    i = 1;
                     vpos1 += 15;
                 }
                 else
@@ -541,6 +543,7 @@ namespace ChequePrintingSoftware
 
             if (myClass.ReportName == "BWC")
             {
+                dt = new DataTable();
                 if (cmbDate.Text == "With Date")
                 {
                     string strqry = "select *,'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" +
@@ -666,7 +669,6 @@ namespace ChequePrintingSoftware
                                 i++;
                             }
                             fl = "";
-                            j = 0;                          
 
                             g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 13;
@@ -682,6 +684,7 @@ namespace ChequePrintingSoftware
                                 g.DrawString("Page " + page + "", drawFontArial14Bold, drawBrush, (float)800, (float)(vpos1 + 20), drawFormatRight);
                                 return;
                             }
+                            j = 0;
                             g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 17;
                             g.DrawString("Grand Total:", drawFontArial14Bold, drawBrush, (float)660, (float)vpos1, drawFormatRight);
@@ -704,6 +707,7 @@ namespace ChequePrintingSoftware
             }
             if (myClass.ReportName == "PDWC")
             {
+                    dt = new DataTable();
                     if (cmbDate.Text == "With Date")
                     {
                         dt = ObjDBL.ExecuteDataTable(" select *,'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" + dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,strftime('%d-%m-%Y',Printdate) as printdate  from ChequePrint_Bank_Company_Print_Master  where RowID in (" + countCheck + ") and CompanyId = '" + myClass.companyId + "' and strftime('%Y%m%d',ConDate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',ConDate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' and PrintDate != ''  order by PrintDate,BankName");
@@ -817,7 +821,6 @@ namespace ChequePrintingSoftware
                                 i++;
                             }
                             fl = "";
-                            j = 0;
 
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 13;
@@ -834,6 +837,7 @@ namespace ChequePrintingSoftware
                                 g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
                                 return;
                             }
+                            j = 0;
                             g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 17;
                             g.DrawString("Grand Total:", drawFontArial14Bold, drawBrush, (float)700, (float)vpos1, drawFormatRight);
@@ -960,7 +964,6 @@ namespace ChequePrintingSoftware
                             g.DrawString(string.Format("{0:0.00}", gruptotal), drawFontArial14Bold, drawBrush, (float)815, (float)vpos1, drawFormatRight);
                         }
                     }
-                    j = 0;
                     vpos1 += 3;
                     if (startposition > e.MarginBounds.Height)
                     {
@@ -969,6 +972,7 @@ namespace ChequePrintingSoftware
                         e.HasMorePages = true;
                         return;
                     }
+                    j = 0;
                     g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                     vpos1 += 13;
                     g.DrawString("Grand Total", drawFontArial14Bold, drawBrush, (float)680, (float)vpos1, drawFormatRight);
@@ -986,7 +990,7 @@ namespace ChequePrintingSoftware
             if (myClass.ReportName == "CMR")
             {
                 DataTable cdt = new DataTable();
-                string cqry = "select * from MissingChequeView where bankid in (" + countCheck + ") and CompanyId = '" + myClass.companyId + "' group by chequerange order by Bankname,chequerange";
+                string cqry = "select * from MissingChequeView where bankid in (" + countCheck + ") and CompanyId = '" + myClass.companyId + "' group by chequebookid order by Bankname,chequerange";
 
                 cdt = ObjDBL.ExecuteDataTable(cqry);
 
@@ -994,7 +998,7 @@ namespace ChequePrintingSoftware
 
                 DataTable cdt1 = ObjDBL.ExecuteDataTable(cqry);
 
-                DataTable mailrecords = ObjDBL.ExecuteDataTable("select bankid,startno,endno,max(chequeno) from missingchequeview where bankid in (" + countCheck + ") group by chequerange order by Bankname,chequerange");
+                DataTable mailrecords = ObjDBL.ExecuteDataTable("select bankid,startno,endno,max(chequeno) from missingchequeview where bankid in (" + countCheck + ") and CompanyId = @CompanyId group by chequebookid order by Bankname,chequerange", new System.Data.SQLite.SQLiteParameter("@CompanyId", myClass.companyId));
 
                 string missingcheque = string.Empty;
                 int a = 0;
@@ -1130,7 +1134,6 @@ namespace ChequePrintingSoftware
                         i++;
                     }
                     fl = "";
-                    j = 0;
                     if (startposition > e.MarginBounds.Height)
                     {
                         startposition = 50;
@@ -1138,6 +1141,7 @@ namespace ChequePrintingSoftware
                         e.HasMorePages = true;
                         return;
                     }
+                    j = 0;
                     vpos1 += 15;
                 }
                 else
@@ -1150,6 +1154,7 @@ namespace ChequePrintingSoftware
             }
             if (myClass.ReportName == "CC")
             {
+                dt = new DataTable();
                 if (cmbDate.Text == "With Date")
                 {
                     dt = ObjDBL.ExecuteDataTable(" select *, '" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" + dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,(case iscanceled when 1 then 1 else 0 end) as iscanceled,strftime('%d/%m/%Y',Issuedate) as Issuedate from chequecancelledview where  Rowid in (" + countCheck + ") and companyId = '" + myClass.companyId + "' and strftime('%Y%m%d',ConDate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',ConDate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' and IssueDate != '' and iscanceled=1 order by BankName,IssueDate");
@@ -1226,7 +1231,6 @@ namespace ChequePrintingSoftware
                         i++;
                     }
                     fl = "";
-                    j = 0;
                     if (startposition > e.MarginBounds.Height)
                     {
                         startposition = 50;
@@ -1234,6 +1238,7 @@ namespace ChequePrintingSoftware
                         e.HasMorePages = true;
                         return;
                     }
+                    j = 0;
                 }
                 else
                 {

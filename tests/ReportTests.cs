@@ -31,16 +31,16 @@ namespace ChequePrintingSoftware.Tests
 
         #region data, entered as the program's forms do
 
-        private static int Book(int bank, int start, int end)
+        private static int Book(int bank, int start, int end, int company = 1)
         {
             DBL.DBL db = new DBL.DBL();
-            db.Insert(new ChequeBookMasterProperty { UserID = 1, BankId = bank, CompanyId = 1, StartNo = start, EndNo = end, TotalChq = end - start + 1, StartDate = "01/03/2026", EndDate = "31/03/2027" }, "ChequeBookMaster");
+            db.Insert(new ChequeBookMasterProperty { UserID = 1, BankId = bank, CompanyId = company, StartNo = start, EndNo = end, TotalChq = end - start + 1, StartDate = "01/03/2026", EndDate = "31/03/2027" }, "ChequeBookMaster");
             return Convert.ToInt32(db.ExecuteDataTable("select max(RowID) from ChequeBookMaster").Rows[0][0]);
         }
 
-        private static void Cheque(int bank, int book, string party, int no, double amount, string issueDate, string printDate, int cancelled = 0)
+        private static void Cheque(int bank, int book, string party, int no, double amount, string issueDate, string printDate, int cancelled = 0, int company = 1)
         {
-            new DBL.DBL().Insert(new ChequePrintTransactionProperty { UserId = 1, TemplateId = 1, BankId = bank, CompanyId = 1, ChequeBookId = book, PartyName = party, ChequeNo = no.ToString(), Amount = amount, AccountPayee = 1, IssueDate = issueDate, PrintDate = printDate, isCanceled = cancelled }, "ChequePrintTransaction");
+            new DBL.DBL().Insert(new ChequePrintTransactionProperty { UserId = 1, TemplateId = 1, BankId = bank, CompanyId = company, ChequeBookId = book, PartyName = party, ChequeNo = no.ToString(), Amount = amount, AccountPayee = 1, IssueDate = issueDate, PrintDate = printDate, isCanceled = cancelled }, "ChequePrintTransaction");
         }
 
         /// <summary>SBI: book 1-5, cheques 1 and 2; HDFC: book 11-15, cheque 11 (cancelled); all in March 2026.</summary>
@@ -71,6 +71,7 @@ namespace ChequePrintingSoftware.Tests
             TestSupport.Get<DateTimePicker>(f, "dtpFromDate").Value = new DateTime(2026, 3, fromDay);
             TestSupport.Get<DateTimePicker>(f, "dtpTodate").Value = new DateTime(2026, 3, toDay);
             using (MessageBoxes boxes = new MessageBoxes())
+            using (new PageLimit(f))
             using (Timer closer = new Timer { Interval = 500 })
             {
                 closer.Tick += delegate
@@ -103,6 +104,40 @@ namespace ChequePrintingSoftware.Tests
             }
         }
 
+        /// <summary>
+        /// Ends the form's document at its 20th page, in the preview and in print alike, so that
+        /// a report that asks for page after page cannot hang the run. It joins the document as
+        /// soon as OK makes it, before the preview draws.
+        /// </summary>
+        private sealed class PageLimit : IMessageFilter, IDisposable
+        {
+            private readonly frmReportForBank form;
+            private System.Drawing.Printing.PrintDocument joined;
+            private int pages;
+
+            public PageLimit(frmReportForBank form)
+            {
+                this.form = form;
+                Application.AddMessageFilter(this);
+            }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (form.document != null && form.document != joined)
+                {
+                    joined = form.document;
+                    joined.BeginPrint += delegate { pages = 0; };
+                    joined.PrintPage += (s, e) => { if (++pages == 20) e.HasMorePages = false; };
+                }
+                return false;
+            }
+
+            public void Dispose()
+            {
+                Application.RemoveMessageFilter(this);
+            }
+        }
+
         /// <summary>Takes the tick off the rows showing the text, as a click on their tick box does.</summary>
         private static void Untick(frmReportForBank f, string text)
         {
@@ -129,6 +164,16 @@ namespace ChequePrintingSoftware.Tests
             Assert.Matches(@"1\s+HDFC\s+2\s+IDBI\s+3\s+SBI", page);
             Assert.DoesNotContain("Axis", page);
             Assert.Equal("", messages);
+
+            // 37 banks fill the first page to its margin: the report ends there (a second page
+            // holds only the heading) and does not start over.
+            new DBL.DBL().ExecuteDataTable("with recursive n(x) as (select 1 union all select x + 1 from n where x < 33) insert into BankMaster (BankName, CompanyID, sysbank, isshown) select 'Bank ' || x, 1, 0, 1 from n");
+            f.Close();
+            page = Ok(Open("mnuBankReport_Click"), out messages);
+
+            Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(page, "Bank Statement Report").Count);
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(page, @"\bSBI\b").Cast<object>());
+            Assert.Matches(@"37\s+SBI", page);
         }
 
         [Fact]
@@ -184,6 +229,12 @@ namespace ChequePrintingSoftware.Tests
             int sbi = Book(1, 1, 5), hdfc = Book(2, 11, 15);
             foreach (int no in new[] { 1, 2, 4 }) Cheque(1, sbi, "Ravi Traders", no, 100, "05/03/2026", "06/03/2026");
             foreach (int no in new[] { 11, 13, 12, 15 }) Cheque(2, hdfc, "Ravi Traders", no, 100, "05/03/2026", "06/03/2026");
+            // Another company's book, on a bank that sorts first, stays out of this company's report.
+            int other = Book(4, 31, 35, 2);
+            foreach (int no in new[] { 31, 33 }) Cheque(4, other, "Ravi Traders", no, 100, "05/03/2026", "06/03/2026", 0, 2);
+            // A book of another bank numbered as SBI's is a row of its own.
+            int idbi = Book(3, 1, 5);
+            foreach (int no in new[] { 1, 3 }) Cheque(3, idbi, "Ravi Traders", no, 100, "05/03/2026", "06/03/2026");
             string messages;
             string page = Ok(Open("mnuMissingCheque_Click"), out messages);
 
@@ -192,6 +243,9 @@ namespace ChequePrintingSoftware.Tests
             // Below the highest printed number: 3 of 1-5 and 14 of 11-15; never the highest itself.
             Assert.Matches(@"HDFC\s+1\s+11-15\s+14,\s", page);
             Assert.Matches(@"SBI\s+1\s+1-5\s+3,\s", page);
+            Assert.Matches(@"IDBI\s+1\s+1-5\s+2,\s", page);
+            Assert.DoesNotContain("31-35", page);
+            Assert.DoesNotContain("32,", page);
         }
 
         [Fact]
@@ -263,10 +317,20 @@ namespace ChequePrintingSoftware.Tests
         {
             SomeCheques();
             string messages;
-            string page = Ok(Open("mnuCancelledCheque_Click"), out messages, 13, 31);
+            frmReportForBank f = Open("mnuCancelledCheque_Click");
+            string page = Ok(f, out messages, 13, 31);
 
             Assert.Contains("Record Not Found.!", messages);
             Assert.DoesNotContain("Canceled Cheque Report", page);
+
+            // No date option chosen: nothing is fetched, and the report says so.
+            f.Close();
+            f = Open("mnuBankWiseCheque_Click");
+            TestSupport.Get<ComboBox>(f, "cmbDate").SelectedIndex = -1;
+            page = Ok(f, out messages);
+
+            Assert.Contains("Record Not Found.!", messages);
+            Assert.DoesNotContain("Bank Wise Cheque Report", page);
         }
 
         #endregion
