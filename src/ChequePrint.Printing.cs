@@ -9,18 +9,9 @@ namespace ChequePrintingSoftware
     {
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
-            int i = 0;
-            int j = 0;
-            int s = 0;
 
-            StringFormat drawFormat = new StringFormat();
-            drawFormat.Alignment = StringAlignment.Near;
-            drawFormat.LineAlignment = StringAlignment.Center;
-            drawFormat.Trimming = StringTrimming.EllipsisCharacter;
-            Pen blackPen = new Pen(Color.Black, 2.5f);
             g = e.Graphics;
-            SolidBrush blueBrush = new SolidBrush(Color.Black);
-            Font font = new Font("Lucida Fax", 9);
+            SolidBrush blackBrush = new SolidBrush(Color.Black);
 
             Font fntDate = new Font(ddlDateFont.Text, Convert.ToInt32(txtDateSize.Text), cbDate.Checked ? FontStyle.Bold : FontStyle.Regular);
             Font fntParty = new Font(ddlPartyFont.Text, Convert.ToInt32(txtPartySize.Text), cbParty.Checked ? FontStyle.Bold : FontStyle.Regular);
@@ -29,33 +20,24 @@ namespace ChequePrintingSoftware
             Font fntWord = new Font(ddlWordFont.Text, Convert.ToInt32(txtWordSize.Text), cbWord.Checked ? FontStyle.Bold : FontStyle.Regular);
             Font fntPrintRemark = new Font(ddlPremarkFont.Text, Convert.ToInt32(txtPremarkSize.Text), cbPremark.Checked ? FontStyle.Bold : FontStyle.Regular);
 
-            StringFormat rightAlign = new StringFormat();
-            rightAlign.Alignment = StringAlignment.Far;
-
-            StringFormat centerAlign = new StringFormat();
-            centerAlign.Alignment = StringAlignment.Center;
-
-            StringFormat horzAlign = new StringFormat();
-            horzAlign.Alignment = StringAlignment.Near;
-
             // Positions are entered in millimetres and scaled by 3.78 to get drawing units.
             // Example: a top of 20 gives 75.6, drawn at 76 after Math.Ceiling.
-            a = Convert.ToDouble(txtPayTop.Text) * 3.78;
-            b = Convert.ToDouble(txtPayLeft.Text) * 3.78;
-            c = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
-            d = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
+            payeeTop = Convert.ToDouble(txtPayTop.Text) * 3.78;
+            payeeLeft = Convert.ToDouble(txtPayLeft.Text) * 3.78;
+            remarkTop = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
+            remarkLeft = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
 
-            f = Convert.ToDouble(txtDateTop.Text) * 3.78;
-            h = Convert.ToDouble(txtDateLeft.Text) * 3.78;
+            dateTop = Convert.ToDouble(txtDateTop.Text) * 3.78;
+            dateLeft = Convert.ToDouble(txtDateLeft.Text) * 3.78;
 
-            k = Convert.ToDouble(txtPartyTop.Text) * 3.78;
-            l = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
+            partyTop = Convert.ToDouble(txtPartyTop.Text) * 3.78;
+            partyLeft = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
 
-            m = Convert.ToDouble(txtAmoTop.Text) * 3.78;
-            n = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
+            amountTop = Convert.ToDouble(txtAmoTop.Text) * 3.78;
+            amountLeft = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
 
-            o = Convert.ToDouble(txtWordTop.Text) * 3.78;
-            q = Convert.ToDouble(txtWordLeft.Text) * 3.78;
+            wordsTop = Convert.ToDouble(txtWordTop.Text) * 3.78;
+            wordsLeft = Convert.ToDouble(txtWordLeft.Text) * 3.78;
 
             lblAmountInWord.Text = "";
             string sampleText = "";
@@ -83,28 +65,28 @@ namespace ChequePrintingSoftware
             {
                 if(txtChqPrintRemark.Text.Trim() != "")
                 {
-                    string str = txtChqPrintRemark.Text;
-                    string str2 = "";
+                    string remark = txtChqPrintRemark.Text;
+                    string wrapped = "";
                     // Breaks the remark every 25 characters and adds a space after each character,
                     // so a 30-character remark ends up on two lines of spaced-out letters.
-                    int num2 = 25;
-                    if (str.Length > 0)
+                    int nextBreak = 25;
+                    if (remark.Length > 0)
                     {
-                        int num3 = str.Length - 1;
-                        for (int ccc = 0; ccc <= num3; ccc++)
+                        int lastIndex = remark.Length - 1;
+                        for (int i = 0; i <= lastIndex; i++)
                         {
-                            if (ccc == num2)
+                            if (i == nextBreak)
                             {
-                                num2 += 25;
-                                str2 = str2 + "\n" + str[ccc].ToString() + " ";
+                                nextBreak += 25;
+                                wrapped = wrapped + "\n" + remark[i] + " ";
                             }
                             else
                             {
-                                str2 = str2 + str[ccc].ToString() + " ";
+                                wrapped = wrapped + remark[i] + " ";
                             }
                         }
                     }
-                    lblPrintRemark.Text = str2;
+                    lblPrintRemark.Text = wrapped;
                 }
                 else
                 {
@@ -119,19 +101,19 @@ namespace ChequePrintingSoftware
             // Each field is drawn only when its checkbox is ticked, at its own font and its
             // converted millimetre position.
             if (chkpayee.Checked)
-                g.DrawString(lblPayee.Text, fntPayee, blueBrush, Convert.ToInt32(Math.Ceiling(b)), Convert.ToInt32(Math.Ceiling(a)));
+                g.DrawString(lblPayee.Text, fntPayee, blackBrush, Convert.ToInt32(Math.Ceiling(payeeLeft)), Convert.ToInt32(Math.Ceiling(payeeTop)));
 
             if (chkdate.Checked)
             {
                 // DateTime.ToString never returns an empty string, so this check always passes.
                 if (dtDate.Value.ToString() != "")
-                    g.DrawString(lblDate.Text, fntDate, blueBrush, Convert.ToInt32(Math.Ceiling(h)), Convert.ToInt32(Math.Ceiling(f)));
+                    g.DrawString(lblDate.Text, fntDate, blackBrush, Convert.ToInt32(Math.Ceiling(dateLeft)), Convert.ToInt32(Math.Ceiling(dateTop)));
             }
             if (chkprintremark.Checked)
-                g.DrawString(lblPrintRemark.Text, fntPrintRemark, blueBrush, Convert.ToInt32(Math.Ceiling(d)), Convert.ToInt32(Math.Ceiling(c)));
+                g.DrawString(lblPrintRemark.Text, fntPrintRemark, blackBrush, Convert.ToInt32(Math.Ceiling(remarkLeft)), Convert.ToInt32(Math.Ceiling(remarkTop)));
 
             if (chkparty.Checked)
-                g.DrawString(lblPartyName.Text, fntParty, blueBrush, Convert.ToInt32(Math.Ceiling(l)), Convert.ToInt32(Math.Ceiling(k)));
+                g.DrawString(lblPartyName.Text, fntParty, blackBrush, Convert.ToInt32(Math.Ceiling(partyLeft)), Convert.ToInt32(Math.Ceiling(partyTop)));
 
             if (chkamount.Checked)
             {
@@ -139,15 +121,15 @@ namespace ChequePrintingSoftware
                 // prefix or suffix is set.
                 if(txtAmount.Text!="")
                 {
-                    g.DrawString(lblAmount.Text, fntAmo, blueBrush, Convert.ToInt32(Math.Ceiling(n)), Convert.ToInt32(Math.Ceiling(m)));
+                    g.DrawString(lblAmount.Text, fntAmo, blackBrush, Convert.ToInt32(Math.Ceiling(amountLeft)), Convert.ToInt32(Math.Ceiling(amountTop)));
                 }
               
             }
 
             if (chkamountinword.Checked)
-                g.DrawString(lblAmountInWord.Text, fntWord, blueBrush, Convert.ToInt32(Math.Ceiling(q)), Convert.ToInt32(Math.Ceiling(o)));
-            // The page's formats, pen, brush and fonts hold GDI handles: release them.
-            foreach (IDisposable gdi in new IDisposable[] { drawFormat, blackPen, blueBrush, font, fntDate, fntParty, fntPayee, fntAmo, fntWord, fntPrintRemark, rightAlign, centerAlign, horzAlign })
+                g.DrawString(lblAmountInWord.Text, fntWord, blackBrush, Convert.ToInt32(Math.Ceiling(wordsLeft)), Convert.ToInt32(Math.Ceiling(wordsTop)));
+            // The page's brush and fonts hold GDI handles: release them.
+            foreach (IDisposable gdi in new IDisposable[] { blackBrush, fntDate, fntParty, fntPayee, fntAmo, fntWord, fntPrintRemark })
                 gdi.Dispose();
 
 
@@ -159,51 +141,41 @@ namespace ChequePrintingSoftware
         /// </summary>
         private void printDocument2_PrintPage(object sender, PrintPageEventArgs e)
         {
-            int i = 0;
-            int j = 0;
-            int s = 0;
-            StringFormat drawFormat = new StringFormat();
-            drawFormat.Alignment = StringAlignment.Near;
-            drawFormat.LineAlignment = StringAlignment.Center;
-            drawFormat.Trimming = StringTrimming.EllipsisCharacter;
-            Pen blackPen = new Pen(Color.Black, 2.5f);
 
-            c = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
-            d = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
+            remarkTop = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
+            remarkLeft = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
 
             g = e.Graphics;
-            SolidBrush blueBrush = new SolidBrush(Color.Black);
-            Font font = new Font("Lucida Fax", 9);
-   
+            SolidBrush blackBrush = new SolidBrush(Color.Black);
             Font fntPrintRemark = new Font(ddlPremarkFont.Text, Convert.ToInt32(txtPremarkSize.Text), cbPremark.Checked ? FontStyle.Bold : FontStyle.Regular);
             // With a blank remark, the label keeps whatever text it already had.
             if(txtChqPrintRemark.Text.Trim() != "")
             {
-                string str = txtChqPrintRemark.Text;
-                string str2 = "";
-                int num2 = 60;
-                if (str.Length > 0)
+                string remark = txtChqPrintRemark.Text;
+                string wrapped = "";
+                int nextBreak = 60;
+                if (remark.Length > 0)
                 {
-                    int num3 = str.Length - 1;
-                    for (int ccc = 0; ccc <= num3; ccc++)
+                    int lastIndex = remark.Length - 1;
+                    for (int i = 0; i <= lastIndex; i++)
                     {
-                        if (ccc == num2)
+                        if (i == nextBreak)
                         {
                             
-                            num2 += 60;
-                            str2 = str2 + "\n" + str[ccc].ToString() + " ";
+                            nextBreak += 60;
+                            wrapped = wrapped + "\n" + remark[i] + " ";
                         }
                         else
                         {
-                            str2 = str2 + str[ccc].ToString() + " ";
+                            wrapped = wrapped + remark[i] + " ";
                         }
                     }
                 }
-                this.lblPrintRemark.Text = str2;                          
+                this.lblPrintRemark.Text = wrapped;                          
             }
             if (chkprintremark.Checked)
-                g.DrawString(lblPrintRemark.Text, fntPrintRemark, blueBrush, Convert.ToInt32(Math.Ceiling(d)), Convert.ToInt32(Math.Ceiling(c)));
-            foreach (IDisposable gdi in new IDisposable[] { drawFormat, blackPen, blueBrush, font, fntPrintRemark })
+                g.DrawString(lblPrintRemark.Text, fntPrintRemark, blackBrush, Convert.ToInt32(Math.Ceiling(remarkLeft)), Convert.ToInt32(Math.Ceiling(remarkTop)));
+            foreach (IDisposable gdi in new IDisposable[] { blackBrush, fntPrintRemark })
                 gdi.Dispose();
 
         }
@@ -259,11 +231,9 @@ namespace ChequePrintingSoftware
             else
                 chk.PrintPage += new PrintPageEventHandler(this.printDocument1_PrintPage);
 
-            PrintDialog pdlg = new PrintDialog();
-            PrintPreviewDialog ppv = new PrintPreviewDialog();
             // Prints straight to the default printer without showing a dialog or preview.
             chk.Print();
-            chk.Dispose(); pdlg.Dispose(); ppv.Dispose();
+            chk.Dispose();
         }
         private void txtAmoStar_TextChanged(object sender, EventArgs e)
         {
