@@ -238,7 +238,7 @@ namespace ChequePrintingSoftware
         private void btnAdd_Click(object sender, EventArgs e)
         {
             // Clears the "record chosen" flag, so update and delete ask for a selection again.
-            bl = false;
+            recordSelected = false;
             clearall();
 
             ddlBank.SelectedIndex = 0;
@@ -263,7 +263,7 @@ namespace ChequePrintingSoftware
 
             txtAmount.Text = "0.00";
             // A null id marks this as a new record rather than an edit.
-            ChqBookRowId = null;
+            ChqPrintRowId = null;
 
             DataTable dt=new DataTable(); dt.Columns.Add("ChNo"); dt.Columns.Add("RowID");
             if (chkshowsys.Checked)
@@ -294,9 +294,9 @@ namespace ChequePrintingSoftware
             { 
                 if (gvChqPrint.Rows.Count > 0)
                 {
-                    // bl is set true by a grid search, which is the only path here that makes a
+                    // recordSelected is set true by a grid search, which is the only path here that makes a
                     // record eligible for update.
-                    if (bl==false)
+                    if (recordSelected==false)
                         MessageBox.Show("Please Select Record To Update.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     else
                     {
@@ -326,14 +326,14 @@ namespace ChequePrintingSoftware
             {
                 if (gvChqPrint.Rows.Count > 0)
             {
-                if (bl==false)
+                if (recordSelected==false)
                     MessageBox.Show("Please Select Record To Delete.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else
                 {
                     DialogResult result = MessageBox.Show("Are You Sure You Want to Delete This Record ?", "Delete", MessageBoxButtons.YesNo);
                     if (result == DialogResult.Yes)
                     {
-                        objPrint.RowID = Convert.ToInt32(ChqBookRowId);
+                        objPrint.RowID = Convert.ToInt32(ChqPrintRowId);
                         int i = objdbl.Delete(objPrint, objPrint.Table_name, "");
                         // Only the success message depends on the count. The form is cleared and
                         // the grid rebound after any confirmed delete.
@@ -352,7 +352,7 @@ namespace ChequePrintingSoftware
             }
             // Reached whenever the edit panel is hidden and the grid has rows. It resets the
             // selection after every delete attempt, confirmed or not.
-            bl = false;
+            recordSelected = false;
             btnAdd.Focus();
         }
 
@@ -483,7 +483,7 @@ namespace ChequePrintingSoftware
             }
             // Any search, even one that fails inside the try, marks a record as available for
             // update or delete.
-            bl = true;
+            recordSelected = true;
         }
 
         private void txtChequeNo_KeyPress(object sender, KeyPressEventArgs e)

@@ -398,17 +398,13 @@ namespace ChequePrintingSoftware
         #region Text Show on Click Event of Different Lable in pnltemplateChq
         private void lblDate_Click(object sender, EventArgs e)
         {
-            // lbl records which preview label was clicked last, by its control name.
-            lbl="lblDate";
         }
 
         private void lblPartyName_Click(object sender, EventArgs e)
         {
-            lbl = "lblPartyName";
         }
         private void lblPayee_Click(object sender, EventArgs e)
         {
-            lbl = "lblPayee";
         }
         private void lblPrintRemark_LocationChanged(object sender, EventArgs e)
         {
@@ -830,8 +826,8 @@ namespace ChequePrintingSoftware
 
         private void gvChqPrint_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            // Double-click opens the edit panel only while bl is true.
-            if (bl)
+            // Double-click opens the edit panel only while recordSelected is true.
+            if (recordSelected)
             {
                 TransactionBind();
                 

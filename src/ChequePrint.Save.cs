@@ -12,24 +12,20 @@ namespace ChequePrintingSoftware
 { 
     public partial class ChequePrint : Form
     {
-        private bool selected = false;
         private Print p = new Print();
-        private string cqN = "";
+        private string loadedChequeNo = "";
         private DBL.ChequePrintTransactionProperty objPrint = new DBL.ChequePrintTransactionProperty();
         private DBL.DBL objdbl = new DBL.DBL();
         private DBL.TemplateMasterProperty objTemp = new DBL.TemplateMasterProperty();
         private string rowId = string.Empty;
-        private bool bl = false;
+        private bool recordSelected = false;
         private myClass mycls = new myClass();
         private string oprn = string.Empty;
-        private string ChqBookRowId = string.Empty;
-        private string lbl = "";
+        private string ChqPrintRowId = string.Empty;
         private string str = "";
-        private string bt = "";
-        private string cheqno = "";
+        private string clickedButton = "";
         private double tP = 0;
         private double lP = 0;
-        private string[,] Data = new string[10, 3];
         private double payeeTop = 0;
         private double payeeLeft = 0;
         private double remarkTop = 0;
@@ -42,8 +38,6 @@ namespace ChequePrintingSoftware
         private double amountLeft = 0;
         private double wordsTop = 0;
         private double wordsLeft = 0;
-        private double tot = 0;
-        private int flg = 0;
 
         public ChequePrint()
         {
@@ -171,7 +165,6 @@ namespace ChequePrintingSoftware
                         // booleans.
                         objPrint.isCanceled=chkIsCanceled.Checked?1:0; 
 
-                        cheqno = txtChequeNo.Text.Trim();
                         if (dtDate.Checked)
                         {
                             objPrint.IssueDate = dtDate.Text;
@@ -192,14 +185,14 @@ namespace ChequePrintingSoftware
                             // Insert and Update return a count, and only a result of 1 shows the
                             // success message. Any other result is silent.
                             val = objdbl.Insert((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
-                            ChqBookRowId = objdbl.ExecuteDataTable("select max(RowID) from ChequePrintTransaction").Rows[0][0].ToString();
+                            ChqPrintRowId = objdbl.ExecuteDataTable("select max(RowID) from ChequePrintTransaction").Rows[0][0].ToString();
                             BindGrid();
                         }
                         else if (oprn == "Update")
                         {
-                            // Update finds the row through ChqBookRowId, which must already hold
+                            // Update finds the row through ChqPrintRowId, which must already hold
                             // the id of the record being edited.
-                            objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqBookRowId));
+                            objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqPrintRowId));
 
                             objPrint.ModCPU = objdbl.GetCPUName();
                             objPrint.ModDate = objdbl.GetServerDate();
@@ -231,10 +224,10 @@ namespace ChequePrintingSoftware
                                     lblPrintRemark.Text = txtChqPrintRemark.Text.Trim();
                                 }
                                 // The print date is written to the record before the cheque is
-                                // sent to the printer. The record is picked by ChqBookRowId: the
+                                // sent to the printer. The record is picked by ChqPrintRowId: the
                                 // loaded row's id, or in Add mode the new row's, taken after the
                                 // Insert.
-                                objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqBookRowId));
+                                objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqPrintRowId));
                                 // The print date is stored as dd/MM/yyyy text using the local
                                 // clock, not the server date used for AddDate and ModDate.
                                 objPrint.PrintDate = DateTime.Now.Date.ToString("dd/MM/yyyy");
@@ -251,7 +244,7 @@ namespace ChequePrintingSoftware
                             DialogResult dres1 = MessageBox.Show("Do you want to Print ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                             if (dres1 == DialogResult.Yes)
                             {
-                                objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqBookRowId));
+                                objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqPrintRowId));
                                 objPrint.PrintDate = DateTime.Now.Date.ToString("dd/MM/yyyy");
                                 objdbl.Update((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
                                 FunPrintCheque("");
@@ -260,7 +253,7 @@ namespace ChequePrintingSoftware
                                                                 MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                             if (dres == DialogResult.Yes)
                             {
-                                objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqBookRowId));
+                                objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqPrintRowId));
                                 objPrint.PrintDate = DateTime.Now.Date.ToString("dd/MM/yyyy");
                                 objdbl.Update((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
                                 FunPrintCheque("yes");
@@ -352,7 +345,6 @@ namespace ChequePrintingSoftware
                     
                     objPrint.AmountSuffix = txtAmountSuffix.Text;
                     
-                    cheqno = txtChequeNo.Text.Trim();
                     if (dtDate.Checked)
                     {
                         objPrint.IssueDate = dtDate.Text;
@@ -371,12 +363,12 @@ namespace ChequePrintingSoftware
                         objPrint.AddCPU = objdbl.GetCPUName();
                         objPrint.AddDate = objdbl.GetServerDate();
                         val = objdbl.Insert((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
-                        ChqBookRowId = objdbl.ExecuteDataTable("select max(RowID) from ChequePrintTransaction").Rows[0][0].ToString();
+                        ChqPrintRowId = objdbl.ExecuteDataTable("select max(RowID) from ChequePrintTransaction").Rows[0][0].ToString();
                         BindGrid();
                     }
                     else if (oprn == "Update")
                     {
-                        objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqBookRowId));
+                        objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqPrintRowId));
                       
                         objPrint.ModCPU = objdbl.GetCPUName();
                         objPrint.ModDate = objdbl.GetServerDate();
@@ -403,7 +395,7 @@ namespace ChequePrintingSoftware
                                 {
                                     lblPrintRemark.Text = "";
                                 }
-                                objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqBookRowId));
+                                objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqPrintRowId));
                                 objPrint.PrintDate = DateTime.Now.Date.ToString("dd/MM/yyyy");
                                 objdbl.Update((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
                                 FunPrintCheque("");
@@ -415,7 +407,7 @@ namespace ChequePrintingSoftware
                             DialogResult dres1 = MessageBox.Show("Do you want to Print ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                             if (dres1 == DialogResult.Yes)
                             {
-                                objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqBookRowId));
+                                objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqPrintRowId));
                                 objPrint.PrintDate = DateTime.Now.Date.ToString("dd/MM/yyyy");
                                 objdbl.Update((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
                                 FunPrintCheque("");
@@ -423,7 +415,7 @@ namespace ChequePrintingSoftware
                                                                     MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                                 if (dres == DialogResult.Yes)
                                 {
-                                    objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqBookRowId));
+                                    objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqPrintRowId));
                                     objPrint.PrintDate = DateTime.Now.Date.ToString("dd/MM/yyyy");
                                     objdbl.Update((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
                                     FunPrintCheque("yes");

@@ -226,9 +226,9 @@ namespace ChequePrintingSoftware
         {
             DialogResult result;
             // The preview path checks only the party name. Bank, cheque book, cheque number and
-            // amount are checked only on the print path. bt is set to "preview" before the
+            // amount are checked only on the print path. clickedButton is set to "preview" before the
             // preview, and back to "" before the print.
-            if (bt == "preview")
+            if (clickedButton == "preview")
             {
                 if (txtParty.Text.Trim() == "")
                 {
@@ -281,11 +281,11 @@ namespace ChequePrintingSoftware
                         if (no >= 1)
                         {
                             // A duplicate always triggers the warning for a new cheque, when
-                            // ChqBookRowId is empty or null. When editing, it warns only if
-                            // exactly one row matches and its number differs from cqN, the number
+                            // ChqPrintRowId is empty or null. When editing, it warns only if
+                            // exactly one row matches and its number differs from loadedChequeNo, the number
                             // the cheque was loaded with. That way, saving an edited cheque
                             // without changing its number does not warn against itself.
-                            if (ChqBookRowId == "" || ChqBookRowId is null || (ChqBookRowId != "" && no == 1 && objdt.Rows[0]["Chequeno"].ToString() != cqN))
+                            if (ChqPrintRowId == "" || ChqPrintRowId is null || (ChqPrintRowId != "" && no == 1 && objdt.Rows[0]["Chequeno"].ToString() != loadedChequeNo))
                             {
                                 DialogResult res;
                                 res = MessageBox.Show("Cheque Number Already Exist.Do You Want To Continue?", "Information", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
@@ -387,15 +387,15 @@ namespace ChequePrintingSoftware
             try
             {
                 // The outer catch swallows everything, so a null CurrentRow or a missing cell
-                // value leaves the form partly filled and bl unset. ChqBookRowId is set first,
+                // value leaves the form partly filled and recordSelected unset. ChqPrintRowId is set first,
                 // which switches btnPrint_Click into update mode.
-                ChqBookRowId = gvChqPrint.CurrentRow.Cells["RowID"].Value.ToString();
+                ChqPrintRowId = gvChqPrint.CurrentRow.Cells["RowID"].Value.ToString();
                 ddlBank.SelectedValue = gvChqPrint.CurrentRow.Cells["BankId"].Value;
                 ddlChqbook.SelectedValue = gvChqPrint.CurrentRow.Cells["ChequeBookId"].Value;
                 txtChequeNo.Text = gvChqPrint.CurrentRow.Cells["ChequeNo"].Value.ToString();
-                // cqN keeps the cheque number as loaded, so ValidationFunction can tell this
+                // loadedChequeNo keeps the cheque number as loaded, so ValidationFunction can tell this
                 // cheque's own row from a real duplicate.
-                cqN = gvChqPrint.CurrentRow.Cells["ChequeNo"].Value.ToString();
+                loadedChequeNo = gvChqPrint.CurrentRow.Cells["ChequeNo"].Value.ToString();
                 txtParty.Text = gvChqPrint.CurrentRow.Cells["PartyName"].Value.ToString();
                 txtAmount.Text = gvChqPrint.CurrentRow.Cells["Amount"].Value.ToString();
                 txtRemark.Text = gvChqPrint.CurrentRow.Cells["Remark"].Value.ToString();
@@ -422,13 +422,13 @@ namespace ChequePrintingSoftware
                 }
                 try
                 {
-                    // The inner catch keeps a bad or empty date from skipping the bl flag below.
+                    // The inner catch keeps a bad or empty date from skipping the recordSelected flag below.
                     dtDate.Value = Convert.ToDateTime(gvChqPrint.CurrentRow.Cells["IDate"].Value);
                 }
                 catch
                 {
                 }
-                bl = true;
+                recordSelected = true;
             }
             catch
             {
@@ -554,26 +554,26 @@ namespace ChequePrintingSoftware
 
         private void btnPrint_Click(System.Object sender, System.EventArgs e)
         {
-            bt = "";
+            clickedButton = "";
             if (ValidationFunction())
             {
                 SetName();
-                // A non-null ChqBookRowId means a row was loaded from the grid, so the cheque is
+                // A non-null ChqPrintRowId means a row was loaded from the grid, so the cheque is
                 // updated. It is reset to null after either save (an Add leaves the new row's id
                 // in it) so the next print adds a new row. An empty string here would still count
                 // as an update. A new cheque starts with no print date (objPrint is reused).
-                if (ChqBookRowId != null)
+                if (ChqPrintRowId != null)
                 {
                     oprn = "Update";
                     AddUpdateFunction();
-                    ChqBookRowId = null;
+                    ChqPrintRowId = null;
                 }
                 else
                 {
                     oprn = "Add";
                     objPrint.PrintDate = null;
                     AddUpdateFunction();
-                    ChqBookRowId = null;
+                    ChqPrintRowId = null;
                 }
             }
         }
@@ -686,7 +686,7 @@ namespace ChequePrintingSoftware
 
         private void btnPreview_Click(System.Object sender, System.EventArgs e)
         {
-            bt = "preview";
+            clickedButton = "preview";
             if (ValidationFunction())
             {
 
@@ -707,8 +707,8 @@ namespace ChequePrintingSoftware
                         // Before the back side is previewed, the print date alone is stamped on
                         // the loaded transaction (objPrint holds the last saved cheque, or nothing,
                         // so it is not written back). If no row was loaded, Val turns a null or
-                        // empty ChqBookRowId into 0, so the update targets RowID 0.
-                        this.objdbl.ExecuteNonQuery("update ChequePrintTransaction set PrintDate = @PrintDate where RowID = @RowID", new System.Data.SQLite.SQLiteParameter("@PrintDate", DateTime.Now.ToString("yyyy-MM-dd")), new System.Data.SQLite.SQLiteParameter("@RowID", Conversion.Val(ChqBookRowId)));
+                        // empty ChqPrintRowId into 0, so the update targets RowID 0.
+                        this.objdbl.ExecuteNonQuery("update ChequePrintTransaction set PrintDate = @PrintDate where RowID = @RowID", new System.Data.SQLite.SQLiteParameter("@PrintDate", DateTime.Now.ToString("yyyy-MM-dd")), new System.Data.SQLite.SQLiteParameter("@RowID", Conversion.Val(ChqPrintRowId)));
                         FunPrintCheque("yes");
                     }
 
