@@ -35,17 +35,14 @@ namespace ChequePrintingSoftware
 
         private void ddlChqbook_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // i, j, s and ua hold form values so they survive the call to clearall() below.
-            string i, j = "", s = "", ua;
+            string party = "", amount = "";
             try
             {
                 
-                // The cheque number, party and amount are saved before clearall(); party and
-                // amount are put back at the end. The cheque number is always replaced by the next
-                // number for the selected book.
-                i = txtChequeNo.Text;
-                j = txtParty.Text;
-                s = txtAmount.Text;
+                // The party and amount are saved before clearall() and put back at the end. The
+                // cheque number is always replaced by the next number for the selected book.
+                party = txtParty.Text;
+                amount = txtAmount.Text;
                 clearall();
 
 
@@ -114,12 +111,12 @@ namespace ChequePrintingSoftware
                     txtChequeNo.Text = objdbl.ExecuteDataTable(cmdstno).Rows[0][0].ToString();
                     txtAmountSuffix.Text = "***";
                 }
-                txtParty.Text = j; txtAmount.Text = s;
+                txtParty.Text = party; txtAmount.Text = amount;
 
             }
             catch
             {
-                txtParty.Text = j; txtAmount.Text = s;
+                txtParty.Text = party; txtAmount.Text = amount;
             }
 
         }
@@ -138,8 +135,6 @@ namespace ChequePrintingSoftware
                     // Books are sorted with isDefault descending so the default book comes first
                     // and is picked by SelectedIndex = 0 below.
                     DataTable dtChqBook = objdbl.ExecuteDataTable("Select (StartNo ||'-'||endno) ChNo,RowID,isDefault as i from ChequeBookMaster where CompanyID=" + myClass.companyId + " and Bankid=" + ddlBank.SelectedValue.ToString() + " order by isDefault desc  ");
-                    DataRow dr;
-                    dr = dtChqBook.NewRow();
                     ddlChqbook.DataSource = dtChqBook;
                     ddlChqbook.ValueMember = "rowid";
                     ddlChqbook.DisplayMember = "ChNo";
@@ -305,8 +300,8 @@ namespace ChequePrintingSoftware
                 // 3.78 pixels per millimetre (96 DPI); e.g. a Y of 189 px shows as 50.00. The
                 // label moves by the cursor's offset from the point saved in MouseDownLocation, so
                 // it keeps the grab point under the cursor.
-                txtDateTop.Text = Convert.ToDouble(Convert.ToDouble(lblDate.Location.Y / 3.78).ToString()).ToString("#0.00");
-                txtDateLeft.Text = Convert.ToDouble(Convert.ToDouble(lblDate.Location.X / 3.78).ToString()).ToString("#0.00");
+                txtDateTop.Text = (lblDate.Location.Y / 3.78).ToString("#0.00");
+                txtDateLeft.Text = (lblDate.Location.X / 3.78).ToString("#0.00");
 
             }
         }
@@ -328,8 +323,8 @@ namespace ChequePrintingSoftware
                 // recorded by a lblDate press.
                 lblPartyName.Left = e.X + lblPartyName.Left - MouseDownLocation.X;
                 lblPartyName.Top = e.Y + lblPartyName.Top - MouseDownLocation.Y;
-                txtPartyTop.Text = Convert.ToDouble(Convert.ToDouble(lblPartyName.Location.Y / 3.78).ToString()).ToString("#0.00");
-                txtPartyLeft.Text = Convert.ToDouble(Convert.ToDouble(lblPartyName.Location.X / 3.78).ToString()).ToString("#0.00");
+                txtPartyTop.Text = (lblPartyName.Location.Y / 3.78).ToString("#0.00");
+                txtPartyLeft.Text = (lblPartyName.Location.X / 3.78).ToString("#0.00");
 
             }
         }
@@ -342,8 +337,8 @@ namespace ChequePrintingSoftware
             {
                 lblPayee.Left = e.X + lblPayee.Left - MouseDownLocation.X;
                 lblPayee.Top = e.Y + lblPayee.Top - MouseDownLocation.Y;
-                txtPayTop.Text = Convert.ToDouble(Convert.ToDouble(lblPayee.Location.Y / 3.78).ToString()).ToString("#0.00");
-                txtPayLeft.Text = Convert.ToDouble(Convert.ToDouble(lblPayee.Location.X / 3.78).ToString()).ToString("#0.00");
+                txtPayTop.Text = (lblPayee.Location.Y / 3.78).ToString("#0.00");
+                txtPayLeft.Text = (lblPayee.Location.X / 3.78).ToString("#0.00");
 
             }
         }
@@ -356,8 +351,8 @@ namespace ChequePrintingSoftware
             {
                 lblAmount.Left = e.X + lblAmount.Left - MouseDownLocation.X;
                 lblAmount.Top = e.Y + lblAmount.Top - MouseDownLocation.Y;
-                txtAmoTop.Text = Convert.ToDouble(Convert.ToDouble(lblAmount.Location.Y / 3.78).ToString()).ToString("#0.00");
-                txtAmoLeft.Text = Convert.ToDouble(Convert.ToDouble(lblAmount.Location.X / 3.78).ToString()).ToString("#0.00");
+                txtAmoTop.Text = (lblAmount.Location.Y / 3.78).ToString("#0.00");
+                txtAmoLeft.Text = (lblAmount.Location.X / 3.78).ToString("#0.00");
 
             }
         }
@@ -371,8 +366,8 @@ namespace ChequePrintingSoftware
             {
                 lblAmountInWord.Left = e.X + lblAmountInWord.Left - MouseDownLocation.X;
                 lblAmountInWord.Top = e.Y + lblAmountInWord.Top - MouseDownLocation.Y;
-                txtWordTop.Text = Convert.ToDouble(Convert.ToDouble(lblAmountInWord.Location.Y / 3.78).ToString()).ToString("#0.00");
-                txtWordLeft.Text = Convert.ToDouble(Convert.ToDouble(lblAmountInWord.Location.X / 3.78).ToString()).ToString("#0.00");
+                txtWordTop.Text = (lblAmountInWord.Location.Y / 3.78).ToString("#0.00");
+                txtWordLeft.Text = (lblAmountInWord.Location.X / 3.78).ToString("#0.00");
 
             }
         }
@@ -386,8 +381,8 @@ namespace ChequePrintingSoftware
             {
                 lblPrintRemark.Left = e.X + lblPrintRemark.Left - MouseDownLocation.X;
                 lblPrintRemark.Top = e.Y + lblPrintRemark.Top - MouseDownLocation.Y;
-                txtPRemarkTop.Text = Convert.ToDouble(Convert.ToDouble(lblPrintRemark.Location.Y / 3.78).ToString()).ToString("#0.00");
-                txtPremarkLeft.Text = Convert.ToDouble(Convert.ToDouble(lblPrintRemark.Location.X / 3.78).ToString()).ToString("#0.00");
+                txtPRemarkTop.Text = (lblPrintRemark.Location.Y / 3.78).ToString("#0.00");
+                txtPremarkLeft.Text = (lblPrintRemark.Location.X / 3.78).ToString("#0.00");
             }
         }
 

@@ -184,7 +184,7 @@ namespace ChequePrintingSoftware
                             objPrint.AddDate = objdbl.GetServerDate();
                             // Insert and Update return a count, and only a result of 1 shows the
                             // success message. Any other result is silent.
-                            val = objdbl.Insert((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
+                            val = objdbl.Insert(this.objPrint, this.objPrint.Table_name);
                             ChqPrintRowId = objdbl.ExecuteDataTable("select max(RowID) from ChequePrintTransaction").Rows[0][0].ToString();
                             BindGrid();
                         }
@@ -196,7 +196,7 @@ namespace ChequePrintingSoftware
 
                             objPrint.ModCPU = objdbl.GetCPUName();
                             objPrint.ModDate = objdbl.GetServerDate();
-                            val = objdbl.Update((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
+                            val = objdbl.Update(this.objPrint, this.objPrint.Table_name);
                             BindGrid();
                         }
 
@@ -231,7 +231,7 @@ namespace ChequePrintingSoftware
                                 // The print date is stored as dd/MM/yyyy text using the local
                                 // clock, not the server date used for AddDate and ModDate.
                                 objPrint.PrintDate = DateTime.Now.Date.ToString("dd/MM/yyyy");
-                                objdbl.Update((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
+                                objdbl.Update(this.objPrint, this.objPrint.Table_name);
 
                                 FunPrintCheque("");
 
@@ -246,7 +246,7 @@ namespace ChequePrintingSoftware
                             {
                                 objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqPrintRowId));
                                 objPrint.PrintDate = DateTime.Now.Date.ToString("dd/MM/yyyy");
-                                objdbl.Update((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
+                                objdbl.Update(this.objPrint, this.objPrint.Table_name);
                                 FunPrintCheque("");
                             }
                             DialogResult dres = MessageBox.Show("Do you want to Print Back Side?", "Confirmation",
@@ -255,7 +255,7 @@ namespace ChequePrintingSoftware
                             {
                                 objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqPrintRowId));
                                 objPrint.PrintDate = DateTime.Now.Date.ToString("dd/MM/yyyy");
-                                objdbl.Update((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
+                                objdbl.Update(this.objPrint, this.objPrint.Table_name);
                                 FunPrintCheque("yes");
                             }
 
@@ -309,11 +309,10 @@ namespace ChequePrintingSoftware
                                                                                                                        ("''")) +
                                        "' and companyid = '" + myClass.companyId + "'";
 
-                    System.Data.DataTable dtdate = new System.Data.DataTable();
-                    dtdate = objDbl.ExecuteDataTable(strexeSql);
+                    System.Data.DataTable dtParty = objDbl.ExecuteDataTable(strexeSql);
                     // A party name not yet in PartyMaster for this company is added, so later
                     // entries can find it.
-                    if (dtdate.Rows.Count <= 0)
+                    if (dtParty.Rows.Count <= 0)
                     {
                         objPartymaster.CompanyId = (Convert.ToInt32(myClass.companyId));
                         objPartymaster.PartyCode = txtPCode.Text;
@@ -362,7 +361,7 @@ namespace ChequePrintingSoftware
                     {
                         objPrint.AddCPU = objdbl.GetCPUName();
                         objPrint.AddDate = objdbl.GetServerDate();
-                        val = objdbl.Insert((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
+                        val = objdbl.Insert(this.objPrint, this.objPrint.Table_name);
                         ChqPrintRowId = objdbl.ExecuteDataTable("select max(RowID) from ChequePrintTransaction").Rows[0][0].ToString();
                         BindGrid();
                     }
@@ -372,7 +371,7 @@ namespace ChequePrintingSoftware
                       
                         objPrint.ModCPU = objdbl.GetCPUName();
                         objPrint.ModDate = objdbl.GetServerDate();
-                        val = objdbl.Update((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
+                        val = objdbl.Update(this.objPrint, this.objPrint.Table_name);
                         BindGrid();
                     }
 
@@ -397,7 +396,7 @@ namespace ChequePrintingSoftware
                                 }
                                 objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqPrintRowId));
                                 objPrint.PrintDate = DateTime.Now.Date.ToString("dd/MM/yyyy");
-                                objdbl.Update((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
+                                objdbl.Update(this.objPrint, this.objPrint.Table_name);
                                 FunPrintCheque("");
                             }
                         }
@@ -409,7 +408,7 @@ namespace ChequePrintingSoftware
                             {
                                 objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqPrintRowId));
                                 objPrint.PrintDate = DateTime.Now.Date.ToString("dd/MM/yyyy");
-                                objdbl.Update((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
+                                objdbl.Update(this.objPrint, this.objPrint.Table_name);
                                 FunPrintCheque("");
                                 DialogResult dres = MessageBox.Show("Do you want to Print Back Side?", "Confirmation",
                                                                     MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -417,7 +416,7 @@ namespace ChequePrintingSoftware
                                 {
                                     objPrint.RowID = Convert.ToInt32(Conversion.Val(ChqPrintRowId));
                                     objPrint.PrintDate = DateTime.Now.Date.ToString("dd/MM/yyyy");
-                                    objdbl.Update((DBL.PropertyClass)this.objPrint, this.objPrint.Table_name);
+                                    objdbl.Update(this.objPrint, this.objPrint.Table_name);
                                     FunPrintCheque("yes");
                                 }
                             }
@@ -572,8 +571,7 @@ namespace ChequePrintingSoftware
             // AddUpdateFunction splits this text on '-' to check the cheque number, so the format
             // must stay in step with that split.
             string sql = "select rowid,(coalesce(startno, '0') || '-'|| coalesce(endno, '0') ) as range from chequebookmaster where bankid='" + ddlBank.SelectedValue + "'";
-            DataTable dt = new DataTable();
-            dt = objdbl.ExecuteDataTable(sql);
+            DataTable dt = objdbl.ExecuteDataTable(sql);
             ddlChqbook.DataSource = dt;
             ddlChqbook.ValueMember = "RowID";
             ddlChqbook.DisplayMember = "Range";

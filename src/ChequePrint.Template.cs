@@ -2,12 +2,9 @@ namespace ChequePrintingSoftware
 {
     using DBL;
     using Microsoft.VisualBasic;
-    using Microsoft.VisualBasic.CompilerServices;
     using System;
-    using System.CodeDom.Compiler;
     using System.Data;
     using System.Drawing;
-    using System.Runtime.CompilerServices;
 
     using System.Windows.Forms;
 
@@ -436,7 +433,7 @@ namespace ChequePrintingSoftware
         }
         public void getImg()
         {
-            string s1,s2,s3;
+            string chequeNo, party, amount;
             try
             {
                 string sql="select sysbank from bankmaster where rowid=" + ddlBank.SelectedValue.ToString();
@@ -471,9 +468,9 @@ namespace ChequePrintingSoftware
                 {
                     try
                     {
-                        s1 = txtChequeNo.Text;
-                        s2 = txtParty.Text;
-                        s3 = txtAmount.Text;
+                        chequeNo = txtChequeNo.Text;
+                        party = txtParty.Text;
+                        amount = txtAmount.Text;
 
 
                         // clearall wipes the entry fields, so the cheque number, party and amount
@@ -482,9 +479,9 @@ namespace ChequePrintingSoftware
                         clearall();
                         Display();
 
-                        txtChequeNo.Text = s1;
-                        txtParty.Text = s2;
-                        txtAmount.Text = s3;
+                        txtChequeNo.Text = chequeNo;
+                        txtParty.Text = party;
+                        txtAmount.Text = amount;
                     }
                     catch
                     { }
@@ -501,24 +498,24 @@ namespace ChequePrintingSoftware
                 // The default layout uses the same millimetre-to-pixel conversion as Display. For
                 // example, the date at left 169 mm gives 169 * 3.78 = 638.82 px, which rounds up
                 // to 639 px, and top 6 mm gives 22.68, which rounds up to 23 px.
-                tP = Convert.ToDouble(3) * 3.78;
-                lP = Convert.ToDouble(3) * 3.78;
+                tP = 3 * 3.78;
+                lP = 3 * 3.78;
                 this.lblPayee.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
-                tP = Convert.ToDouble(6) * 3.78;
-                lP = Convert.ToDouble(169) * 3.78;
+                tP = 6 * 3.78;
+                lP = 169 * 3.78;
                 this.lblDate.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
-                tP = Convert.ToDouble(35) * 3.78;
-                lP = Convert.ToDouble(165) * 3.78;
+                tP = 35 * 3.78;
+                lP = 165 * 3.78;
                 this.lblAmount.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
-                tP = Convert.ToDouble(25) * 3.78;
-                lP = Convert.ToDouble(32) * 3.78;
+                tP = 25 * 3.78;
+                lP = 32 * 3.78;
                 this.lblAmountInWord.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
-                tP = Convert.ToDouble(19) * 3.78;
-                lP = Convert.ToDouble(20) * 3.78;
+                tP = 19 * 3.78;
+                lP = 20 * 3.78;
                 this.lblPartyName.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
 
-                tP = Convert.ToDouble(55) * 3.78;
-                lP = Convert.ToDouble(75) * 3.78;
+                tP = 55 * 3.78;
+                lP = 75 * 3.78;
                 this.lblPrintRemark.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
             }
             catch
