@@ -84,18 +84,18 @@ namespace ChequePrintingSoftware
                         // Wraps the remark every 60 characters and puts a space after each
                         // character. For example, a 61-character remark becomes 60 spaced
                         // characters, a newline, then the last character.
-                        string fb2 = ""; int i2 = 60;
+                        string wrapped = ""; int nextBreak = 60;
                         if (text.Length > 0)
                         {
                             for (int i = 0; i < text.Length; i++)
                             {
                                 // The break goes before the character at index 60, 120, 180 and so
                                 // on, so each line holds exactly 60 source characters.
-                                if (i == i2) { i2 = i2 + 60; fb2 = fb2 + "\n" + text[i] + " "; }
+                                if (i == nextBreak) { nextBreak = nextBreak + 60; wrapped = wrapped + "\n" + text[i] + " "; }
                                 else
-                                    fb2 = fb2 + text[i] + " "; }
+                                    wrapped = wrapped + text[i] + " "; }
                         }
-                        lblPrintRemark.Text = fb2;
+                        lblPrintRemark.Text = wrapped;
                     }
                     // The offsets are millimetres at 3.78 px each, as the boxes' own handlers place
                     // the label; Ceiling keeps a fraction from moving it up or left: 15 maps to 57.
@@ -117,42 +117,42 @@ namespace ChequePrintingSoftware
                         {
                             // Assumes the selected cheque book row exists for this company.
                             // Rows[0] below throws if the query returns nothing.
-                            string q = "select chqimg,bankid from chequebookmaster where rowid=" + ddlChqbook.SelectedValue.ToString() + " and companyid=" + myClass.companyId + "";
-                            DataTable dq = objdbl.ExecuteDataTable(q);
+                            string sqlBook = "select chqimg,bankid from chequebookmaster where rowid=" + ddlChqbook.SelectedValue.ToString() + " and companyid=" + myClass.companyId + "";
+                            DataTable dtBook = objdbl.ExecuteDataTable(sqlBook);
                             // A stored file name takes priority; it is loaded from the ChqImage
                             // folder next to the executable.
-                            if (dq.Rows[0][0].ToString().Trim() != "")
+                            if (dtBook.Rows[0][0].ToString().Trim() != "")
                             {
-                                pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dq.Rows[0][0].ToString());
+                                pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dtBook.Rows[0][0].ToString());
                             }
                             else
                             {
-                                string qq = "select sysbank,bankname from bankmaster where rowid=" + dq.Rows[0][1].ToString();
-                                DataTable dqq = objdbl.ExecuteDataTable(qq);
+                                string sqlBank = "select sysbank,bankname from bankmaster where rowid=" + dtBook.Rows[0][1].ToString();
+                                DataTable dtBank = objdbl.ExecuteDataTable(sqlBank);
                                 // The sysbank column comes back as a boolean, whose ToString gives
                                 // "True". Only such built-in banks get a bundled layout image.
-                                if (dqq.Rows[0][0].ToString() == "True")
+                                if (dtBank.Rows[0][0].ToString() == "True")
                                 {
                                     // Bank names are matched exactly after trimming. A built-in
                                     // bank with any other name leaves the preview unchanged.
-                                    if (dqq.Rows[0][1].ToString().Trim() == "HDFC")
+                                    if (dtBank.Rows[0][1].ToString().Trim() == "HDFC")
                                     {
                                         // Every bundled layout uses the same 816 x 351 preview
                                         // size, so the label offsets stay comparable across banks.
                                         pnlChqPreview.Size = new Size(816, 351);
                                         pnlChqPreview.BackgroundImage = Properties.Resources.HDFC;
                                     }
-                                    else if (dqq.Rows[0][1].ToString().Trim() == "Axis")
+                                    else if (dtBank.Rows[0][1].ToString().Trim() == "Axis")
                                     {
                                         pnlChqPreview.Size = new Size(816, 351);
                                         pnlChqPreview.BackgroundImage = Properties.Resources.Axis;
                                     }
-                                    else if (dqq.Rows[0][1].ToString().Trim() == "IDBI")
+                                    else if (dtBank.Rows[0][1].ToString().Trim() == "IDBI")
                                     {
                                         pnlChqPreview.Size = new Size(816, 351);
                                         pnlChqPreview.BackgroundImage = Properties.Resources.IDBI;
                                     }
-                                    else if (dqq.Rows[0][1].ToString().Trim() == "SBI")
+                                    else if (dtBank.Rows[0][1].ToString().Trim() == "SBI")
                                     {
                                         pnlChqPreview.Size = new Size(816, 351);
                                         pnlChqPreview.BackgroundImage = Properties.Resources.SBI;
@@ -190,34 +190,34 @@ namespace ChequePrintingSoftware
             SetName();
             if (ddlBank.SelectedIndex != 0 && ddlChqbook.SelectedIndex >= 0)
             {
-                string q = "select chqimg,bankid from chequebookmaster where rowid=" + ddlChqbook.SelectedValue.ToString() + " and companyid=" + myClass.companyId + "";
-                DataTable dq = objdbl.ExecuteDataTable(q);
-                if (dq.Rows[0][0].ToString().Trim() != "")
+                string sqlBook = "select chqimg,bankid from chequebookmaster where rowid=" + ddlChqbook.SelectedValue.ToString() + " and companyid=" + myClass.companyId + "";
+                DataTable dtBook = objdbl.ExecuteDataTable(sqlBook);
+                if (dtBook.Rows[0][0].ToString().Trim() != "")
                 {
-                    pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dq.Rows[0][0].ToString());
+                    pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dtBook.Rows[0][0].ToString());
                 }
                 else
                 {
-                    string qq = "select sysbank,bankname from bankmaster where rowid=" + dq.Rows[0][1].ToString();
-                    DataTable dqq = objdbl.ExecuteDataTable(qq);
-                    if (dqq.Rows[0][0].ToString() == "True")
+                    string sqlBank = "select sysbank,bankname from bankmaster where rowid=" + dtBook.Rows[0][1].ToString();
+                    DataTable dtBank = objdbl.ExecuteDataTable(sqlBank);
+                    if (dtBank.Rows[0][0].ToString() == "True")
                     {
-                        if (dqq.Rows[0][1].ToString().Trim() == "HDFC")
+                        if (dtBank.Rows[0][1].ToString().Trim() == "HDFC")
                         {
                             pnlChqPreview.Size = new Size(816, 351);
                             pnlChqPreview.BackgroundImage = Properties.Resources.HDFC;
                         }
-                        else if (dqq.Rows[0][1].ToString().Trim() == "Axis")
+                        else if (dtBank.Rows[0][1].ToString().Trim() == "Axis")
                         {
                             pnlChqPreview.Size = new Size(816, 351);
                             pnlChqPreview.BackgroundImage = Properties.Resources.Axis;
                         }
-                        else if (dqq.Rows[0][1].ToString().Trim() == "IDBI")
+                        else if (dtBank.Rows[0][1].ToString().Trim() == "IDBI")
                         {
                             pnlChqPreview.Size = new Size(816, 351);
                             pnlChqPreview.BackgroundImage = Properties.Resources.IDBI;
                         }
-                        else if (dqq.Rows[0][1].ToString().Trim() == "SBI")
+                        else if (dtBank.Rows[0][1].ToString().Trim() == "SBI")
                         {
                             pnlChqPreview.Size = new Size(816, 351);
                             pnlChqPreview.BackgroundImage = Properties.Resources.SBI;
@@ -555,17 +555,17 @@ namespace ChequePrintingSoftware
                 string text = txtChqPrintRemark.Text;
                     // The edit preview wraps every 25 characters, unlike the 60 used on the back
                     // side, and also adds a space after each character.
-                    string fb = ""; int i2 = 25;
+                    string wrapped = ""; int nextBreak = 25;
                     if (text.Length > 0)
                     {
                         for (int i = 0; i < text.Length; i++)
                         {
-                            if (i == i2) { i2 = i2 + 25; fb = fb + "\n" + text[i] + " "; }
+                            if (i == nextBreak) { nextBreak = nextBreak + 25; wrapped = wrapped + "\n" + text[i] + " "; }
                             else
-                                fb = fb + text[i] + " ";
+                                wrapped = wrapped + text[i] + " ";
                         }
                     }
-                    lblPrintRemark.Text = fb;
+                    lblPrintRemark.Text = wrapped;
             }
         }
 
