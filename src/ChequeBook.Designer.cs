@@ -6,8 +6,6 @@ namespace ChequePrintingSoftware
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        const int NumberOfRetries = 3;
-        const int DelayOnRetry = 1000;
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>

@@ -18,15 +18,13 @@ namespace ChequePrintingSoftware
         DBL.ChequeBookMasterProperty objChq = new DBL.ChequeBookMasterProperty();
         DBL.TemplateMasterProperty objTemp = new DBL.TemplateMasterProperty();
 
-        PictureBox pi = new PictureBox();
         OpenFileDialog od = new OpenFileDialog();
         /// <summary>
         /// Empty means the form is adding a new book. While editing it holds the cheque book RowID,
         /// but Display overwrites it with the template RowID.
         /// </summary>
         string rowId = string.Empty;
-        string str = ""; string Image5FileName = ""; string op = "add"; string ImagePath1 = ""; string Image1FileName = "";
-        string chqId = "3";
+        string str = ""; string Image5FileName = ""; string ImagePath1 = ""; string Image1FileName = "";
 
         string directoryPath = "";
         string ImagePath5 = "";
@@ -604,7 +602,6 @@ myClass.TopMargin = txttopmrg.Text;
         {
             // Insert or update of the template linked by ChequeId. txtTempRowID holding a template
             // id selects the update branch.
-            int res = 0;
             // Conversion.Val reads the leading number and gives 0 for empty or non-numeric text.
             // For example, "12.5mm" gives 12.5 and "" gives 0.
             objTemp.UserID = Convert.ToInt32(Conversion.Val(myClass.UserID));
@@ -658,13 +655,13 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
                     objTemp.RowID = Convert.ToDouble(Conversion.Val(txtTempRowID.Text));
                     objTemp.ModCPU = objdbl.GetCPUName();
                     objTemp.ModDate = objdbl.GetServerDate();                    
-                    res = objdbl.Update(objTemp, objTemp.Table_name);
+                    objdbl.Update(objTemp, objTemp.Table_name);
                 }
                 else
                 {
                     objTemp.AddCPU = objdbl.GetCPUName();
                     objTemp.AddDate = objdbl.GetServerDate();
-                    res = objdbl.Insert(objTemp, objTemp.Table_name);
+                    objdbl.Insert(objTemp, objTemp.Table_name);
                 }
                 
             }
@@ -1322,7 +1319,7 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
                 {
                     if (!System.IO.Directory.Exists(directoryPath))
                     {
-                        DirectoryInfo dirInfo = System.IO.Directory.CreateDirectory(directoryPath);
+                        System.IO.Directory.CreateDirectory(directoryPath);
                     }
                 }
                 catch
@@ -1654,7 +1651,6 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         
         private void GetPicture()
         {
-            System.Windows.Forms.PictureBox pi = new System.Windows.Forms.PictureBox();
             // The dialog is the shared od field, so callers read its FileName afterwards. A
             // cancelled dialog leaves FileName as set before, which callers clear to null after
             // use.
@@ -1667,7 +1663,7 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
             {
                 if (!System.IO.Directory.Exists(directoryPath))
                 {
-                    DirectoryInfo dirInfo = System.IO.Directory.CreateDirectory(directoryPath);
+                    System.IO.Directory.CreateDirectory(directoryPath);
                 }
             }
             catch
@@ -1997,8 +1993,6 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
                 {
                     str = "select sysbank from bankmaster where Rowid=" + ddlBank.SelectedValue.ToString() + "";
                     dt = objdbl.ExecuteDataTable(str);
-
-                    DataRow dr = dt.NewRow();
 
                     if (dt.Rows[0][0].ToString() == "True")
                     {
