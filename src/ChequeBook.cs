@@ -311,8 +311,7 @@ myClass.TopMargin = txttopmrg.Text;
             // BankName it stays at index 0, which val() and ddlBank_SelectedIndexChanged treat as
             // "no bank".
             string strSql = "select 0 as RowID, '<--Select Bank-->>' as BankName from Bankmaster union select RowID,BankName from Bankmaster where CompanyId= '" + myClass.companyId + "' order by BankName asc";
-            DataTable dt = new DataTable();
-            dt = objdbl.ExecuteDataTable(strSql);
+            DataTable dt = objdbl.ExecuteDataTable(strSql);
             ddlBank.DataSource = dt;
             ddlBank.ValueMember = "RowID";
             ddlBank.DisplayMember = "BankName";
@@ -329,8 +328,7 @@ myClass.TopMargin = txttopmrg.Text;
             // here must match the names used in the Columns[...] lookups below and in the click
             // handlers, or those lookups throw.
             string strSql = "select cbm.RowID ,bm.BankName,bm.sysbank,strftime('%d/%m/%Y',cbm.StartDate) As StartDate,cbm.StartDate as SDate,strftime('%d/%m/%Y',cbm.EndDate) As EndDate,cbm.EndDate as EDate,cbm.StartNo,cbm.EndNo,cbm.TotalChq,(cbm.ChqWidth/3.78) as ChqWidth,(cbm.ChqHeight/3.78) as ChqHeight,cbm.chqimg,cbm.IsDefault from chequebookmaster cbm left outer join bankmaster bm on bm.rowid=cbm.bankid where bm.bankname like '%" + txtFind.Text.Replace("'", "''") + "%' and cbm.companyid= '" + myClass.companyId + "' order by cbm.enddate desc";
-            DataTable dt = new DataTable();
-            dt = objdbl.ExecuteDataTable(strSql);
+            DataTable dt = objdbl.ExecuteDataTable(strSql);
             gvChqBook.DataSource = dt;
             gvChqBook.Columns["RowID"].Visible = false;
             gvChqBook.Columns["StartDate"].HeaderText = "Start Date";
@@ -374,14 +372,12 @@ myClass.TopMargin = txttopmrg.Text;
         /// </summary>
         public DateTime ConvertStringToDatetime(string date)
         {
-            DateTime dtrReturnDate;
             // Expects day/month/year separated by '/'. Fewer than three parts, or text that is not
             // a number, throws.
-            int ExpYear = int.Parse(date.Split('/')[2].ToString());
-            int ExpMonth = int.Parse(date.Split('/')[1].ToString());
-            int ExpDay = int.Parse(date.Split('/')[0].ToString());
-            dtrReturnDate = new DateTime(ExpYear, ExpMonth, ExpDay);
-            return dtrReturnDate;
+            int ExpYear = int.Parse(date.Split('/')[2]);
+            int ExpMonth = int.Parse(date.Split('/')[1]);
+            int ExpDay = int.Parse(date.Split('/')[0]);
+            return new DateTime(ExpYear, ExpMonth, ExpDay);
         }
 
         private void gvChqBook_Click(object sender, EventArgs e)
@@ -449,7 +445,7 @@ myClass.TopMargin = txttopmrg.Text;
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString());
+                    MessageBox.Show(ex.Message);
                 }
                 bl = true;
 
@@ -472,8 +468,7 @@ myClass.TopMargin = txttopmrg.Text;
             DBL.DBL objdbl = new DBL.DBL();
             // Same rows as BindGrid, refetched for each keystroke in the find box.
             string strSql = "select cbm.rowid,bm.bankname,bm.sysbank,strftime('%d/%m/%Y',cbm.StartDate) As StartDate,cbm.StartDate as SDate,strftime('%d/%m/%Y',cbm.EndDate) As EndDate,cbm.EndDate as EDate,cbm.startno,cbm.endno,cbm.totalchq,(cbm.ChqWidth / 3.78) as ChqWidth, (cbm.ChqHeight/3.78) as ChqHeight,cbm.chqimg,cbm.isdefault from chequebookmaster cbm left outer join bankmaster bm on bm.rowid=cbm.bankid where bankname like '%" + txtFind.Text.Replace("'", "''") + "%' and cbm.companyid='" + myClass.companyId + "' order by cbm.enddate desc";
-            DataTable dt = new DataTable();
-            dt = objdbl.ExecuteDataTable(strSql);
+            DataTable dt = objdbl.ExecuteDataTable(strSql);
             gvChqBook.DataSource = dt;
         }
 
@@ -573,9 +568,9 @@ myClass.TopMargin = txttopmrg.Text;
             {
                 string ImgPath = imgChq.Image.ToString();
                 ImgPath = Path.GetExtension(imgChq.ImageLocation.ToString());
-                if (!File.Exists(Application.StartupPath + txtChqImgName.Text.ToString()))
+                if (!File.Exists(Application.StartupPath + txtChqImgName.Text))
                 {
-                    if (File.Exists(Application.StartupPath + txtChqImgName.Text.ToString()))
+                    if (File.Exists(Application.StartupPath + txtChqImgName.Text))
                     {
                     }
                     else
@@ -612,38 +607,38 @@ myClass.TopMargin = txttopmrg.Text;
             // text with "true".
             objTemp.AccountPayeeBold = (cbPay.Checked ? 1 : 0);
             objTemp.AccountPayeeFont = ddlPayFont.Text;
-            objTemp.AccountPayeeLeft = Convert.ToDouble(Conversion.Val(txtPayLeft.Text));
-            objTemp.AccountPayeeSize = Convert.ToDouble(Conversion.Val(txtPaySize.Text));
-            objTemp.AccountPayeeTop = Convert.ToDouble(Conversion.Val(txtPayTop.Text));
+            objTemp.AccountPayeeLeft = Conversion.Val(txtPayLeft.Text);
+            objTemp.AccountPayeeSize = Conversion.Val(txtPaySize.Text);
+            objTemp.AccountPayeeTop = Conversion.Val(txtPayTop.Text);
             objTemp.AmountFont = ddlAmoFont.Text;
             objTemp.AmountFontBold = (cbAmo.Checked ? 1 : 0);
-            objTemp.AmountFontSize = Convert.ToDouble(Conversion.Val(txtAmoSize.Text));
-            objTemp.AmountLeft = Convert.ToDouble(Conversion.Val(txtAmoLeft.Text));
-            objTemp.AmountTop = Convert.ToDouble(Conversion.Val(txtAmoTop.Text));
+            objTemp.AmountFontSize = Conversion.Val(txtAmoSize.Text);
+            objTemp.AmountLeft = Conversion.Val(txtAmoLeft.Text);
+            objTemp.AmountTop = Conversion.Val(txtAmoTop.Text);
             objTemp.DateFont = ddlDateFont.Text;
             objTemp.DateFontBold = (cbDate.Checked ? 1 : 0);
-            objTemp.DateFontSize = Convert.ToDouble(Conversion.Val(txtDateSize.Text));
-            objTemp.DateLeft = Convert.ToDouble(Conversion.Val(txtDateLeft.Text));
-            objTemp.DateTop = Convert.ToDouble(Conversion.Val(txtDateTop.Text));
+            objTemp.DateFontSize = Conversion.Val(txtDateSize.Text);
+            objTemp.DateLeft = Conversion.Val(txtDateLeft.Text);
+            objTemp.DateTop = Conversion.Val(txtDateTop.Text);
             objTemp.InwordsFont = ddlWordFont.Text;
             objTemp.InwordsFontBold = (cbWord.Checked ? 1 : 0);
-            objTemp.InwordsFontSize = Convert.ToDouble(Conversion.Val(txtWordSize.Text));
-            objTemp.InwordsLeft = Convert.ToDouble(Conversion.Val(txtWordLeft.Text));
-            objTemp.InwordsTop = Convert.ToDouble(Conversion.Val(txtWordTop.Text));
+            objTemp.InwordsFontSize = Conversion.Val(txtWordSize.Text);
+            objTemp.InwordsLeft = Conversion.Val(txtWordLeft.Text);
+            objTemp.InwordsTop = Conversion.Val(txtWordTop.Text);
             objTemp.PartyFont = ddlPartyFont.Text;
             objTemp.PartyFontBold = (cbParty.Checked ? 1 : 0);
             objTemp.Landscape = (cbLandscape.Checked ? 1 : 0);
-            objTemp.PartyFontSize = Convert.ToDouble(Conversion.Val(txtPartySize.Text));
-            objTemp.PartyNameLeft = Convert.ToDouble(Conversion.Val(txtPartyLeft.Text));
-            objTemp.PartyNameTop = Convert.ToDouble(Conversion.Val(txtPartyTop.Text));
+            objTemp.PartyFontSize = Conversion.Val(txtPartySize.Text);
+            objTemp.PartyNameLeft = Conversion.Val(txtPartyLeft.Text);
+            objTemp.PartyNameTop = Conversion.Val(txtPartyTop.Text);
             objTemp.RemarkBold = (cbPremark.Checked ? 1 : 0);
             objTemp.RemarkFont = ddlPremarkFont.Text;
-            objTemp.RemarkLeft = Convert.ToDouble(Conversion.Val(txtPremarkLeft.Text));
-            objTemp.RemarkSize = Convert.ToDouble(Conversion.Val(txtPremarkSize.Text));
-            objTemp.RemarkTop = Convert.ToDouble(Conversion.Val(txtPRemarkTop.Text));
+            objTemp.RemarkLeft = Conversion.Val(txtPremarkLeft.Text);
+            objTemp.RemarkSize = Conversion.Val(txtPremarkSize.Text);
+            objTemp.RemarkTop = Conversion.Val(txtPRemarkTop.Text);
 // Margins are stored as numbers, with 0 when the box is empty.
-objTemp.LeftMargin = Convert.ToDouble(Conversion.Val(txtleftmrg.Text));
-objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
+objTemp.LeftMargin = Conversion.Val(txtleftmrg.Text);
+objTemp.TopMargin = Conversion.Val(txttopmrg.Text);
 
 
 
@@ -652,7 +647,7 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
             {
                 if (txtTempRowID.Text != "")
                 {
-                    objTemp.RowID = Convert.ToDouble(Conversion.Val(txtTempRowID.Text));
+                    objTemp.RowID = Conversion.Val(txtTempRowID.Text);
                     objTemp.ModCPU = objdbl.GetCPUName();
                     objTemp.ModDate = objdbl.GetServerDate();                    
                     objdbl.Update(objTemp, objTemp.Table_name);
@@ -739,7 +734,7 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
             catch (Exception ex)
             {
                 // A book is not stored with the name of an image that was not saved.
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 Image5FileName = "";
             }
             objChq.UserID = Convert.ToInt32(myClass.UserID);
@@ -982,7 +977,7 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Message.ToString());
+                        MessageBox.Show(ex.Message);
                     }
                 }
             }
@@ -1104,7 +1099,7 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString());
+                    MessageBox.Show(ex.Message);
                 }
 
                 bl = true;
@@ -1310,8 +1305,7 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
             od.Title = "Cheque Image Must be in JPG/JPEG Format";
             if (od.ShowDialog() == DialogResult.OK)
             {
-                System.Drawing.Image img;
-                img = new Bitmap(od.FileName);
+                System.Drawing.Image img = new Bitmap(od.FileName);
                 
                 string name = od.SafeFileName;
                 string directoryPath = Application.StartupPath + "/ChqImage";
