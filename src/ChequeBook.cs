@@ -44,7 +44,7 @@ namespace ChequePrintingSoftware
         /// Scratch values for the top and left pixel positions of a label. They are overwritten by
         /// every KeyUp handler and by Display.
         /// </summary>
-        double tP = 0; double lP = 0;
+        double pTop = 0; double pLeft = 0;
 
         /// <summary>
         /// This is Constructor
@@ -1125,16 +1125,16 @@ objTemp.TopMargin = Conversion.Val(txttopmrg.Text);
         { 
             #region
              // Sizes the preview from the cheque book's stored width and height, which are kept in
-             // pixels, not millimetres. Here tP holds the width and lP the height, despite their
+             // pixels, not millimetres. Here pTop holds the width and pLeft the height, despite their
              // names.
              str = "SELECT ChqWidth, ChqHeight, ChqImg FROM ChequeBookMaster where BankId=" + ddlBank.SelectedValue.ToString() + " and StartNo= '" + txtChqFromNo.Text.Replace("'", "''") + "' and endno='" + txtToChq.Text.Replace("'", "''") + "'";
             dt = objdbl.ExecuteDataTable(str);
             if (dt.Rows.Count > 0)
             {
 
-                tP = Convert.ToDouble(dt.Rows[0][0].ToString());
-                lP = Convert.ToDouble(dt.Rows[0][1].ToString());
-                pnlChqPreview.Size = new System.Drawing.Size(Convert.ToInt32(Math.Ceiling(tP)), Convert.ToInt32(Math.Ceiling(lP)));
+                pTop = Convert.ToDouble(dt.Rows[0][0].ToString());
+                pLeft = Convert.ToDouble(dt.Rows[0][1].ToString());
+                pnlChqPreview.Size = new System.Drawing.Size(Convert.ToInt32(Math.Ceiling(pTop)), Convert.ToInt32(Math.Ceiling(pLeft)));
 
             }
 
@@ -1187,30 +1187,30 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
 
                 // Stored template offsets in millimetres become preview pixels at 3.78 px per mm,
                 // rounded up. For example, 13.49 mm × 3.78 = 50.99, which becomes 51 px. Location
-                // takes (left, top), so lP goes first.
-                tP = Convert.ToDouble(txtPayTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPayLeft.Text) * 3.78;
-                lblPayee.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                // takes (left, top), so pLeft goes first.
+                pTop = Convert.ToDouble(txtPayTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPayLeft.Text) * 3.78;
+                lblPayee.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
 
-                tP = Convert.ToDouble(txtDateTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtDateLeft.Text) * 3.78;
-                lblDate.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtDateTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtDateLeft.Text) * 3.78;
+                lblDate.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
 
-                tP = Convert.ToDouble(txtAmoTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
-                lblAmount.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtAmoTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
+                lblAmount.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
 
-                tP = Convert.ToDouble(txtWordTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtWordLeft.Text) * 3.78;
-                lblAmountInWord.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtWordTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtWordLeft.Text) * 3.78;
+                lblAmountInWord.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
 
-                tP = Convert.ToDouble(txtPartyTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
-                lblPartyName.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), (Convert.ToInt32(Math.Ceiling(tP))));
+                pTop = Convert.ToDouble(txtPartyTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
+                lblPartyName.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), (Convert.ToInt32(Math.Ceiling(pTop))));
 
-                tP = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
-                lblPrintRemark.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
+                lblPrintRemark.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             else
             {
@@ -1406,9 +1406,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtPayTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPayLeft.Text) * 3.78;
-                lblPayee.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPayTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPayLeft.Text) * 3.78;
+                lblPayee.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1417,9 +1417,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtPartyTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
-                lblPartyName.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPartyTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
+                lblPartyName.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1428,9 +1428,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtDateTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtDateLeft.Text) * 3.78;
-                lblDate.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtDateTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtDateLeft.Text) * 3.78;
+                lblDate.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1439,9 +1439,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtAmoTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
-                lblAmount.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtAmoTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
+                lblAmount.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1450,9 +1450,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtWordTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtWordLeft.Text) * 3.78;
-                lblAmountInWord.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtWordTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtWordLeft.Text) * 3.78;
+                lblAmountInWord.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1460,9 +1460,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
-                lblPrintRemark.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
+                lblPrintRemark.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1471,9 +1471,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtPayTop.Text)*3.78;
-                lP = Convert.ToDouble(txtPayLeft.Text)*3.78;
-                lblPayee.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPayTop.Text)*3.78;
+                pLeft = Convert.ToDouble(txtPayLeft.Text)*3.78;
+                lblPayee.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1482,9 +1482,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtPartyTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
-                lblPartyName.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPartyTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
+                lblPartyName.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1493,9 +1493,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtDateTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtDateLeft.Text) * 3.78;
-                lblDate.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtDateTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtDateLeft.Text) * 3.78;
+                lblDate.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1504,9 +1504,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtAmoTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
-                lblAmount.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtAmoTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
+                lblAmount.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1515,9 +1515,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtWordTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtWordLeft.Text) * 3.78;
-                lblAmountInWord.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtWordTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtWordLeft.Text) * 3.78;
+                lblAmountInWord.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1525,9 +1525,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
-                lblPrintRemark.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
+                lblPrintRemark.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
