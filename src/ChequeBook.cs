@@ -18,15 +18,13 @@ namespace ChequePrintingSoftware
         DBL.ChequeBookMasterProperty objChq = new DBL.ChequeBookMasterProperty();
         DBL.TemplateMasterProperty objTemp = new DBL.TemplateMasterProperty();
 
-        PictureBox pi = new PictureBox();
         OpenFileDialog od = new OpenFileDialog();
         /// <summary>
         /// Empty means the form is adding a new book. While editing it holds the cheque book RowID,
         /// but Display overwrites it with the template RowID.
         /// </summary>
         string rowId = string.Empty;
-        string str = ""; string Image5FileName = ""; string op = "add"; string ImagePath1 = ""; string Image1FileName = "";
-        string chqId = "3";
+        string str = ""; string Image5FileName = ""; string ImagePath1 = ""; string Image1FileName = "";
 
         string directoryPath = "";
         string ImagePath5 = "";
@@ -36,7 +34,7 @@ namespace ChequePrintingSoftware
         /// Becomes true once a grid row has been loaded. The Edit and Delete buttons refuse to act
         /// while it is false.
         /// </summary>
-        bool bl;
+        bool rowLoaded;
         /// <summary>
         /// Cheque height and width in preview pixels (millimetres × 3.78). insert() and update()
         /// store these pixel values, not the millimetres typed.
@@ -46,7 +44,7 @@ namespace ChequePrintingSoftware
         /// Scratch values for the top and left pixel positions of a label. They are overwritten by
         /// every KeyUp handler and by Display.
         /// </summary>
-        double tP = 0; double lP = 0;
+        double pTop = 0; double pLeft = 0;
 
         /// <summary>
         /// This is Constructor
@@ -237,7 +235,7 @@ namespace ChequePrintingSoftware
             // Payee, party and amount start bold. The same default is restored in clearall().
             cbPay.Checked = true; cbParty.Checked = true; cbAmo.Checked = true;
             
-            bl = false;
+            rowLoaded = false;
 
             txtChqImgName.Text = "";
             editPanel.Visible = false;
@@ -313,8 +311,7 @@ myClass.TopMargin = txttopmrg.Text;
             // BankName it stays at index 0, which val() and ddlBank_SelectedIndexChanged treat as
             // "no bank".
             string strSql = "select 0 as RowID, '<--Select Bank-->>' as BankName from Bankmaster union select RowID,BankName from Bankmaster where CompanyId= '" + myClass.companyId + "' order by BankName asc";
-            DataTable dt = new DataTable();
-            dt = objdbl.ExecuteDataTable(strSql);
+            DataTable dt = objdbl.ExecuteDataTable(strSql);
             ddlBank.DataSource = dt;
             ddlBank.ValueMember = "RowID";
             ddlBank.DisplayMember = "BankName";
@@ -331,8 +328,7 @@ myClass.TopMargin = txttopmrg.Text;
             // here must match the names used in the Columns[...] lookups below and in the click
             // handlers, or those lookups throw.
             string strSql = "select cbm.RowID ,bm.BankName,bm.sysbank,strftime('%d/%m/%Y',cbm.StartDate) As StartDate,cbm.StartDate as SDate,strftime('%d/%m/%Y',cbm.EndDate) As EndDate,cbm.EndDate as EDate,cbm.StartNo,cbm.EndNo,cbm.TotalChq,(cbm.ChqWidth/3.78) as ChqWidth,(cbm.ChqHeight/3.78) as ChqHeight,cbm.chqimg,cbm.IsDefault from chequebookmaster cbm left outer join bankmaster bm on bm.rowid=cbm.bankid where bm.bankname like '%" + txtFind.Text.Replace("'", "''") + "%' and cbm.companyid= '" + myClass.companyId + "' order by cbm.enddate desc";
-            DataTable dt = new DataTable();
-            dt = objdbl.ExecuteDataTable(strSql);
+            DataTable dt = objdbl.ExecuteDataTable(strSql);
             gvChqBook.DataSource = dt;
             gvChqBook.Columns["RowID"].Visible = false;
             gvChqBook.Columns["StartDate"].HeaderText = "Start Date";
@@ -376,14 +372,12 @@ myClass.TopMargin = txttopmrg.Text;
         /// </summary>
         public DateTime ConvertStringToDatetime(string date)
         {
-            DateTime dtrReturnDate;
             // Expects day/month/year separated by '/'. Fewer than three parts, or text that is not
             // a number, throws.
-            int ExpYear = int.Parse(date.Split('/')[2].ToString());
-            int ExpMonth = int.Parse(date.Split('/')[1].ToString());
-            int ExpDay = int.Parse(date.Split('/')[0].ToString());
-            dtrReturnDate = new DateTime(ExpYear, ExpMonth, ExpDay);
-            return dtrReturnDate;
+            int ExpYear = int.Parse(date.Split('/')[2]);
+            int ExpMonth = int.Parse(date.Split('/')[1]);
+            int ExpDay = int.Parse(date.Split('/')[0]);
+            return new DateTime(ExpYear, ExpMonth, ExpDay);
         }
 
         private void gvChqBook_Click(object sender, EventArgs e)
@@ -451,9 +445,9 @@ myClass.TopMargin = txttopmrg.Text;
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString());
+                    MessageBox.Show(ex.Message);
                 }
-                bl = true;
+                rowLoaded = true;
 
                 // Ticking the pickers means a later save writes the book's dates back, not
                 // whatever objChq last held.
@@ -474,8 +468,7 @@ myClass.TopMargin = txttopmrg.Text;
             DBL.DBL objdbl = new DBL.DBL();
             // Same rows as BindGrid, refetched for each keystroke in the find box.
             string strSql = "select cbm.rowid,bm.bankname,bm.sysbank,strftime('%d/%m/%Y',cbm.StartDate) As StartDate,cbm.StartDate as SDate,strftime('%d/%m/%Y',cbm.EndDate) As EndDate,cbm.EndDate as EDate,cbm.startno,cbm.endno,cbm.totalchq,(cbm.ChqWidth / 3.78) as ChqWidth, (cbm.ChqHeight/3.78) as ChqHeight,cbm.chqimg,cbm.isdefault from chequebookmaster cbm left outer join bankmaster bm on bm.rowid=cbm.bankid where bankname like '%" + txtFind.Text.Replace("'", "''") + "%' and cbm.companyid='" + myClass.companyId + "' order by cbm.enddate desc";
-            DataTable dt = new DataTable();
-            dt = objdbl.ExecuteDataTable(strSql);
+            DataTable dt = objdbl.ExecuteDataTable(strSql);
             gvChqBook.DataSource = dt;
         }
 
@@ -575,9 +568,9 @@ myClass.TopMargin = txttopmrg.Text;
             {
                 string ImgPath = imgChq.Image.ToString();
                 ImgPath = Path.GetExtension(imgChq.ImageLocation.ToString());
-                if (!File.Exists(Application.StartupPath + txtChqImgName.Text.ToString()))
+                if (!File.Exists(Application.StartupPath + txtChqImgName.Text))
                 {
-                    if (File.Exists(Application.StartupPath + txtChqImgName.Text.ToString()))
+                    if (File.Exists(Application.StartupPath + txtChqImgName.Text))
                     {
                     }
                     else
@@ -604,7 +597,6 @@ myClass.TopMargin = txttopmrg.Text;
         {
             // Insert or update of the template linked by ChequeId. txtTempRowID holding a template
             // id selects the update branch.
-            int res = 0;
             // Conversion.Val reads the leading number and gives 0 for empty or non-numeric text.
             // For example, "12.5mm" gives 12.5 and "" gives 0.
             objTemp.UserID = Convert.ToInt32(Conversion.Val(myClass.UserID));
@@ -615,38 +607,38 @@ myClass.TopMargin = txttopmrg.Text;
             // text with "true".
             objTemp.AccountPayeeBold = (cbPay.Checked ? 1 : 0);
             objTemp.AccountPayeeFont = ddlPayFont.Text;
-            objTemp.AccountPayeeLeft = Convert.ToDouble(Conversion.Val(txtPayLeft.Text));
-            objTemp.AccountPayeeSize = Convert.ToDouble(Conversion.Val(txtPaySize.Text));
-            objTemp.AccountPayeeTop = Convert.ToDouble(Conversion.Val(txtPayTop.Text));
+            objTemp.AccountPayeeLeft = Conversion.Val(txtPayLeft.Text);
+            objTemp.AccountPayeeSize = Conversion.Val(txtPaySize.Text);
+            objTemp.AccountPayeeTop = Conversion.Val(txtPayTop.Text);
             objTemp.AmountFont = ddlAmoFont.Text;
             objTemp.AmountFontBold = (cbAmo.Checked ? 1 : 0);
-            objTemp.AmountFontSize = Convert.ToDouble(Conversion.Val(txtAmoSize.Text));
-            objTemp.AmountLeft = Convert.ToDouble(Conversion.Val(txtAmoLeft.Text));
-            objTemp.AmountTop = Convert.ToDouble(Conversion.Val(txtAmoTop.Text));
+            objTemp.AmountFontSize = Conversion.Val(txtAmoSize.Text);
+            objTemp.AmountLeft = Conversion.Val(txtAmoLeft.Text);
+            objTemp.AmountTop = Conversion.Val(txtAmoTop.Text);
             objTemp.DateFont = ddlDateFont.Text;
             objTemp.DateFontBold = (cbDate.Checked ? 1 : 0);
-            objTemp.DateFontSize = Convert.ToDouble(Conversion.Val(txtDateSize.Text));
-            objTemp.DateLeft = Convert.ToDouble(Conversion.Val(txtDateLeft.Text));
-            objTemp.DateTop = Convert.ToDouble(Conversion.Val(txtDateTop.Text));
+            objTemp.DateFontSize = Conversion.Val(txtDateSize.Text);
+            objTemp.DateLeft = Conversion.Val(txtDateLeft.Text);
+            objTemp.DateTop = Conversion.Val(txtDateTop.Text);
             objTemp.InwordsFont = ddlWordFont.Text;
             objTemp.InwordsFontBold = (cbWord.Checked ? 1 : 0);
-            objTemp.InwordsFontSize = Convert.ToDouble(Conversion.Val(txtWordSize.Text));
-            objTemp.InwordsLeft = Convert.ToDouble(Conversion.Val(txtWordLeft.Text));
-            objTemp.InwordsTop = Convert.ToDouble(Conversion.Val(txtWordTop.Text));
+            objTemp.InwordsFontSize = Conversion.Val(txtWordSize.Text);
+            objTemp.InwordsLeft = Conversion.Val(txtWordLeft.Text);
+            objTemp.InwordsTop = Conversion.Val(txtWordTop.Text);
             objTemp.PartyFont = ddlPartyFont.Text;
             objTemp.PartyFontBold = (cbParty.Checked ? 1 : 0);
             objTemp.Landscape = (cbLandscape.Checked ? 1 : 0);
-            objTemp.PartyFontSize = Convert.ToDouble(Conversion.Val(txtPartySize.Text));
-            objTemp.PartyNameLeft = Convert.ToDouble(Conversion.Val(txtPartyLeft.Text));
-            objTemp.PartyNameTop = Convert.ToDouble(Conversion.Val(txtPartyTop.Text));
+            objTemp.PartyFontSize = Conversion.Val(txtPartySize.Text);
+            objTemp.PartyNameLeft = Conversion.Val(txtPartyLeft.Text);
+            objTemp.PartyNameTop = Conversion.Val(txtPartyTop.Text);
             objTemp.RemarkBold = (cbPremark.Checked ? 1 : 0);
             objTemp.RemarkFont = ddlPremarkFont.Text;
-            objTemp.RemarkLeft = Convert.ToDouble(Conversion.Val(txtPremarkLeft.Text));
-            objTemp.RemarkSize = Convert.ToDouble(Conversion.Val(txtPremarkSize.Text));
-            objTemp.RemarkTop = Convert.ToDouble(Conversion.Val(txtPRemarkTop.Text));
+            objTemp.RemarkLeft = Conversion.Val(txtPremarkLeft.Text);
+            objTemp.RemarkSize = Conversion.Val(txtPremarkSize.Text);
+            objTemp.RemarkTop = Conversion.Val(txtPRemarkTop.Text);
 // Margins are stored as numbers, with 0 when the box is empty.
-objTemp.LeftMargin = Convert.ToDouble(Conversion.Val(txtleftmrg.Text));
-objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
+objTemp.LeftMargin = Conversion.Val(txtleftmrg.Text);
+objTemp.TopMargin = Conversion.Val(txttopmrg.Text);
 
 
 
@@ -655,16 +647,16 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
             {
                 if (txtTempRowID.Text != "")
                 {
-                    objTemp.RowID = Convert.ToDouble(Conversion.Val(txtTempRowID.Text));
+                    objTemp.RowID = Conversion.Val(txtTempRowID.Text);
                     objTemp.ModCPU = objdbl.GetCPUName();
                     objTemp.ModDate = objdbl.GetServerDate();                    
-                    res = objdbl.Update(objTemp, objTemp.Table_name);
+                    objdbl.Update(objTemp, objTemp.Table_name);
                 }
                 else
                 {
                     objTemp.AddCPU = objdbl.GetCPUName();
                     objTemp.AddDate = objdbl.GetServerDate();
-                    res = objdbl.Insert(objTemp, objTemp.Table_name);
+                    objdbl.Insert(objTemp, objTemp.Table_name);
                 }
                 
             }
@@ -684,7 +676,7 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
                 }
                 else
                 {
-                    bl = false;
+                    rowLoaded = false;
                     //****************INSERT*************//
                     if (rowId == string.Empty)
                     {
@@ -742,7 +734,7 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
             catch (Exception ex)
             {
                 // A book is not stored with the name of an image that was not saved.
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 Image5FileName = "";
             }
             objChq.UserID = Convert.ToInt32(myClass.UserID);
@@ -887,7 +879,7 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
             else
             {
 
-                bl = false;
+                rowLoaded = false;
                 editPanel.Visible = false;
                 panelSetting.Visible = false;
                 viewPanel.Visible = true;
@@ -950,7 +942,7 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
             // Edit and Delete act only from the list view, with a row loaded.
             if (editPanel.Visible == false)
             {
-                if (bl == false)
+                if (rowLoaded == false)
                 {
                     MessageBox.Show("Please Select Record To Update.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -985,7 +977,7 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Message.ToString());
+                        MessageBox.Show(ex.Message);
                     }
                 }
             }
@@ -998,7 +990,7 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
         {
             if (editPanel.Visible == false)
             {
-                if (bl == false)
+                if (rowLoaded == false)
                 {
                     MessageBox.Show("Please Select Record To Delete.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -1047,7 +1039,7 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
                     }
                 }
             }
-             bl = false;
+             rowLoaded = false;
             btnAdd.Select();
         }
         /// <summary>
@@ -1107,10 +1099,10 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString());
+                    MessageBox.Show(ex.Message);
                 }
 
-                bl = true;
+                rowLoaded = true;
             
                 editPanel.Visible = true;
                 panelSetting.Visible = true;
@@ -1133,16 +1125,16 @@ objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
         { 
             #region
              // Sizes the preview from the cheque book's stored width and height, which are kept in
-             // pixels, not millimetres. Here tP holds the width and lP the height, despite their
+             // pixels, not millimetres. Here pTop holds the width and pLeft the height, despite their
              // names.
              str = "SELECT ChqWidth, ChqHeight, ChqImg FROM ChequeBookMaster where BankId=" + ddlBank.SelectedValue.ToString() + " and StartNo= '" + txtChqFromNo.Text.Replace("'", "''") + "' and endno='" + txtToChq.Text.Replace("'", "''") + "'";
             dt = objdbl.ExecuteDataTable(str);
             if (dt.Rows.Count > 0)
             {
 
-                tP = Convert.ToDouble(dt.Rows[0][0].ToString());
-                lP = Convert.ToDouble(dt.Rows[0][1].ToString());
-                pnlChqPreview.Size = new System.Drawing.Size(Convert.ToInt32(Math.Ceiling(tP)), Convert.ToInt32(Math.Ceiling(lP)));
+                pTop = Convert.ToDouble(dt.Rows[0][0].ToString());
+                pLeft = Convert.ToDouble(dt.Rows[0][1].ToString());
+                pnlChqPreview.Size = new System.Drawing.Size(Convert.ToInt32(Math.Ceiling(pTop)), Convert.ToInt32(Math.Ceiling(pLeft)));
 
             }
 
@@ -1195,30 +1187,30 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
 
                 // Stored template offsets in millimetres become preview pixels at 3.78 px per mm,
                 // rounded up. For example, 13.49 mm × 3.78 = 50.99, which becomes 51 px. Location
-                // takes (left, top), so lP goes first.
-                tP = Convert.ToDouble(txtPayTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPayLeft.Text) * 3.78;
-                lblPayee.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                // takes (left, top), so pLeft goes first.
+                pTop = Convert.ToDouble(txtPayTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPayLeft.Text) * 3.78;
+                lblPayee.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
 
-                tP = Convert.ToDouble(txtDateTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtDateLeft.Text) * 3.78;
-                lblDate.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtDateTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtDateLeft.Text) * 3.78;
+                lblDate.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
 
-                tP = Convert.ToDouble(txtAmoTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
-                lblAmount.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtAmoTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
+                lblAmount.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
 
-                tP = Convert.ToDouble(txtWordTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtWordLeft.Text) * 3.78;
-                lblAmountInWord.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtWordTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtWordLeft.Text) * 3.78;
+                lblAmountInWord.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
 
-                tP = Convert.ToDouble(txtPartyTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
-                lblPartyName.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), (Convert.ToInt32(Math.Ceiling(tP))));
+                pTop = Convert.ToDouble(txtPartyTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
+                lblPartyName.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), (Convert.ToInt32(Math.Ceiling(pTop))));
 
-                tP = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
-                lblPrintRemark.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
+                lblPrintRemark.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             else
             {
@@ -1313,8 +1305,7 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
             od.Title = "Cheque Image Must be in JPG/JPEG Format";
             if (od.ShowDialog() == DialogResult.OK)
             {
-                System.Drawing.Image img;
-                img = new Bitmap(od.FileName);
+                System.Drawing.Image img = new Bitmap(od.FileName);
                 
                 string name = od.SafeFileName;
                 string directoryPath = Application.StartupPath + "/ChqImage";
@@ -1322,7 +1313,7 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
                 {
                     if (!System.IO.Directory.Exists(directoryPath))
                     {
-                        DirectoryInfo dirInfo = System.IO.Directory.CreateDirectory(directoryPath);
+                        System.IO.Directory.CreateDirectory(directoryPath);
                     }
                 }
                 catch
@@ -1415,9 +1406,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtPayTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPayLeft.Text) * 3.78;
-                lblPayee.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPayTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPayLeft.Text) * 3.78;
+                lblPayee.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1426,9 +1417,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtPartyTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
-                lblPartyName.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPartyTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
+                lblPartyName.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1437,9 +1428,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtDateTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtDateLeft.Text) * 3.78;
-                lblDate.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtDateTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtDateLeft.Text) * 3.78;
+                lblDate.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1448,9 +1439,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtAmoTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
-                lblAmount.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtAmoTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
+                lblAmount.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1459,9 +1450,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtWordTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtWordLeft.Text) * 3.78;
-                lblAmountInWord.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtWordTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtWordLeft.Text) * 3.78;
+                lblAmountInWord.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1469,9 +1460,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
-                lblPrintRemark.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
+                lblPrintRemark.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1480,9 +1471,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtPayTop.Text)*3.78;
-                lP = Convert.ToDouble(txtPayLeft.Text)*3.78;
-                lblPayee.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPayTop.Text)*3.78;
+                pLeft = Convert.ToDouble(txtPayLeft.Text)*3.78;
+                lblPayee.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1491,9 +1482,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtPartyTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
-                lblPartyName.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPartyTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
+                lblPartyName.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1502,9 +1493,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtDateTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtDateLeft.Text) * 3.78;
-                lblDate.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtDateTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtDateLeft.Text) * 3.78;
+                lblDate.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1513,9 +1504,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtAmoTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
-                lblAmount.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtAmoTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
+                lblAmount.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1524,9 +1515,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtWordTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtWordLeft.Text) * 3.78;
-                lblAmountInWord.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtWordTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtWordLeft.Text) * 3.78;
+                lblAmountInWord.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1534,9 +1525,9 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         {
             try
             {
-                tP = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
-                lblPrintRemark.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
+                lblPrintRemark.Location = new System.Drawing.Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch { }
         }
@@ -1654,7 +1645,6 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
         
         private void GetPicture()
         {
-            System.Windows.Forms.PictureBox pi = new System.Windows.Forms.PictureBox();
             // The dialog is the shared od field, so callers read its FileName afterwards. A
             // cancelled dialog leaves FileName as set before, which callers clear to null after
             // use.
@@ -1667,7 +1657,7 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
             {
                 if (!System.IO.Directory.Exists(directoryPath))
                 {
-                    DirectoryInfo dirInfo = System.IO.Directory.CreateDirectory(directoryPath);
+                    System.IO.Directory.CreateDirectory(directoryPath);
                 }
             }
             catch
@@ -1720,7 +1710,7 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
 
         private void btn_ViewAll(object sender, EventArgs e)
         {
-            bl = false;
+            rowLoaded = false;
             this.Width = 865;
             this.Height = 415;
             viewPanel.Visible = true;
@@ -1997,8 +1987,6 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
                 {
                     str = "select sysbank from bankmaster where Rowid=" + ddlBank.SelectedValue.ToString() + "";
                     dt = objdbl.ExecuteDataTable(str);
-
-                    DataRow dr = dt.NewRow();
 
                     if (dt.Rows[0][0].ToString() == "True")
                     {
