@@ -1759,8 +1759,8 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
                 // Pixel position converted back to millimetres at 3.78 px per mm and shown to two
                 // decimals. For example, Y = 51 px gives 51 / 3.78 = 13.49 mm. Updating the text
                 // box here means a drag is saved exactly like a typed value.
-                txtDateTop.Text = Convert.ToDouble(((lblDate.Location).Y / 3.78).ToString()).ToString("#0.00");
-                txtDateLeft.Text = Convert.ToDouble(((lblDate.Location).X / 3.78).ToString()).ToString("#0.00");
+                txtDateTop.Text = (lblDate.Location.Y / 3.78).ToString("#0.00");
+                txtDateLeft.Text = (lblDate.Location.X / 3.78).ToString("#0.00");
             }
             else
             {
@@ -1774,8 +1774,8 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
             {
                 lblPartyName.Left = e.X + lblPartyName.Left - MouseDownLocation.X;
                 lblPartyName.Top = e.Y + lblPartyName.Top - MouseDownLocation.Y;
-                txtPartyTop.Text = Convert.ToDouble(((lblPartyName.Location).Y / 3.78).ToString()).ToString("#0.00");
-                txtPartyLeft.Text = Convert.ToDouble(((lblPartyName.Location).X / 3.78).ToString()).ToString("#0.00");
+                txtPartyTop.Text = (lblPartyName.Location.Y / 3.78).ToString("#0.00");
+                txtPartyLeft.Text = (lblPartyName.Location.X / 3.78).ToString("#0.00");
             }
             else
             {
@@ -1789,8 +1789,8 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
             {
                 lblPayee.Left = e.X + lblPayee.Left - MouseDownLocation.X;
                 lblPayee.Top = e.Y + lblPayee.Top - MouseDownLocation.Y;
-                txtPayTop.Text = Convert.ToDouble(((lblPayee.Location).Y / 3.78).ToString()).ToString("#0.00");
-                txtPayLeft.Text = Convert.ToDouble(((lblPayee.Location).X / 3.78).ToString()).ToString("#0.00");
+                txtPayTop.Text = (lblPayee.Location.Y / 3.78).ToString("#0.00");
+                txtPayLeft.Text = (lblPayee.Location.X / 3.78).ToString("#0.00");
             }
         }
 
@@ -1800,8 +1800,8 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
             {
                 lblAmount.Left = e.X + lblAmount.Left - MouseDownLocation.X;
                 lblAmount.Top = e.Y + lblAmount.Top - MouseDownLocation.Y;
-                txtAmoTop.Text = Convert.ToDouble(((lblAmount.Location).Y / 3.78).ToString()).ToString("#0.00");
-                txtAmoLeft.Text = Convert.ToDouble(((lblAmount.Location).X / 3.78).ToString()).ToString("#0.00");
+                txtAmoTop.Text = (lblAmount.Location.Y / 3.78).ToString("#0.00");
+                txtAmoLeft.Text = (lblAmount.Location.X / 3.78).ToString("#0.00");
             }
         }
 
@@ -1811,8 +1811,8 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
             {
                 lblAmountInWord.Left = e.X + lblAmountInWord.Left - MouseDownLocation.X;
                 lblAmountInWord.Top = e.Y + lblAmountInWord.Top - MouseDownLocation.Y;
-                txtWordTop.Text = Convert.ToDouble(((lblAmountInWord.Location).Y / 3.78).ToString()).ToString("#0.00");
-                txtWordLeft.Text = Convert.ToDouble(((lblAmountInWord.Location).X / 3.78).ToString()).ToString("#0.00");
+                txtWordTop.Text = (lblAmountInWord.Location.Y / 3.78).ToString("#0.00");
+                txtWordLeft.Text = (lblAmountInWord.Location.X / 3.78).ToString("#0.00");
             }
         }
 
@@ -1822,8 +1822,8 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
             {
                 lblPrintRemark.Left = e.X + lblPrintRemark.Left - MouseDownLocation.X;
                 lblPrintRemark.Top = e.Y + lblPrintRemark.Top - MouseDownLocation.Y;
-                txtPRemarkTop.Text = Convert.ToDouble(((lblPrintRemark.Location).Y / 3.78).ToString()).ToString("#0.00");
-                txtPremarkLeft.Text = Convert.ToDouble(((lblPrintRemark.Location).X / 3.78).ToString()).ToString("#0.00");
+                txtPRemarkTop.Text = (lblPrintRemark.Location.Y / 3.78).ToString("#0.00");
+                txtPremarkLeft.Text = (lblPrintRemark.Location.X / 3.78).ToString("#0.00");
             }
         }
 
