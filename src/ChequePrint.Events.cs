@@ -723,8 +723,8 @@ namespace ChequePrintingSoftware
                 // dpi. A top of 10 gives 37.8, rounded up to 38. Both boxes are read on every key,
                 // and text that is not a number throws and is ignored, so the label stays where it
                 // was.
-                tP = Convert.ToDouble(txtPayTop.Text) * 3.78; lP = Convert.ToDouble(txtPayLeft.Text) * 3.78;
-                lblPayee.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPayTop.Text) * 3.78; pLeft = Convert.ToDouble(txtPayLeft.Text) * 3.78;
+                lblPayee.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch
             { }
@@ -734,8 +734,8 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                tP = Convert.ToDouble(txtPayTop.Text) * 3.78; lP = Convert.ToDouble(txtPayLeft.Text) * 3.78;
-                lblPayee.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPayTop.Text) * 3.78; pLeft = Convert.ToDouble(txtPayLeft.Text) * 3.78;
+                lblPayee.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch
             { }
@@ -745,8 +745,8 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                tP = Convert.ToDouble(txtPartyTop.Text) * 3.78; lP = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
-                lblPartyName.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPartyTop.Text) * 3.78; pLeft = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
+                lblPartyName.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch
             { }
@@ -756,8 +756,8 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                tP = Convert.ToDouble(txtPartyTop.Text) * 3.78; lP = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
-                lblPartyName.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPartyTop.Text) * 3.78; pLeft = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
+                lblPartyName.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch
             { }
@@ -767,8 +767,8 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                tP = Convert.ToDouble(txtDateTop.Text) * 3.78; lP = Convert.ToDouble(txtDateLeft.Text) * 3.78;
-                lblDate.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtDateTop.Text) * 3.78; pLeft = Convert.ToDouble(txtDateLeft.Text) * 3.78;
+                lblDate.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch
             { }
@@ -778,8 +778,8 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                tP = Convert.ToDouble(txtDateTop.Text) * 3.78; lP = Convert.ToDouble(txtDateLeft.Text) * 3.78;
-                lblDate.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtDateTop.Text) * 3.78; pLeft = Convert.ToDouble(txtDateLeft.Text) * 3.78;
+                lblDate.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch
             { }
@@ -789,8 +789,8 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                tP = Convert.ToDouble(txtAmoTop.Text) * 3.78; lP = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
-                lblAmount.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtAmoTop.Text) * 3.78; pLeft = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
+                lblAmount.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch
             { }
@@ -800,8 +800,8 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                tP = Convert.ToDouble(txtAmoTop.Text) * 3.78; lP = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
-                lblAmount.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtAmoTop.Text) * 3.78; pLeft = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
+                lblAmount.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch
             { }
@@ -811,8 +811,8 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                tP = Convert.ToDouble(txtWordTop.Text) * 3.78; lP = Convert.ToDouble(txtWordLeft.Text) * 3.78;
-                lblAmountInWord.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtWordTop.Text) * 3.78; pLeft = Convert.ToDouble(txtWordLeft.Text) * 3.78;
+                lblAmountInWord.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch
             { }
@@ -822,8 +822,8 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                tP = Convert.ToDouble(txtWordTop.Text) * 3.78; lP = Convert.ToDouble(txtWordLeft.Text) * 3.78;
-                lblAmountInWord.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtWordTop.Text) * 3.78; pLeft = Convert.ToDouble(txtWordLeft.Text) * 3.78;
+                lblAmountInWord.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch
             { }
@@ -833,8 +833,8 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                tP = Convert.ToDouble(txtPRemarkTop.Text) * 3.78; lP = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
-                lblPrintRemark.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPRemarkTop.Text) * 3.78; pLeft = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
+                lblPrintRemark.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch
             { }
@@ -844,8 +844,8 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                tP = Convert.ToDouble(txtPRemarkTop.Text) * 3.78; lP = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
-                lblPrintRemark.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPRemarkTop.Text) * 3.78; pLeft = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
+                lblPrintRemark.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch
             { }

@@ -509,8 +509,8 @@ namespace ChequePrintingSoftware
                         // This is the reverse of the drag conversion: millimetres times 3.78 gives
                         // pixels, so 50 mm becomes 189 px; Math.Ceiling rounds the fraction up
                         // before the value becomes a Point.
-                        tP = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
-                        lP = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
+                        pTop = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
+                        pLeft = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
                         if (txtChqPrintRemark.Text.Trim() != "")
                         {
                             string word = txtChqPrintRemark.Text;
@@ -538,7 +538,7 @@ namespace ChequePrintingSoftware
                             }
                             lblPrintRemark.Text = s;
                         }
-                        lblPrintRemark.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                        lblPrintRemark.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
                      }
                     catch
                     {

@@ -24,8 +24,8 @@ namespace ChequePrintingSoftware
         private string ChqPrintRowId = string.Empty;
         private string str = "";
         private string clickedButton = "";
-        private double tP = 0;
-        private double lP = 0;
+        private double pTop = 0;
+        private double pLeft = 0;
         private double payeeTop = 0;
         private double payeeLeft = 0;
         private double remarkTop = 0;

@@ -31,12 +31,12 @@ namespace ChequePrintingSoftware
                 dt = objdbl.ExecuteDataTable(str);
                 if (dt.Rows.Count > 0)
                 {
-                    // Despite their names, tP holds ChqWidth and lP holds ChqHeight here. Size
+                    // Despite their names, pTop holds ChqWidth and pLeft holds ChqHeight here. Size
                     // takes (width, height), so the order is correct. Unlike the label positions
                     // below, these values are used as pixels directly with no 3.78 scaling.
-                    tP = Convert.ToDouble(dt.Rows[0][0].ToString());
-                    lP = Convert.ToDouble(dt.Rows[0][1].ToString());
-                    pnlChqPreview.Size = new Size(Convert.ToInt32(Math.Ceiling(tP)), Convert.ToInt32(Math.Ceiling(lP)));
+                    pTop = Convert.ToDouble(dt.Rows[0][0].ToString());
+                    pLeft = Convert.ToDouble(dt.Rows[0][1].ToString());
+                    pnlChqPreview.Size = new Size(Convert.ToInt32(Math.Ceiling(pTop)), Convert.ToInt32(Math.Ceiling(pLeft)));
                     try
                     {
                         pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dt.Rows[0][2].ToString());
@@ -60,9 +60,9 @@ namespace ChequePrintingSoftware
                     {
 
 
-                        tP = Convert.ToDouble(dt.Rows[0][0].ToString());
-                        lP = Convert.ToDouble(dt.Rows[0][1].ToString());
-                        pnlChqPreview.Size = new Size(Convert.ToInt32(Math.Ceiling(tP)), Convert.ToInt32(Math.Ceiling(lP)));
+                        pTop = Convert.ToDouble(dt.Rows[0][0].ToString());
+                        pLeft = Convert.ToDouble(dt.Rows[0][1].ToString());
+                        pnlChqPreview.Size = new Size(Convert.ToInt32(Math.Ceiling(pTop)), Convert.ToInt32(Math.Ceiling(pLeft)));
                         try
                         {
                             pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dt.Rows[0][2].ToString());
@@ -73,9 +73,9 @@ namespace ChequePrintingSoftware
                     }
                     else if (dt.Rows[0][2].ToString() == "")
                     {
-                        tP = Convert.ToDouble(dt.Rows[0][0].ToString());
-                        lP = Convert.ToDouble(dt.Rows[0][1].ToString());
-                        pnlChqPreview.Size = new Size(Convert.ToInt32(Math.Ceiling(tP)), Convert.ToInt32(Math.Ceiling(lP)));
+                        pTop = Convert.ToDouble(dt.Rows[0][0].ToString());
+                        pLeft = Convert.ToDouble(dt.Rows[0][1].ToString());
+                        pnlChqPreview.Size = new Size(Convert.ToInt32(Math.Ceiling(pTop)), Convert.ToInt32(Math.Ceiling(pLeft)));
                         try
                         {
                             pnlChqPreview.BackgroundImage = Image.FromFile(Application.StartupPath + "/ChqImage/" + dt.Rows[0][2].ToString());
@@ -192,26 +192,26 @@ namespace ChequePrintingSoftware
                 // Template positions are stored in millimetres and converted to screen pixels by
                 // multiplying by 3.78, which is about 96 dpi divided by 25.4 mm per inch. For
                 // example, 20 mm becomes 75.6 and is rounded up by Math.Ceiling to 76 px. Point
-                // takes (left, top), so lP goes first even though it is computed second.
-                tP = Convert.ToDouble(txtPayTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPayLeft.Text) * 3.78;
-                this.lblPayee.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
-                tP = Convert.ToDouble(txtDateTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtDateLeft.Text) * 3.78;
-                this.lblDate.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
-                tP = Convert.ToDouble(txtAmoTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
-                this.lblAmount.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
-                tP = Convert.ToDouble(txtWordTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtWordLeft.Text) * 3.78;
-                this.lblAmountInWord.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
-                tP = Convert.ToDouble(txtPartyTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
-                this.lblPartyName.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                // takes (left, top), so pLeft goes first even though it is computed second.
+                pTop = Convert.ToDouble(txtPayTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPayLeft.Text) * 3.78;
+                this.lblPayee.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
+                pTop = Convert.ToDouble(txtDateTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtDateLeft.Text) * 3.78;
+                this.lblDate.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
+                pTop = Convert.ToDouble(txtAmoTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtAmoLeft.Text) * 3.78;
+                this.lblAmount.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
+                pTop = Convert.ToDouble(txtWordTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtWordLeft.Text) * 3.78;
+                this.lblAmountInWord.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
+                pTop = Convert.ToDouble(txtPartyTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPartyLeft.Text) * 3.78;
+                this.lblPartyName.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
 
-                tP = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
-                lP = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
-                this.lblPrintRemark.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = Convert.ToDouble(txtPRemarkTop.Text) * 3.78;
+                pLeft = Convert.ToDouble(txtPremarkLeft.Text) * 3.78;
+                this.lblPrintRemark.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             else
             {
@@ -498,25 +498,25 @@ namespace ChequePrintingSoftware
                 // The default layout uses the same millimetre-to-pixel conversion as Display. For
                 // example, the date at left 169 mm gives 169 * 3.78 = 638.82 px, which rounds up
                 // to 639 px, and top 6 mm gives 22.68, which rounds up to 23 px.
-                tP = 3 * 3.78;
-                lP = 3 * 3.78;
-                this.lblPayee.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
-                tP = 6 * 3.78;
-                lP = 169 * 3.78;
-                this.lblDate.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
-                tP = 35 * 3.78;
-                lP = 165 * 3.78;
-                this.lblAmount.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
-                tP = 25 * 3.78;
-                lP = 32 * 3.78;
-                this.lblAmountInWord.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
-                tP = 19 * 3.78;
-                lP = 20 * 3.78;
-                this.lblPartyName.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = 3 * 3.78;
+                pLeft = 3 * 3.78;
+                this.lblPayee.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
+                pTop = 6 * 3.78;
+                pLeft = 169 * 3.78;
+                this.lblDate.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
+                pTop = 35 * 3.78;
+                pLeft = 165 * 3.78;
+                this.lblAmount.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
+                pTop = 25 * 3.78;
+                pLeft = 32 * 3.78;
+                this.lblAmountInWord.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
+                pTop = 19 * 3.78;
+                pLeft = 20 * 3.78;
+                this.lblPartyName.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
 
-                tP = 55 * 3.78;
-                lP = 75 * 3.78;
-                this.lblPrintRemark.Location = new Point(Convert.ToInt32(Math.Ceiling(lP)), Convert.ToInt32(Math.Ceiling(tP)));
+                pTop = 55 * 3.78;
+                pLeft = 75 * 3.78;
+                this.lblPrintRemark.Location = new Point(Convert.ToInt32(Math.Ceiling(pLeft)), Convert.ToInt32(Math.Ceiling(pTop)));
             }
             catch
             {
