@@ -34,7 +34,7 @@ namespace ChequePrintingSoftware
         /// Becomes true once a grid row has been loaded. The Edit and Delete buttons refuse to act
         /// while it is false.
         /// </summary>
-        bool rowLoaded;
+        bool recordSelected;
         /// <summary>
         /// Cheque height and width in preview pixels (millimetres × 3.78). insert() and update()
         /// store these pixel values, not the millimetres typed.
@@ -235,7 +235,7 @@ namespace ChequePrintingSoftware
             // Payee, party and amount start bold. The same default is restored in clearall().
             cbPay.Checked = true; cbParty.Checked = true; cbAmo.Checked = true;
             
-            rowLoaded = false;
+            recordSelected = false;
 
             txtChqImgName.Text = "";
             editPanel.Visible = false;
@@ -447,7 +447,7 @@ myClass.TopMargin = txttopmrg.Text;
                 {
                     MessageBox.Show(ex.Message);
                 }
-                rowLoaded = true;
+                recordSelected = true;
 
                 // Ticking the pickers means a later save writes the book's dates back, not
                 // whatever objChq last held.
@@ -676,7 +676,7 @@ objTemp.TopMargin = Conversion.Val(txttopmrg.Text);
                 }
                 else
                 {
-                    rowLoaded = false;
+                    recordSelected = false;
                     //****************INSERT*************//
                     if (rowId == string.Empty)
                     {
@@ -879,7 +879,7 @@ objTemp.TopMargin = Conversion.Val(txttopmrg.Text);
             else
             {
 
-                rowLoaded = false;
+                recordSelected = false;
                 editPanel.Visible = false;
                 panelSetting.Visible = false;
                 viewPanel.Visible = true;
@@ -942,7 +942,7 @@ objTemp.TopMargin = Conversion.Val(txttopmrg.Text);
             // Edit and Delete act only from the list view, with a row loaded.
             if (editPanel.Visible == false)
             {
-                if (rowLoaded == false)
+                if (recordSelected == false)
                 {
                     MessageBox.Show("Please Select Record To Update.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -990,7 +990,7 @@ objTemp.TopMargin = Conversion.Val(txttopmrg.Text);
         {
             if (editPanel.Visible == false)
             {
-                if (rowLoaded == false)
+                if (recordSelected == false)
                 {
                     MessageBox.Show("Please Select Record To Delete.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -1039,7 +1039,7 @@ objTemp.TopMargin = Conversion.Val(txttopmrg.Text);
                     }
                 }
             }
-             rowLoaded = false;
+             recordSelected = false;
             btnAdd.Select();
         }
         /// <summary>
@@ -1102,7 +1102,7 @@ objTemp.TopMargin = Conversion.Val(txttopmrg.Text);
                     MessageBox.Show(ex.Message);
                 }
 
-                rowLoaded = true;
+                recordSelected = true;
             
                 editPanel.Visible = true;
                 panelSetting.Visible = true;
@@ -1710,7 +1710,7 @@ txtleftmrg.Text = dt.Rows[0]["LeftMargin"].ToString();
 
         private void btn_ViewAll(object sender, EventArgs e)
         {
-            rowLoaded = false;
+            recordSelected = false;
             this.Width = 865;
             this.Height = 415;
             viewPanel.Visible = true;
