@@ -172,8 +172,8 @@ namespace ChequePrintingSoftware
                 string cmdselect = "SELECT cpt.RowID, cpt.BankId, cpt.ChequeBookId, cpt.ChequeNo, bm.BankName,cpt.PartyName, (cbm.StartNo ||'-'|| cbm.EndNo) AS ChNo, cpt.Amount," +
                     "(CASE WHEN cpt.AccountPayee = 'True' THEN 'Yes' ELSE 'No' END) AS AccountPayee, cpt.IssueDate, cpt.PrintDate,cpt.Remark,cpt.ChequePrintRemark, (case iscanceled when 1 then 1 else 0 end) as IsCanceled FROM ChequeBookMaster cbm LEFT OUTER JOIN " +
                     "ChequePrintTransaction cpt  ON cbm.RowID = cpt.ChequeBookId LEFT OUTER JOIN BankMaster bm ON bm.RowID = cpt.BankId where cpt.BankId = '" + ddlSlectBank.SelectedValue.ToString() + "' and cpt.CompanyID=" + myClass.companyId + " order by Bankname";
-                DataTable cmddlselect = objdbl.ExecuteDataTable(cmdselect);
-                gvChqPrint.DataSource = cmddlselect;
+                DataTable dtCheques = objdbl.ExecuteDataTable(cmdselect);
+                gvChqPrint.DataSource = dtCheques;
                
             }
             else
@@ -603,8 +603,8 @@ namespace ChequePrintingSoftware
                 // company's non-system banks.
                 string cmdselect = "select 0 as RowID, '<--Select Bank-->>' as BankName from Bankmaster union select rowid,bankname from bankmaster where sysbank !=1 and companyid='" + myClass.companyId + "' " +
                     "union select rowid,bankname from bankmaster where sysbank =1 and isshown=1 and companyid='" + myClass.companyId + "' order by bankname";
-                DataTable cmdsys = objdbl.ExecuteDataTable(cmdselect);
-                ddlBank.DataSource = cmdsys;
+                DataTable dtBanks = objdbl.ExecuteDataTable(cmdselect);
+                ddlBank.DataSource = dtBanks;
                 ddlBank.ValueMember = "rowId";
                 ddlBank.DisplayMember = "BankName";
 
@@ -627,8 +627,8 @@ namespace ChequePrintingSoftware
             else
             {
                 string cmdselect = "select 0 as RowID, '<--Select Bank-->>' as BankName from Bankmaster union select rowid,bankname from bankmaster where sysbank !=1 and companyid='" + myClass.companyId + "' order by bankname";
-                DataTable cmdsys = objdbl.ExecuteDataTable(cmdselect);
-                ddlBank.DataSource = cmdsys;
+                DataTable dtBanks = objdbl.ExecuteDataTable(cmdselect);
+                ddlBank.DataSource = dtBanks;
                 ddlBank.ValueMember = "rowId";
                 ddlBank.DisplayMember = "BankName";
 
@@ -657,16 +657,16 @@ namespace ChequePrintingSoftware
                 // list.
                 string cmdselect = "select 0 as RowID, '<--Select Bank-->>' as BankName from Bankmaster union select rowid,bankname from bankmaster where sysbank !=1 and companyid='" + myClass.companyId + "' " +
                    "union select rowid,bankname from bankmaster where sysbank =1 and isshown=1 and companyid='" + myClass.companyId + "' order by bankname";
-                DataTable cmdsys = objdbl.ExecuteDataTable(cmdselect);
-                ddlSlectBank.DataSource = cmdsys;
+                DataTable dtBanks = objdbl.ExecuteDataTable(cmdselect);
+                ddlSlectBank.DataSource = dtBanks;
                 ddlSlectBank.ValueMember = "rowId";
                 ddlSlectBank.DisplayMember = "BankName";
             }
             else
             {
                 string cmdselect = "select 0 as RowID, '<--Select Bank-->>' as BankName from Bankmaster union select rowid,bankname from bankmaster where sysbank !=1 and companyid='" + myClass.companyId + "' order by bankname";
-                DataTable cmdsys = objdbl.ExecuteDataTable(cmdselect);
-                ddlSlectBank.DataSource = cmdsys;
+                DataTable dtBanks = objdbl.ExecuteDataTable(cmdselect);
+                ddlSlectBank.DataSource = dtBanks;
                 ddlSlectBank.ValueMember = "rowId";
                 ddlSlectBank.DisplayMember = "BankName";
             }
