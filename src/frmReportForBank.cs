@@ -15,18 +15,12 @@ namespace ChequePrintingSoftware
         DateTime date = DateTime.Now;
         string countCheck = "";
         string str = "";
-        string d = "";
         int row = 0;
         int j = 0;
         int i = 1;
-        double sum = 0, page = 0;
+        double page = 0;
         double grandtotalamt = 0;
-        string fl = "", flg = "", st1 = "";
-        string a = "";
-        string b = "";
-        string c = "";
-        string rptDisplay = "";
-        bool lastpage = false;
+        string fl = "", st1 = "";
         public string InReportTag;
         DataTable dt;
         public System.Drawing.Printing.PrintDocument document;
@@ -500,7 +494,6 @@ namespace ChequePrintingSoftware
                         {
                             startposition = 50;
                             vpos2 = 100;
-                            sum++;
                             e.HasMorePages = true;
                             return;
                         }
@@ -537,7 +530,6 @@ namespace ChequePrintingSoftware
                     MessageBox.Show("Record Not Found.!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                sum = 0;
                 page = 0;
             }
 
@@ -699,7 +691,6 @@ namespace ChequePrintingSoftware
                             MessageBox.Show("Record Not Found.!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
                         }
-                        sum = 0;
                         page = 0;
                         gruptotal = 0;
                         grandtotalamt = 0;
@@ -846,7 +837,6 @@ namespace ChequePrintingSoftware
                             vpos1 += 5;
                             g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
                             g.DrawString("Page " + page + "", drawFontArial14Bold, drawBrush, (float)800, (float)(vpos1 + 20), drawFormatRight);
-                            lastpage = true;
                             if (vpos1 != 1030)
                             {
                                 g.DrawString("             ", drawFontArial14Bold, drawBrush, 800, 1030, drawFormatRight);
@@ -856,7 +846,6 @@ namespace ChequePrintingSoftware
                         {
                             return;
                         }
-                        sum = 0;
                         page = 0;
                         gruptotal = 0;
                         grandtotalamt = 0;
@@ -1149,7 +1138,6 @@ namespace ChequePrintingSoftware
                     MessageBox.Show("Record Not Found.!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                sum = 0;
                 page = 0;
             }
             if (myClass.ReportName == "CC")
@@ -1245,7 +1233,6 @@ namespace ChequePrintingSoftware
                     MessageBox.Show("Record Not Found.!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                sum = 0;
                 page = 0;
             }
         }
