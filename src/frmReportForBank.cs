@@ -421,14 +421,8 @@ namespace ChequePrintingSoftware
             int startX = 0;
 
             int vpos1 = 0;
-            int vpos2 = 0;
 
             int startposition = 0;
-            System.Drawing.StringFormat centerFormat1 = new System.Drawing.StringFormat();
-            centerFormat1.Alignment = System.Drawing.StringAlignment.Near;
-            centerFormat1.LineAlignment = System.Drawing.StringAlignment.Center;
-            centerFormat1.Trimming = System.Drawing.StringTrimming.EllipsisCharacter;
-            Pen pen = new Pen(Color.Black, (float)2.5);
 
 
             g = e.Graphics;
@@ -439,7 +433,6 @@ namespace ChequePrintingSoftware
             System.Drawing.SolidBrush drawBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
 
             Font drawFont1 = new Font("Arial", 9);
-            Font drawFontArial18Bold = new Font("Arial", 10, FontStyle.Bold);
             Font drawFontArial14Bold = new Font("Arial", 9, FontStyle.Bold);
             Font drawFontArial16Bold = new Font("Arial", 10, FontStyle.Bold);
 
@@ -481,19 +474,16 @@ namespace ChequePrintingSoftware
 
                     if (dt.Rows.Count > 0)
                     {
-                        vpos2 = 125;
                         page += 1;
                         g.DrawString("Date:" + date.ToString("dd/MM/yyyy hh:mm"), drawFont1, drawBrush, (float)15, (float)1145, drawFormatLeft);
                         g.DrawString("Page " + page + "", drawFont1, drawBrush, (float)800, (float)1145, drawFormatRight);
                     }
-                    vpos2 = 125;
                     startposition = 100;
                     while (j < dt.Rows.Count)
                     {
                         if (startposition > e.MarginBounds.Height)
                         {
                             startposition = 50;
-                            vpos2 = 100;
                             e.HasMorePages = true;
                             return;
                         }
@@ -509,7 +499,6 @@ namespace ChequePrintingSoftware
                         g.DrawString(dt.Rows[j]["BankWebsite"].ToString(), drawFont1, drawBrush, (float)690, (float)vpos1, drawFormatLeft);
                        
                         vpos1 += 25;
-                        vpos2 += 35;
                         j++;
                     }
 
@@ -517,7 +506,6 @@ namespace ChequePrintingSoftware
                     if (startposition > e.MarginBounds.Height)
                     {
                         startposition = 50;
-                        vpos2 = 100;
                         e.HasMorePages = true;
                         return;
                     }
@@ -575,11 +563,9 @@ namespace ChequePrintingSoftware
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             if (dt.Rows.Count > 0)
                             {
-                                vpos2 = 120;
                                 page += 1;
                             }
 
-                            vpos2 = 120;
                             vpos1 += 5;
                             startposition = 100;
                             while (j < dt.Rows.Count)
@@ -587,7 +573,6 @@ namespace ChequePrintingSoftware
                                 if (startposition > e.MarginBounds.Height)
                                 {
                                     startposition = 50;
-                                    vpos2 = 100;
                                     e.HasMorePages = true;
                                     g.DrawString("Date:" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, (float)15, (float)(vpos1 + 15), drawFormatLeft);
                                     g.DrawString("Page " + page + "", drawFontArial14Bold, drawBrush, (float)800, (float)(vpos1 + 15), drawFormatRight);
@@ -656,7 +641,6 @@ namespace ChequePrintingSoftware
 
                                 grandtotalamt += Conversion.Val(dt.Rows[j]["Amount"].ToString());
 
-                                vpos2 += 35;
                                 j++;
                                 i++;
                             }
@@ -670,7 +654,6 @@ namespace ChequePrintingSoftware
                             if (startposition > e.MarginBounds.Height)
                             {
                                 startposition = 50;
-                                vpos2 = 100;
                                 e.HasMorePages = true;
                                 g.DrawString("Date:" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, (float)15, (float)(vpos1 + 20), drawFormatLeft);
                                 g.DrawString("Page " + page + "", drawFontArial14Bold, drawBrush, (float)800, (float)(vpos1 + 20), drawFormatRight);
@@ -739,17 +722,14 @@ namespace ChequePrintingSoftware
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             if (dt.Rows.Count > 0)
                             {
-                                vpos2 = 120;
                                 page += 1;
                             }
-                            vpos2 = 120;
                             startposition = 100;
                             while (j < dt.Rows.Count)
                             {
                                 if (startposition > e.MarginBounds.Height)
                                 {
                                     startposition = 50;
-                                    vpos2 = 100;
                                     e.HasMorePages = true;
                                     g.DrawString("Page :" + page + "", drawFontArial14Bold, drawBrush, 800, (float)(vpos1 + 20), drawFormatRight);
                                     g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
@@ -807,7 +787,6 @@ namespace ChequePrintingSoftware
 
                                 grandtotalamt += Conversion.Val(dt.Rows[j]["Amount"].ToString());
 
-                                vpos2 += 35;
                                 j++;
                                 i++;
                             }
@@ -822,7 +801,6 @@ namespace ChequePrintingSoftware
                             if (startposition > e.MarginBounds.Height)
                             {
                                 startposition = 50;
-                                vpos2 = 100;
                                 e.HasMorePages = true;
                                 g.DrawString("Page :" + page + "", drawFontArial14Bold, drawBrush, 800, (float)(vpos1 + 20), drawFormatRight);
                                 g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
@@ -886,10 +864,8 @@ namespace ChequePrintingSoftware
                     g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
                     if (dt.Rows.Count > 0)
                     {
-                        vpos2 = 120;
                         page += 1;
                     }
-                    vpos2 = 120;
                     startposition = 100;
                     vpos1 += 3;
                     while (j < dt.Rows.Count)
@@ -897,7 +873,6 @@ namespace ChequePrintingSoftware
                         if (startposition > e.MarginBounds.Height)
                         {
                             startposition = 50;
-                            vpos2 = 100;
                             e.HasMorePages = true;
                             g.DrawString("Page :" + page + "", drawFontArial14Bold, drawBrush, 800, (float)(vpos1 + 20), drawFormatRight);
                             g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
@@ -941,7 +916,6 @@ namespace ChequePrintingSoftware
                             if (startposition > e.MarginBounds.Height)
                             {
                                 startposition = 50;
-                                vpos2 = 100;
                                 e.HasMorePages = true;
                                 g.DrawString("Page :" + page + "", drawFontArial14Bold, drawBrush, 800, (float)(vpos1 + 20), drawFormatRight);
                                 g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
@@ -957,7 +931,6 @@ namespace ChequePrintingSoftware
                     if (startposition > e.MarginBounds.Height)
                     {
                         startposition = 50;
-                        vpos2 = 100;
                         e.HasMorePages = true;
                         return;
                     }
@@ -1049,19 +1022,16 @@ namespace ChequePrintingSoftware
                     g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                     if (cdt.Rows.Count > 0)
                     {
-                        vpos2 = 125;
                         page += 1;
                         g.DrawString("Date:" + date.ToString("dd/MM/yyyy hh:mm"), drawFont1, drawBrush, (float)15, (float)1145, drawFormatLeft);
                         g.DrawString("Page " + page + "", drawFont1, drawBrush, (float)800, (float)1145, drawFormatRight);
                     }
-                    vpos2 = 125;
                     startposition = 100;
                     while (j < cdt.Rows.Count)
                     {
                         if (startposition > e.MarginBounds.Height)
                         {
                             startposition = 50;
-                            vpos2 = 100;
                             e.HasMorePages = true;
                             return;
                         }
@@ -1118,7 +1088,6 @@ namespace ChequePrintingSoftware
 
                         g.DrawString(missingchequenew, drawFont1, drawBrush, (float)360, (float)vpos1, drawFormatLeft);
                         vpos1 += 80;
-                        vpos2 += 35;
                         j++;
                         i++;
                     }
@@ -1126,7 +1095,6 @@ namespace ChequePrintingSoftware
                     if (startposition > e.MarginBounds.Height)
                     {
                         startposition = 50;
-                        vpos2 = 100;
                         e.HasMorePages = true;
                         return;
                     }
@@ -1167,19 +1135,16 @@ namespace ChequePrintingSoftware
                     vpos1 += 10;
                     if (dt.Rows.Count > 0)
                     {
-                        vpos2 = 135;
                         page += 1;
                         g.DrawString("Date:" + date.ToString("dd/MM/yyyy hh:mm"), drawFont1, drawBrush, (float)15, (float)1145, drawFormatLeft);
                         g.DrawString("Page " + page + "", drawFont1, drawBrush, (float)800, (float)1145, drawFormatRight);
                     }
-                    vpos2 = 135;
                     startposition = 100;
                     while (j < dt.Rows.Count)
                     {
                         if (startposition > e.MarginBounds.Height)
                         {
                             startposition = 50;
-                            vpos2 = 100;
                             e.HasMorePages = true;
                             return;
                         }
@@ -1214,7 +1179,6 @@ namespace ChequePrintingSoftware
                         g.DrawString(string.Format("{0:0.00}", double.Parse(dt.Rows[j]["Amount"].ToString())), drawFont1, drawBrush, (float)780, (float)vpos1, drawFormatRight);
                         vpos1 += 20;
 
-                        vpos2 += 35;
                         j++;
                         i++;
                     }
@@ -1222,7 +1186,6 @@ namespace ChequePrintingSoftware
                     if (startposition > e.MarginBounds.Height)
                     {
                         startposition = 50;
-                        vpos2 = 100;
                         e.HasMorePages = true;
                         return;
                     }
