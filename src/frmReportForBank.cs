@@ -48,7 +48,7 @@ namespace ChequePrintingSoftware
             SetDate();
             fillCombo();
             FillGrid();
-            this.Text = Caption.ToString();
+            this.Text = Caption;
             cmbDate.SelectedIndex = 0;
             cmborderby.SelectedIndex = 0;
 
@@ -193,8 +193,7 @@ namespace ChequePrintingSoftware
             }
             try
             {
-                int l = countCheck.Length;
-                countCheck = countCheck.Remove(l - 1);
+                countCheck = countCheck.Remove(countCheck.Length - 1);
             }
             catch
             {
@@ -210,8 +209,7 @@ namespace ChequePrintingSoftware
             if (PanelComboSelection == true)
             {
                 string strSql = "select distinct * From BankMaster order by BankName ASC";
-                DataSet ds = new DataSet();
-                ds = ObjDBL.ExecuteDataSet(strSql);
+                DataSet ds = ObjDBL.ExecuteDataSet(strSql);
                 cmbgrp.DataSource = ds.Tables[0];
                 cmbgrp.DisplayMember = "BankName";
                 cmbgrp.ValueMember = "RowID";
@@ -225,14 +223,13 @@ namespace ChequePrintingSoftware
         {
             dgvReports.Rows.Clear();
             dgvReports.Columns.Clear();
-            DataTable dt = new DataTable();
             str = GridSql;
             if (cmbgrp.Enabled == true)
             {                
                 str = str + " and " + GridCondision + "='" + Convert.ToString(cmbgrp.SelectedValue).Replace("'", "''") + "'";
             }
 
-            dt = ObjDBL.ExecuteDataTable(str);
+            DataTable dt = ObjDBL.ExecuteDataTable(str);
 
             DataGridViewCheckBoxCell headerSelect = new DataGridViewCheckBoxCell();
             DataGridViewColumn checkBoxColumn = new DataGridViewColumn(headerSelect);
@@ -400,7 +397,7 @@ namespace ChequePrintingSoftware
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -951,10 +948,9 @@ namespace ChequePrintingSoftware
 
             if (myClass.ReportName == "CMR")
             {
-                DataTable cdt = new DataTable();
                 string cqry = "select * from MissingChequeView where bankid in (" + countCheck + ") and CompanyId = '" + myClass.companyId + "' group by chequebookid order by Bankname,chequerange";
 
-                cdt = ObjDBL.ExecuteDataTable(cqry);
+                DataTable cdt = ObjDBL.ExecuteDataTable(cqry);
 
                 cqry = "Select Coalesce(ChequeNo,0) ChequeNo,BankId, ChequeBookId from ChequePrintTransaction where CompanyId='" + myClass.companyId + "'order by BankId,chequebookid";
 
@@ -1078,11 +1074,11 @@ namespace ChequePrintingSoftware
                             if (k == sps)
                             {
                                 sps = sps + 9;
-                                missingchequenew = missingchequenew + "\n" + spiltvalue[k].ToString() + ",";
+                                missingchequenew = missingchequenew + "\n" + spiltvalue[k] + ",";
                             }
                             else
                             {
-                                missingchequenew = missingchequenew + spiltvalue[k].ToString() + ",";
+                                missingchequenew = missingchequenew + spiltvalue[k] + ",";
                             }
                         }
 
