@@ -20,7 +20,7 @@ namespace ChequePrintingSoftware
         int i = 1;
         double page = 0;
         double grandtotalamt = 0;
-        string fl = "", st1 = "";
+        string newGroup = "", lastGroupKey = "";
         public string InReportTag;
         DataTable dt;
         public System.Drawing.Printing.PrintDocument document;
@@ -580,12 +580,12 @@ namespace ChequePrintingSoftware
 
                                 string groupKey = dt.Rows[j]["BankName"].ToString().ToLower();
 
-                                if (fl == "" || st1 != groupKey)
+                                if (newGroup == "" || lastGroupKey != groupKey)
                                 {
                                     if (groupKey == dt.Rows[j]["BankName"].ToString().ToLower())
                                     {
-                                        fl = "true";
-                                        if (st1 != "")
+                                        newGroup = "true";
+                                        if (lastGroupKey != "")
                                         {
                                             if (gruptotal != 0)
                                             {
@@ -599,13 +599,13 @@ namespace ChequePrintingSoftware
                                     }
                                     else
                                     {
-                                        fl = "false";
+                                        newGroup = "false";
                                     }
-                                    st1 = groupKey;
+                                    lastGroupKey = groupKey;
                                     i = 1;
                                 }
 
-                                if (fl == "true")
+                                if (newGroup == "true")
                                 {
                                     if (j > 0)
                                     {
@@ -614,7 +614,7 @@ namespace ChequePrintingSoftware
                                     vpos1 += 13;
                                     startposition++;
                                     g.DrawString(System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(groupKey), drawFontArial14Bold, drawBrush, (float)30, (float)(vpos1 + 6), drawFormatLeft);
-                                    fl = "false";
+                                    newGroup = "false";
                                     gruptotal = 0;
                                 }
                                 else
@@ -641,7 +641,7 @@ namespace ChequePrintingSoftware
                                 j++;
                                 i++;
                             }
-                            fl = "";
+                            newGroup = "";
 
                             g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 13;
@@ -736,11 +736,11 @@ namespace ChequePrintingSoftware
                                 startposition = startposition + 25;
 
                                 string groupKey = dt.Rows[j]["PrintDate"].ToString();
-                                if (fl == "" || st1 != groupKey)
+                                if (newGroup == "" || lastGroupKey != groupKey)
                                 {
                                     if (groupKey == dt.Rows[j]["PrintDate"].ToString())
                                     {
-                                        fl = "true";
+                                        newGroup = "true";
 
                                         if (gruptotal != 0)
                                         {
@@ -755,18 +755,18 @@ namespace ChequePrintingSoftware
                                     }
                                     else
                                     {
-                                        fl = "false";
+                                        newGroup = "false";
                                     }
-                                    st1 = groupKey;
+                                    lastGroupKey = groupKey;
                                     i = 1;
                                 }
 
-                                if (fl == "true")
+                                if (newGroup == "true")
                                 {
                                     g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                                     vpos1 += 13;
                                     g.DrawString(groupKey.Replace("-", "/"), drawFontArial14Bold, drawBrush, 15, (float)vpos1, drawFormatLeft);
-                                    fl = "false";
+                                    newGroup = "false";
                                     gruptotal = 0;
                                 }
 
@@ -787,7 +787,7 @@ namespace ChequePrintingSoftware
                                 j++;
                                 i++;
                             }
-                            fl = "";
+                            newGroup = "";
 
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 13;
@@ -1044,26 +1044,26 @@ namespace ChequePrintingSoftware
 
                         spiltvalue = chequelist.Split(',');
 
-                        if (fl == "" || st1 != groupKey)
+                        if (newGroup == "" || lastGroupKey != groupKey)
                         {
                             if (groupKey == cdt.Rows[j]["BankName"].ToString())
                             {
-                                fl = "true";
+                                newGroup = "true";
                             }
                             else
                             {
-                                fl = "false";
+                                newGroup = "false";
                             }
-                            st1 = groupKey;
+                            lastGroupKey = groupKey;
                             i = 1;
                         }
 
-                        if (fl == "true")
+                        if (newGroup == "true")
                         {
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 13;
                             g.DrawString(groupKey, drawFontArial14Bold, drawBrush, 15, (float)vpos1, drawFormatLeft);
-                            fl = "false";
+                            newGroup = "false";
                         }
 
                         g.DrawString(string.Format("{0}", i), drawFont1, drawBrush, (float)200, (float)vpos1, drawFormatRight);
@@ -1087,7 +1087,7 @@ namespace ChequePrintingSoftware
                         j++;
                         i++;
                     }
-                    fl = "";
+                    newGroup = "";
                     if (startposition > e.MarginBounds.Height)
                     {
                         startposition = 50;
@@ -1149,23 +1149,23 @@ namespace ChequePrintingSoftware
 
                         string groupKey = dt.Rows[j]["BankName"].ToString();
 
-                        if (fl == "" || st1 != groupKey)
+                        if (newGroup == "" || lastGroupKey != groupKey)
                         {
                             if (groupKey == dt.Rows[j]["BankName"].ToString())
                             {
-                                fl = "true";
+                                newGroup = "true";
                             }
-                            else fl = "false";
-                            st1 = groupKey;
+                            else newGroup = "false";
+                            lastGroupKey = groupKey;
                             i = 1;
                         }
 
-                        if (fl == "true")
+                        if (newGroup == "true")
                         {
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 18;
                             g.DrawString(groupKey, drawFontArial14Bold, drawBrush, 15, (float)vpos1, drawFormatLeft);
-                            fl = "false";
+                            newGroup = "false";
                         }
 
                         g.DrawString(string.Format("{0}", i), drawFont1, drawBrush, (float)200, (float)vpos1, drawFormatRight);
@@ -1178,7 +1178,7 @@ namespace ChequePrintingSoftware
                         j++;
                         i++;
                     }
-                    fl = "";
+                    newGroup = "";
                     if (startposition > e.MarginBounds.Height)
                     {
                         startposition = 50;
