@@ -13,7 +13,7 @@ namespace ChequePrintingSoftware
         private myClass objda = new myClass();
         DBL.DBL ObjDBL = new DBL.DBL();
         DateTime date = DateTime.Now;
-        string countCheck = "";
+        string checkedKeys = "";
         string str = "";
         int row = 0;
         int j = 0;
@@ -182,18 +182,18 @@ namespace ChequePrintingSoftware
         private void SelectCheck()
         {
             row = 0;
-            countCheck = "";
+            checkedKeys = "";
             for (int i = 0; i < dgvReports.Rows.Count; i++)
             {
                 if (dgvReports.Rows[row].Cells["chkGrid"].Value.ToString() == "True")
                 {
-                    countCheck = countCheck + "'" + dgvReports.Rows[row].Cells[1].Value.ToString().Replace("'", "''") + "',";
+                    checkedKeys = checkedKeys + "'" + dgvReports.Rows[row].Cells[1].Value.ToString().Replace("'", "''") + "',";
                 }
                 row++;
             }
             try
             {
-                countCheck = countCheck.Remove(countCheck.Length - 1);
+                checkedKeys = checkedKeys.Remove(checkedKeys.Length - 1);
             }
             catch
             {
@@ -312,9 +312,9 @@ namespace ChequePrintingSoftware
             }
             if (iscompcheck)
                 condi = condi + " comp_id = '" + myClass.companyId + "' and ";
-            if (countCheck != "")
+            if (checkedKeys != "")
             {
-                condi = condi + dgvReports.Columns[1].Name.ToString() + " in (" + countCheck + ") and ";
+                condi = condi + dgvReports.Columns[1].Name.ToString() + " in (" + checkedKeys + ") and ";
             }
             condi += " 1=1 ";
             return condi;
@@ -326,7 +326,7 @@ namespace ChequePrintingSoftware
         private void btnok_Click(object sender, EventArgs e)
         {
             SelectCheck();
-            if (countCheck != "")
+            if (checkedKeys != "")
             {
                 document =new  System.Drawing.Printing.PrintDocument();
                 System.Drawing.Printing.PaperSize paperSize = new System.Drawing.Printing.PaperSize("First Custom Size", 826, 1169);                
@@ -444,7 +444,7 @@ namespace ChequePrintingSoftware
 
             if (myClass.ReportName == "Bank")
             {
-                dt = ObjDBL.ExecuteDataTable("select BankName, BankAddress, BankCity, BankState, BankZipCode, BankPhone, BankEmail, BankWebsite, BankRemarks, IFSCCode, MICARCode, CompanyMaster.CompanyName, CompanyMaster.CompanyAddress  from BankMaster inner join CompanyMaster on CompanyMaster.RowID = BankMaster.CompanyID where bankmaster.rowid in (" + countCheck + ") order by bankmaster.bankname");
+                dt = ObjDBL.ExecuteDataTable("select BankName, BankAddress, BankCity, BankState, BankZipCode, BankPhone, BankEmail, BankWebsite, BankRemarks, IFSCCode, MICARCode, CompanyMaster.CompanyName, CompanyMaster.CompanyAddress  from BankMaster inner join CompanyMaster on CompanyMaster.RowID = BankMaster.CompanyID where bankmaster.rowid in (" + checkedKeys + ") order by bankmaster.bankname");
 
                 if (dt.Rows.Count > 0)
                 {
@@ -524,7 +524,7 @@ namespace ChequePrintingSoftware
                 if (cmbDate.Text == "With Date")
                 {
                     string strqry = "select *,'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" +
-                        dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,strftime('%d/%m/%Y',Issuedate) as Issuedate from BankWiseCheque where  RowID in  (" + countCheck + ") and CompanyId = '" + myClass.companyId + "' and strftime('%Y%m%d',Issuedate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',Issuedate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' order by bankid";
+                        dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,strftime('%d/%m/%Y',Issuedate) as Issuedate from BankWiseCheque where  RowID in  (" + checkedKeys + ") and CompanyId = '" + myClass.companyId + "' and strftime('%Y%m%d',Issuedate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',Issuedate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' order by bankid";
 
                     if (cmborderby.SelectedIndex > -1 && cmborderby.Text != null && cmborderby.Text != "")
                     {
@@ -681,7 +681,7 @@ namespace ChequePrintingSoftware
                     dt = new DataTable();
                     if (cmbDate.Text == "With Date")
                     {
-                        dt = ObjDBL.ExecuteDataTable(" select *,'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" + dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,strftime('%d-%m-%Y',Printdate) as printdate  from ChequePrint_Bank_Company_Print_Master  where RowID in (" + countCheck + ") and CompanyId = '" + myClass.companyId + "' and strftime('%Y%m%d',ConDate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',ConDate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' and PrintDate != ''  order by PrintDate,BankName");
+                        dt = ObjDBL.ExecuteDataTable(" select *,'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" + dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,strftime('%d-%m-%Y',Printdate) as printdate  from ChequePrint_Bank_Company_Print_Master  where RowID in (" + checkedKeys + ") and CompanyId = '" + myClass.companyId + "' and strftime('%Y%m%d',ConDate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',ConDate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' and PrintDate != ''  order by PrintDate,BankName");
                     }
                    
                     if (dt.Rows.Count == 0)
@@ -833,7 +833,7 @@ namespace ChequePrintingSoftware
 
                 if (cmbDate.Text == "With Date")
                 {
-                    dt = ObjDBL.ExecuteDataTable("select *, '" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" + dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,strftime('%d/%m/%Y',Issuedate) as Issuedate from PartyWiseChequeView where  PartyName in (" + countCheck + ") and companyId = '" + myClass.companyId + "' and strftime('%Y%m%d',ConDate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',ConDate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' and IssueDate != ''  order by PartyName,IssueDate ");
+                    dt = ObjDBL.ExecuteDataTable("select *, '" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" + dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,strftime('%d/%m/%Y',Issuedate) as Issuedate from PartyWiseChequeView where  PartyName in (" + checkedKeys + ") and companyId = '" + myClass.companyId + "' and strftime('%Y%m%d',ConDate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',ConDate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' and IssueDate != ''  order by PartyName,IssueDate ");
                 }
 
                 if (dt.Rows.Count == 0)
@@ -948,7 +948,7 @@ namespace ChequePrintingSoftware
 
             if (myClass.ReportName == "CMR")
             {
-                string cqry = "select * from MissingChequeView where bankid in (" + countCheck + ") and CompanyId = '" + myClass.companyId + "' group by chequebookid order by Bankname,chequerange";
+                string cqry = "select * from MissingChequeView where bankid in (" + checkedKeys + ") and CompanyId = '" + myClass.companyId + "' group by chequebookid order by Bankname,chequerange";
 
                 DataTable cdt = ObjDBL.ExecuteDataTable(cqry);
 
@@ -956,7 +956,7 @@ namespace ChequePrintingSoftware
 
                 DataTable cdt1 = ObjDBL.ExecuteDataTable(cqry);
 
-                DataTable mailrecords = ObjDBL.ExecuteDataTable("select bankid,startno,endno,max(chequeno) from missingchequeview where bankid in (" + countCheck + ") and CompanyId = @CompanyId group by chequebookid order by Bankname,chequerange", new System.Data.SQLite.SQLiteParameter("@CompanyId", myClass.companyId));
+                DataTable mailrecords = ObjDBL.ExecuteDataTable("select bankid,startno,endno,max(chequeno) from missingchequeview where bankid in (" + checkedKeys + ") and CompanyId = @CompanyId group by chequebookid order by Bankname,chequerange", new System.Data.SQLite.SQLiteParameter("@CompanyId", myClass.companyId));
 
                 string missingcheque = string.Empty;
                 int a = 0;
@@ -1109,7 +1109,7 @@ namespace ChequePrintingSoftware
                 dt = new DataTable();
                 if (cmbDate.Text == "With Date")
                 {
-                    dt = ObjDBL.ExecuteDataTable(" select *, '" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" + dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,(case iscanceled when 1 then 1 else 0 end) as iscanceled,strftime('%d/%m/%Y',Issuedate) as Issuedate from chequecancelledview where  Rowid in (" + countCheck + ") and companyId = '" + myClass.companyId + "' and strftime('%Y%m%d',ConDate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',ConDate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' and IssueDate != '' and iscanceled=1 order by BankName,IssueDate");
+                    dt = ObjDBL.ExecuteDataTable(" select *, '" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" + dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,(case iscanceled when 1 then 1 else 0 end) as iscanceled,strftime('%d/%m/%Y',Issuedate) as Issuedate from chequecancelledview where  Rowid in (" + checkedKeys + ") and companyId = '" + myClass.companyId + "' and strftime('%Y%m%d',ConDate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',ConDate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' and IssueDate != '' and iscanceled=1 order by BankName,IssueDate");
                 }
 
                 if (dt.Rows.Count > 0)
