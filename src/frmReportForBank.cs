@@ -271,10 +271,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                DateTime dt1 = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
-                DateTime dt2 = dt1.AddMonths(1).AddDays(-1);
-                dtpFromDate.Value = dt1;
-                dtpTodate.Value = dt2;
+                DateTime firstDay = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+                DateTime lastDay = firstDay.AddMonths(1).AddDays(-1);
+                dtpFromDate.Value = firstDay;
+                dtpTodate.Value = lastDay;
             }
             catch
             {
@@ -954,16 +954,16 @@ namespace ChequePrintingSoftware
 
                 cqry = "Select Coalesce(ChequeNo,0) ChequeNo,BankId, ChequeBookId from ChequePrintTransaction where CompanyId='" + myClass.companyId + "'order by BankId,chequebookid";
 
-                DataTable cdt1 = ObjDBL.ExecuteDataTable(cqry);
+                DataTable printedcdt = ObjDBL.ExecuteDataTable(cqry);
 
-                DataTable mailrecords = ObjDBL.ExecuteDataTable("select bankid,startno,endno,max(chequeno) from missingchequeview where bankid in (" + checkedKeys + ") and CompanyId = @CompanyId group by chequebookid order by Bankname,chequerange", new System.Data.SQLite.SQLiteParameter("@CompanyId", myClass.companyId));
+                DataTable bookRanges = ObjDBL.ExecuteDataTable("select bankid,startno,endno,max(chequeno) from missingchequeview where bankid in (" + checkedKeys + ") and CompanyId = @CompanyId group by chequebookid order by Bankname,chequerange", new System.Data.SQLite.SQLiteParameter("@CompanyId", myClass.companyId));
 
                 string missingcheque = string.Empty;
                 int a = 0;
                 for (a = 0; a < cdt.Rows.Count; a++)
                 {
-                    int startno = int.Parse(mailrecords.Rows[a]["startno"].ToString()); //value from missing cheque table
-                    int endno = int.Parse(mailrecords.Rows[a][3].ToString());  // highest cheque number printed in the range
+                    int startno = int.Parse(bookRanges.Rows[a]["startno"].ToString()); //value from missing cheque table
+                    int endno = int.Parse(bookRanges.Rows[a][3].ToString());  // highest cheque number printed in the range
 
                     DataTable innercdt = ObjDBL.ExecuteDataTable("select chequeno from ChequePrintTransaction where chequebookid=" + cdt.Rows[a]["Chequebookid"].ToString() + " and companyid=" + myClass.companyId + "");
 
@@ -985,14 +985,14 @@ namespace ChequePrintingSoftware
                             missingcheque = missingcheque + "," + t;
                     }
 
-                    for (int b = 0; b < cdt1.Rows.Count; b++)
+                    for (int b = 0; b < printedcdt.Rows.Count; b++)
                     {
-                        string querybankid = mailrecords.Rows[a]["BankID"].ToString();
-                        string checkid = cdt1.Rows[b]["BankID"].ToString();
+                        string querybankid = bookRanges.Rows[a]["BankID"].ToString();
+                        string checkid = printedcdt.Rows[b]["BankID"].ToString();
 
                         if (checkid == querybankid)
                         {
-                            string ccheque = "," + cdt1.Rows[b]["ChequeNo"].ToString() + ",";
+                            string ccheque = "," + printedcdt.Rows[b]["ChequeNo"].ToString() + ",";
                             if (ccheque != "0,")
                                 missingcheque = ("," + missingcheque + ",").Replace(ccheque, ",").Trim(',');
                         }
@@ -1038,7 +1038,7 @@ namespace ChequePrintingSoftware
                         string chequelist = cdt.Rows[j]["MissingCheque"].ToString();
 
                         string[] spiltvalue;
-                        int sps = 9;
+                        int nextBreak = 9;
                         string missingchequenew = "";
 
 
@@ -1071,9 +1071,9 @@ namespace ChequePrintingSoftware
 
                         for (k = 0; k < spiltvalue.Length; k++)
                         {
-                            if (k == sps)
+                            if (k == nextBreak)
                             {
-                                sps = sps + 9;
+                                nextBreak = nextBreak + 9;
                                 missingchequenew = missingchequenew + "\n" + spiltvalue[k] + ",";
                             }
                             else
