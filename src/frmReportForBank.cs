@@ -13,20 +13,14 @@ namespace ChequePrintingSoftware
         private myClass objda = new myClass();
         DBL.DBL ObjDBL = new DBL.DBL();
         DateTime date = DateTime.Now;
-        string countCheck = "";
+        string checkedKeys = "";
         string str = "";
-        string d = "";
         int row = 0;
         int j = 0;
         int i = 1;
-        double sum = 0, page = 0;
+        double page = 0;
         double grandtotalamt = 0;
-        string fl = "", flg = "", st1 = "";
-        string a = "";
-        string b = "";
-        string c = "";
-        string rptDisplay = "";
-        bool lastpage = false;
+        string newGroup = "", lastGroupKey = "";
         public string InReportTag;
         DataTable dt;
         public System.Drawing.Printing.PrintDocument document;
@@ -54,7 +48,7 @@ namespace ChequePrintingSoftware
             SetDate();
             fillCombo();
             FillGrid();
-            this.Text = Caption.ToString();
+            this.Text = Caption;
             cmbDate.SelectedIndex = 0;
             cmborderby.SelectedIndex = 0;
 
@@ -188,19 +182,18 @@ namespace ChequePrintingSoftware
         private void SelectCheck()
         {
             row = 0;
-            countCheck = "";
+            checkedKeys = "";
             for (int i = 0; i < dgvReports.Rows.Count; i++)
             {
                 if (dgvReports.Rows[row].Cells["chkGrid"].Value.ToString() == "True")
                 {
-                    countCheck = countCheck + "'" + dgvReports.Rows[row].Cells[1].Value.ToString().Replace("'", "''") + "',";
+                    checkedKeys = checkedKeys + "'" + dgvReports.Rows[row].Cells[1].Value.ToString().Replace("'", "''") + "',";
                 }
                 row++;
             }
             try
             {
-                int l = countCheck.Length;
-                countCheck = countCheck.Remove(l - 1);
+                checkedKeys = checkedKeys.Remove(checkedKeys.Length - 1);
             }
             catch
             {
@@ -216,8 +209,7 @@ namespace ChequePrintingSoftware
             if (PanelComboSelection == true)
             {
                 string strSql = "select distinct * From BankMaster order by BankName ASC";
-                DataSet ds = new DataSet();
-                ds = ObjDBL.ExecuteDataSet(strSql);
+                DataSet ds = ObjDBL.ExecuteDataSet(strSql);
                 cmbgrp.DataSource = ds.Tables[0];
                 cmbgrp.DisplayMember = "BankName";
                 cmbgrp.ValueMember = "RowID";
@@ -231,14 +223,13 @@ namespace ChequePrintingSoftware
         {
             dgvReports.Rows.Clear();
             dgvReports.Columns.Clear();
-            DataTable dt = new DataTable();
             str = GridSql;
             if (cmbgrp.Enabled == true)
             {                
                 str = str + " and " + GridCondision + "='" + Convert.ToString(cmbgrp.SelectedValue).Replace("'", "''") + "'";
             }
 
-            dt = ObjDBL.ExecuteDataTable(str);
+            DataTable dt = ObjDBL.ExecuteDataTable(str);
 
             DataGridViewCheckBoxCell headerSelect = new DataGridViewCheckBoxCell();
             DataGridViewColumn checkBoxColumn = new DataGridViewColumn(headerSelect);
@@ -280,10 +271,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                DateTime dt1 = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
-                DateTime dt2 = dt1.AddMonths(1).AddDays(-1);
-                dtpFromDate.Value = dt1;
-                dtpTodate.Value = dt2;
+                DateTime firstDay = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+                DateTime lastDay = firstDay.AddMonths(1).AddDays(-1);
+                dtpFromDate.Value = firstDay;
+                dtpTodate.Value = lastDay;
             }
             catch
             {
@@ -321,9 +312,9 @@ namespace ChequePrintingSoftware
             }
             if (iscompcheck)
                 condi = condi + " comp_id = '" + myClass.companyId + "' and ";
-            if (countCheck != "")
+            if (checkedKeys != "")
             {
-                condi = condi + dgvReports.Columns[1].Name.ToString() + " in (" + countCheck + ") and ";
+                condi = condi + dgvReports.Columns[1].Name.ToString() + " in (" + checkedKeys + ") and ";
             }
             condi += " 1=1 ";
             return condi;
@@ -335,7 +326,7 @@ namespace ChequePrintingSoftware
         private void btnok_Click(object sender, EventArgs e)
         {
             SelectCheck();
-            if (countCheck != "")
+            if (checkedKeys != "")
             {
                 document =new  System.Drawing.Printing.PrintDocument();
                 System.Drawing.Printing.PaperSize paperSize = new System.Drawing.Printing.PaperSize("First Custom Size", 826, 1169);                
@@ -406,7 +397,7 @@ namespace ChequePrintingSoftware
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -427,14 +418,8 @@ namespace ChequePrintingSoftware
             int startX = 0;
 
             int vpos1 = 0;
-            int vpos2 = 0;
 
             int startposition = 0;
-            System.Drawing.StringFormat centerFormat1 = new System.Drawing.StringFormat();
-            centerFormat1.Alignment = System.Drawing.StringAlignment.Near;
-            centerFormat1.LineAlignment = System.Drawing.StringAlignment.Center;
-            centerFormat1.Trimming = System.Drawing.StringTrimming.EllipsisCharacter;
-            Pen pen = new Pen(Color.Black, (float)2.5);
 
 
             g = e.Graphics;
@@ -445,7 +430,6 @@ namespace ChequePrintingSoftware
             System.Drawing.SolidBrush drawBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
 
             Font drawFont1 = new Font("Arial", 9);
-            Font drawFontArial18Bold = new Font("Arial", 10, FontStyle.Bold);
             Font drawFontArial14Bold = new Font("Arial", 9, FontStyle.Bold);
             Font drawFontArial16Bold = new Font("Arial", 10, FontStyle.Bold);
 
@@ -460,7 +444,7 @@ namespace ChequePrintingSoftware
 
             if (myClass.ReportName == "Bank")
             {
-                dt = ObjDBL.ExecuteDataTable("select BankName, BankAddress, BankCity, BankState, BankZipCode, BankPhone, BankEmail, BankWebsite, BankRemarks, IFSCCode, MICARCode, CompanyMaster.CompanyName, CompanyMaster.CompanyAddress  from BankMaster inner join CompanyMaster on CompanyMaster.RowID = BankMaster.CompanyID where bankmaster.rowid in (" + countCheck + ") order by bankmaster.bankname");
+                dt = ObjDBL.ExecuteDataTable("select BankName, BankAddress, BankCity, BankState, BankZipCode, BankPhone, BankEmail, BankWebsite, BankRemarks, IFSCCode, MICARCode, CompanyMaster.CompanyName, CompanyMaster.CompanyAddress  from BankMaster inner join CompanyMaster on CompanyMaster.RowID = BankMaster.CompanyID where bankmaster.rowid in (" + checkedKeys + ") order by bankmaster.bankname");
 
                 if (dt.Rows.Count > 0)
                 {
@@ -487,20 +471,16 @@ namespace ChequePrintingSoftware
 
                     if (dt.Rows.Count > 0)
                     {
-                        vpos2 = 125;
                         page += 1;
                         g.DrawString("Date:" + date.ToString("dd/MM/yyyy hh:mm"), drawFont1, drawBrush, (float)15, (float)1145, drawFormatLeft);
                         g.DrawString("Page " + page + "", drawFont1, drawBrush, (float)800, (float)1145, drawFormatRight);
                     }
-                    vpos2 = 125;
                     startposition = 100;
                     while (j < dt.Rows.Count)
                     {
                         if (startposition > e.MarginBounds.Height)
                         {
                             startposition = 50;
-                            vpos2 = 100;
-                            sum++;
                             e.HasMorePages = true;
                             return;
                         }
@@ -516,7 +496,6 @@ namespace ChequePrintingSoftware
                         g.DrawString(dt.Rows[j]["BankWebsite"].ToString(), drawFont1, drawBrush, (float)690, (float)vpos1, drawFormatLeft);
                        
                         vpos1 += 25;
-                        vpos2 += 35;
                         j++;
                     }
 
@@ -524,7 +503,6 @@ namespace ChequePrintingSoftware
                     if (startposition > e.MarginBounds.Height)
                     {
                         startposition = 50;
-                        vpos2 = 100;
                         e.HasMorePages = true;
                         return;
                     }
@@ -537,7 +515,6 @@ namespace ChequePrintingSoftware
                     MessageBox.Show("Record Not Found.!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                sum = 0;
                 page = 0;
             }
 
@@ -547,7 +524,7 @@ namespace ChequePrintingSoftware
                 if (cmbDate.Text == "With Date")
                 {
                     string strqry = "select *,'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" +
-                        dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,strftime('%d/%m/%Y',Issuedate) as Issuedate from BankWiseCheque where  RowID in  (" + countCheck + ") and CompanyId = '" + myClass.companyId + "' and strftime('%Y%m%d',Issuedate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',Issuedate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' order by bankid";
+                        dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,strftime('%d/%m/%Y',Issuedate) as Issuedate from BankWiseCheque where  RowID in  (" + checkedKeys + ") and CompanyId = '" + myClass.companyId + "' and strftime('%Y%m%d',Issuedate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',Issuedate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' order by bankid";
 
                     if (cmborderby.SelectedIndex > -1 && cmborderby.Text != null && cmborderby.Text != "")
                     {
@@ -583,11 +560,9 @@ namespace ChequePrintingSoftware
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             if (dt.Rows.Count > 0)
                             {
-                                vpos2 = 120;
                                 page += 1;
                             }
 
-                            vpos2 = 120;
                             vpos1 += 5;
                             startposition = 100;
                             while (j < dt.Rows.Count)
@@ -595,7 +570,6 @@ namespace ChequePrintingSoftware
                                 if (startposition > e.MarginBounds.Height)
                                 {
                                     startposition = 50;
-                                    vpos2 = 100;
                                     e.HasMorePages = true;
                                     g.DrawString("Date:" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, (float)15, (float)(vpos1 + 15), drawFormatLeft);
                                     g.DrawString("Page " + page + "", drawFontArial14Bold, drawBrush, (float)800, (float)(vpos1 + 15), drawFormatRight);
@@ -606,12 +580,12 @@ namespace ChequePrintingSoftware
 
                                 string groupKey = dt.Rows[j]["BankName"].ToString().ToLower();
 
-                                if (fl == "" || st1 != groupKey)
+                                if (newGroup == "" || lastGroupKey != groupKey)
                                 {
                                     if (groupKey == dt.Rows[j]["BankName"].ToString().ToLower())
                                     {
-                                        fl = "true";
-                                        if (st1 != "")
+                                        newGroup = "true";
+                                        if (lastGroupKey != "")
                                         {
                                             if (gruptotal != 0)
                                             {
@@ -625,13 +599,13 @@ namespace ChequePrintingSoftware
                                     }
                                     else
                                     {
-                                        fl = "false";
+                                        newGroup = "false";
                                     }
-                                    st1 = groupKey;
+                                    lastGroupKey = groupKey;
                                     i = 1;
                                 }
 
-                                if (fl == "true")
+                                if (newGroup == "true")
                                 {
                                     if (j > 0)
                                     {
@@ -640,7 +614,7 @@ namespace ChequePrintingSoftware
                                     vpos1 += 13;
                                     startposition++;
                                     g.DrawString(System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(groupKey), drawFontArial14Bold, drawBrush, (float)30, (float)(vpos1 + 6), drawFormatLeft);
-                                    fl = "false";
+                                    newGroup = "false";
                                     gruptotal = 0;
                                 }
                                 else
@@ -664,11 +638,10 @@ namespace ChequePrintingSoftware
 
                                 grandtotalamt += Conversion.Val(dt.Rows[j]["Amount"].ToString());
 
-                                vpos2 += 35;
                                 j++;
                                 i++;
                             }
-                            fl = "";
+                            newGroup = "";
 
                             g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 13;
@@ -678,7 +651,6 @@ namespace ChequePrintingSoftware
                             if (startposition > e.MarginBounds.Height)
                             {
                                 startposition = 50;
-                                vpos2 = 100;
                                 e.HasMorePages = true;
                                 g.DrawString("Date:" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, (float)15, (float)(vpos1 + 20), drawFormatLeft);
                                 g.DrawString("Page " + page + "", drawFontArial14Bold, drawBrush, (float)800, (float)(vpos1 + 20), drawFormatRight);
@@ -699,7 +671,6 @@ namespace ChequePrintingSoftware
                             MessageBox.Show("Record Not Found.!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
                         }
-                        sum = 0;
                         page = 0;
                         gruptotal = 0;
                         grandtotalamt = 0;
@@ -710,7 +681,7 @@ namespace ChequePrintingSoftware
                     dt = new DataTable();
                     if (cmbDate.Text == "With Date")
                     {
-                        dt = ObjDBL.ExecuteDataTable(" select *,'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" + dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,strftime('%d-%m-%Y',Printdate) as printdate  from ChequePrint_Bank_Company_Print_Master  where RowID in (" + countCheck + ") and CompanyId = '" + myClass.companyId + "' and strftime('%Y%m%d',ConDate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',ConDate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' and PrintDate != ''  order by PrintDate,BankName");
+                        dt = ObjDBL.ExecuteDataTable(" select *,'" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" + dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,strftime('%d-%m-%Y',Printdate) as printdate  from ChequePrint_Bank_Company_Print_Master  where RowID in (" + checkedKeys + ") and CompanyId = '" + myClass.companyId + "' and strftime('%Y%m%d',ConDate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',ConDate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' and PrintDate != ''  order by PrintDate,BankName");
                     }
                    
                     if (dt.Rows.Count == 0)
@@ -748,17 +719,14 @@ namespace ChequePrintingSoftware
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             if (dt.Rows.Count > 0)
                             {
-                                vpos2 = 120;
                                 page += 1;
                             }
-                            vpos2 = 120;
                             startposition = 100;
                             while (j < dt.Rows.Count)
                             {
                                 if (startposition > e.MarginBounds.Height)
                                 {
                                     startposition = 50;
-                                    vpos2 = 100;
                                     e.HasMorePages = true;
                                     g.DrawString("Page :" + page + "", drawFontArial14Bold, drawBrush, 800, (float)(vpos1 + 20), drawFormatRight);
                                     g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
@@ -768,11 +736,11 @@ namespace ChequePrintingSoftware
                                 startposition = startposition + 25;
 
                                 string groupKey = dt.Rows[j]["PrintDate"].ToString();
-                                if (fl == "" || st1 != groupKey)
+                                if (newGroup == "" || lastGroupKey != groupKey)
                                 {
                                     if (groupKey == dt.Rows[j]["PrintDate"].ToString())
                                     {
-                                        fl = "true";
+                                        newGroup = "true";
 
                                         if (gruptotal != 0)
                                         {
@@ -787,18 +755,18 @@ namespace ChequePrintingSoftware
                                     }
                                     else
                                     {
-                                        fl = "false";
+                                        newGroup = "false";
                                     }
-                                    st1 = groupKey;
+                                    lastGroupKey = groupKey;
                                     i = 1;
                                 }
 
-                                if (fl == "true")
+                                if (newGroup == "true")
                                 {
                                     g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                                     vpos1 += 13;
                                     g.DrawString(groupKey.Replace("-", "/"), drawFontArial14Bold, drawBrush, 15, (float)vpos1, drawFormatLeft);
-                                    fl = "false";
+                                    newGroup = "false";
                                     gruptotal = 0;
                                 }
 
@@ -816,11 +784,10 @@ namespace ChequePrintingSoftware
 
                                 grandtotalamt += Conversion.Val(dt.Rows[j]["Amount"].ToString());
 
-                                vpos2 += 35;
                                 j++;
                                 i++;
                             }
-                            fl = "";
+                            newGroup = "";
 
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 13;
@@ -831,7 +798,6 @@ namespace ChequePrintingSoftware
                             if (startposition > e.MarginBounds.Height)
                             {
                                 startposition = 50;
-                                vpos2 = 100;
                                 e.HasMorePages = true;
                                 g.DrawString("Page :" + page + "", drawFontArial14Bold, drawBrush, 800, (float)(vpos1 + 20), drawFormatRight);
                                 g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
@@ -846,7 +812,6 @@ namespace ChequePrintingSoftware
                             vpos1 += 5;
                             g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
                             g.DrawString("Page " + page + "", drawFontArial14Bold, drawBrush, (float)800, (float)(vpos1 + 20), drawFormatRight);
-                            lastpage = true;
                             if (vpos1 != 1030)
                             {
                                 g.DrawString("             ", drawFontArial14Bold, drawBrush, 800, 1030, drawFormatRight);
@@ -856,7 +821,6 @@ namespace ChequePrintingSoftware
                         {
                             return;
                         }
-                        sum = 0;
                         page = 0;
                         gruptotal = 0;
                         grandtotalamt = 0;
@@ -869,7 +833,7 @@ namespace ChequePrintingSoftware
 
                 if (cmbDate.Text == "With Date")
                 {
-                    dt = ObjDBL.ExecuteDataTable("select *, '" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" + dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,strftime('%d/%m/%Y',Issuedate) as Issuedate from PartyWiseChequeView where  PartyName in (" + countCheck + ") and companyId = '" + myClass.companyId + "' and strftime('%Y%m%d',ConDate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',ConDate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' and IssueDate != ''  order by PartyName,IssueDate ");
+                    dt = ObjDBL.ExecuteDataTable("select *, '" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" + dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,strftime('%d/%m/%Y',Issuedate) as Issuedate from PartyWiseChequeView where  PartyName in (" + checkedKeys + ") and companyId = '" + myClass.companyId + "' and strftime('%Y%m%d',ConDate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',ConDate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' and IssueDate != ''  order by PartyName,IssueDate ");
                 }
 
                 if (dt.Rows.Count == 0)
@@ -897,10 +861,8 @@ namespace ChequePrintingSoftware
                     g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
                     if (dt.Rows.Count > 0)
                     {
-                        vpos2 = 120;
                         page += 1;
                     }
-                    vpos2 = 120;
                     startposition = 100;
                     vpos1 += 3;
                     while (j < dt.Rows.Count)
@@ -908,7 +870,6 @@ namespace ChequePrintingSoftware
                         if (startposition > e.MarginBounds.Height)
                         {
                             startposition = 50;
-                            vpos2 = 100;
                             e.HasMorePages = true;
                             g.DrawString("Page :" + page + "", drawFontArial14Bold, drawBrush, 800, (float)(vpos1 + 20), drawFormatRight);
                             g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
@@ -952,7 +913,6 @@ namespace ChequePrintingSoftware
                             if (startposition > e.MarginBounds.Height)
                             {
                                 startposition = 50;
-                                vpos2 = 100;
                                 e.HasMorePages = true;
                                 g.DrawString("Page :" + page + "", drawFontArial14Bold, drawBrush, 800, (float)(vpos1 + 20), drawFormatRight);
                                 g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
@@ -968,7 +928,6 @@ namespace ChequePrintingSoftware
                     if (startposition > e.MarginBounds.Height)
                     {
                         startposition = 50;
-                        vpos2 = 100;
                         e.HasMorePages = true;
                         return;
                     }
@@ -989,23 +948,22 @@ namespace ChequePrintingSoftware
 
             if (myClass.ReportName == "CMR")
             {
-                DataTable cdt = new DataTable();
-                string cqry = "select * from MissingChequeView where bankid in (" + countCheck + ") and CompanyId = '" + myClass.companyId + "' group by chequebookid order by Bankname,chequerange";
+                string cqry = "select * from MissingChequeView where bankid in (" + checkedKeys + ") and CompanyId = '" + myClass.companyId + "' group by chequebookid order by Bankname,chequerange";
 
-                cdt = ObjDBL.ExecuteDataTable(cqry);
+                DataTable cdt = ObjDBL.ExecuteDataTable(cqry);
 
                 cqry = "Select Coalesce(ChequeNo,0) ChequeNo,BankId, ChequeBookId from ChequePrintTransaction where CompanyId='" + myClass.companyId + "'order by BankId,chequebookid";
 
-                DataTable cdt1 = ObjDBL.ExecuteDataTable(cqry);
+                DataTable printedcdt = ObjDBL.ExecuteDataTable(cqry);
 
-                DataTable mailrecords = ObjDBL.ExecuteDataTable("select bankid,startno,endno,max(chequeno) from missingchequeview where bankid in (" + countCheck + ") and CompanyId = @CompanyId group by chequebookid order by Bankname,chequerange", new System.Data.SQLite.SQLiteParameter("@CompanyId", myClass.companyId));
+                DataTable bookRanges = ObjDBL.ExecuteDataTable("select bankid,startno,endno,max(chequeno) from missingchequeview where bankid in (" + checkedKeys + ") and CompanyId = @CompanyId group by chequebookid order by Bankname,chequerange", new System.Data.SQLite.SQLiteParameter("@CompanyId", myClass.companyId));
 
                 string missingcheque = string.Empty;
                 int a = 0;
                 for (a = 0; a < cdt.Rows.Count; a++)
                 {
-                    int startno = int.Parse(mailrecords.Rows[a]["startno"].ToString()); //value from missing cheque table
-                    int endno = int.Parse(mailrecords.Rows[a][3].ToString());  // highest cheque number printed in the range
+                    int startno = int.Parse(bookRanges.Rows[a]["startno"].ToString()); //value from missing cheque table
+                    int endno = int.Parse(bookRanges.Rows[a][3].ToString());  // highest cheque number printed in the range
 
                     DataTable innercdt = ObjDBL.ExecuteDataTable("select chequeno from ChequePrintTransaction where chequebookid=" + cdt.Rows[a]["Chequebookid"].ToString() + " and companyid=" + myClass.companyId + "");
 
@@ -1027,14 +985,14 @@ namespace ChequePrintingSoftware
                             missingcheque = missingcheque + "," + t;
                     }
 
-                    for (int b = 0; b < cdt1.Rows.Count; b++)
+                    for (int b = 0; b < printedcdt.Rows.Count; b++)
                     {
-                        string querybankid = mailrecords.Rows[a]["BankID"].ToString();
-                        string checkid = cdt1.Rows[b]["BankID"].ToString();
+                        string querybankid = bookRanges.Rows[a]["BankID"].ToString();
+                        string checkid = printedcdt.Rows[b]["BankID"].ToString();
 
                         if (checkid == querybankid)
                         {
-                            string ccheque = "," + cdt1.Rows[b]["ChequeNo"].ToString() + ",";
+                            string ccheque = "," + printedcdt.Rows[b]["ChequeNo"].ToString() + ",";
                             if (ccheque != "0,")
                                 missingcheque = ("," + missingcheque + ",").Replace(ccheque, ",").Trim(',');
                         }
@@ -1060,19 +1018,16 @@ namespace ChequePrintingSoftware
                     g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                     if (cdt.Rows.Count > 0)
                     {
-                        vpos2 = 125;
                         page += 1;
                         g.DrawString("Date:" + date.ToString("dd/MM/yyyy hh:mm"), drawFont1, drawBrush, (float)15, (float)1145, drawFormatLeft);
                         g.DrawString("Page " + page + "", drawFont1, drawBrush, (float)800, (float)1145, drawFormatRight);
                     }
-                    vpos2 = 125;
                     startposition = 100;
                     while (j < cdt.Rows.Count)
                     {
                         if (startposition > e.MarginBounds.Height)
                         {
                             startposition = 50;
-                            vpos2 = 100;
                             e.HasMorePages = true;
                             return;
                         }
@@ -1083,32 +1038,32 @@ namespace ChequePrintingSoftware
                         string chequelist = cdt.Rows[j]["MissingCheque"].ToString();
 
                         string[] spiltvalue;
-                        int sps = 9;
+                        int nextBreak = 9;
                         string missingchequenew = "";
 
 
                         spiltvalue = chequelist.Split(',');
 
-                        if (fl == "" || st1 != groupKey)
+                        if (newGroup == "" || lastGroupKey != groupKey)
                         {
                             if (groupKey == cdt.Rows[j]["BankName"].ToString())
                             {
-                                fl = "true";
+                                newGroup = "true";
                             }
                             else
                             {
-                                fl = "false";
+                                newGroup = "false";
                             }
-                            st1 = groupKey;
+                            lastGroupKey = groupKey;
                             i = 1;
                         }
 
-                        if (fl == "true")
+                        if (newGroup == "true")
                         {
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 13;
                             g.DrawString(groupKey, drawFontArial14Bold, drawBrush, 15, (float)vpos1, drawFormatLeft);
-                            fl = "false";
+                            newGroup = "false";
                         }
 
                         g.DrawString(string.Format("{0}", i), drawFont1, drawBrush, (float)200, (float)vpos1, drawFormatRight);
@@ -1116,28 +1071,26 @@ namespace ChequePrintingSoftware
 
                         for (k = 0; k < spiltvalue.Length; k++)
                         {
-                            if (k == sps)
+                            if (k == nextBreak)
                             {
-                                sps = sps + 9;
-                                missingchequenew = missingchequenew + "\n" + spiltvalue[k].ToString() + ",";
+                                nextBreak = nextBreak + 9;
+                                missingchequenew = missingchequenew + "\n" + spiltvalue[k] + ",";
                             }
                             else
                             {
-                                missingchequenew = missingchequenew + spiltvalue[k].ToString() + ",";
+                                missingchequenew = missingchequenew + spiltvalue[k] + ",";
                             }
                         }
 
                         g.DrawString(missingchequenew, drawFont1, drawBrush, (float)360, (float)vpos1, drawFormatLeft);
                         vpos1 += 80;
-                        vpos2 += 35;
                         j++;
                         i++;
                     }
-                    fl = "";
+                    newGroup = "";
                     if (startposition > e.MarginBounds.Height)
                     {
                         startposition = 50;
-                        vpos2 = 100;
                         e.HasMorePages = true;
                         return;
                     }
@@ -1149,7 +1102,6 @@ namespace ChequePrintingSoftware
                     MessageBox.Show("Record Not Found.!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                sum = 0;
                 page = 0;
             }
             if (myClass.ReportName == "CC")
@@ -1157,7 +1109,7 @@ namespace ChequePrintingSoftware
                 dt = new DataTable();
                 if (cmbDate.Text == "With Date")
                 {
-                    dt = ObjDBL.ExecuteDataTable(" select *, '" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" + dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,(case iscanceled when 1 then 1 else 0 end) as iscanceled,strftime('%d/%m/%Y',Issuedate) as Issuedate from chequecancelledview where  Rowid in (" + countCheck + ") and companyId = '" + myClass.companyId + "' and strftime('%Y%m%d',ConDate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',ConDate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' and IssueDate != '' and iscanceled=1 order by BankName,IssueDate");
+                    dt = ObjDBL.ExecuteDataTable(" select *, '" + dtpFromDate.Value.ToString("dd/MM/yyyy") + "' as Fdate,'" + dtpTodate.Value.ToString("dd/MM/yyyy") + "' as Todate,(case iscanceled when 1 then 1 else 0 end) as iscanceled,strftime('%d/%m/%Y',Issuedate) as Issuedate from chequecancelledview where  Rowid in (" + checkedKeys + ") and companyId = '" + myClass.companyId + "' and strftime('%Y%m%d',ConDate) >= '" + dtpFromDate.Value.ToString("yyyyMMdd") + "' and strftime('%Y%m%d',ConDate) <= '" + dtpTodate.Value.ToString("yyyyMMdd") + "' and IssueDate != '' and iscanceled=1 order by BankName,IssueDate");
                 }
 
                 if (dt.Rows.Count > 0)
@@ -1179,19 +1131,16 @@ namespace ChequePrintingSoftware
                     vpos1 += 10;
                     if (dt.Rows.Count > 0)
                     {
-                        vpos2 = 135;
                         page += 1;
                         g.DrawString("Date:" + date.ToString("dd/MM/yyyy hh:mm"), drawFont1, drawBrush, (float)15, (float)1145, drawFormatLeft);
                         g.DrawString("Page " + page + "", drawFont1, drawBrush, (float)800, (float)1145, drawFormatRight);
                     }
-                    vpos2 = 135;
                     startposition = 100;
                     while (j < dt.Rows.Count)
                     {
                         if (startposition > e.MarginBounds.Height)
                         {
                             startposition = 50;
-                            vpos2 = 100;
                             e.HasMorePages = true;
                             return;
                         }
@@ -1200,23 +1149,23 @@ namespace ChequePrintingSoftware
 
                         string groupKey = dt.Rows[j]["BankName"].ToString();
 
-                        if (fl == "" || st1 != groupKey)
+                        if (newGroup == "" || lastGroupKey != groupKey)
                         {
                             if (groupKey == dt.Rows[j]["BankName"].ToString())
                             {
-                                fl = "true";
+                                newGroup = "true";
                             }
-                            else fl = "false";
-                            st1 = groupKey;
+                            else newGroup = "false";
+                            lastGroupKey = groupKey;
                             i = 1;
                         }
 
-                        if (fl == "true")
+                        if (newGroup == "true")
                         {
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 18;
                             g.DrawString(groupKey, drawFontArial14Bold, drawBrush, 15, (float)vpos1, drawFormatLeft);
-                            fl = "false";
+                            newGroup = "false";
                         }
 
                         g.DrawString(string.Format("{0}", i), drawFont1, drawBrush, (float)200, (float)vpos1, drawFormatRight);
@@ -1226,15 +1175,13 @@ namespace ChequePrintingSoftware
                         g.DrawString(string.Format("{0:0.00}", double.Parse(dt.Rows[j]["Amount"].ToString())), drawFont1, drawBrush, (float)780, (float)vpos1, drawFormatRight);
                         vpos1 += 20;
 
-                        vpos2 += 35;
                         j++;
                         i++;
                     }
-                    fl = "";
+                    newGroup = "";
                     if (startposition > e.MarginBounds.Height)
                     {
                         startposition = 50;
-                        vpos2 = 100;
                         e.HasMorePages = true;
                         return;
                     }
@@ -1245,7 +1192,6 @@ namespace ChequePrintingSoftware
                     MessageBox.Show("Record Not Found.!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                sum = 0;
                 page = 0;
             }
         }
