@@ -430,8 +430,8 @@ namespace ChequePrintingSoftware
             System.Drawing.SolidBrush drawBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
 
             Font drawFont1 = new Font("Arial", 9);
-            Font drawFontArial14Bold = new Font("Arial", 9, FontStyle.Bold);
-            Font drawFontArial16Bold = new Font("Arial", 10, FontStyle.Bold);
+            Font drawFontArial9Bold = new Font("Arial", 9, FontStyle.Bold);
+            Font drawFontArial10Bold = new Font("Arial", 10, FontStyle.Bold);
 
             System.Drawing.StringFormat drawFormatRight = new System.Drawing.StringFormat();
             drawFormatRight.Alignment = System.Drawing.StringAlignment.Far;
@@ -448,21 +448,21 @@ namespace ChequePrintingSoftware
 
                 if (dt.Rows.Count > 0)
                 {
-                    g.DrawString("Bank Statement Report", drawFontArial16Bold, drawBrush, new RectangleF(0, 20, 826, 1169), centerformat);
-                    g.DrawString(dt.Rows[0]["CompanyName"].ToString(), drawFontArial16Bold, drawBrush, new RectangleF(0, 40, 826, 1169), centerformat);
-                    g.DrawString(dt.Rows[0]["CompanyAddress"].ToString(), drawFontArial14Bold, drawBrush, new RectangleF(0, 65, 826, 1169), centerformat);
+                    g.DrawString("Bank Statement Report", drawFontArial10Bold, drawBrush, new RectangleF(0, 20, 826, 1169), centerformat);
+                    g.DrawString(dt.Rows[0]["CompanyName"].ToString(), drawFontArial10Bold, drawBrush, new RectangleF(0, 40, 826, 1169), centerformat);
+                    g.DrawString(dt.Rows[0]["CompanyAddress"].ToString(), drawFontArial9Bold, drawBrush, new RectangleF(0, 65, 826, 1169), centerformat);
 
                     vpos1 += 80;
                     g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                     vpos1 += 20;
-                    g.DrawString("No", drawFontArial16Bold, drawBrush, (float)15, (float)vpos1, drawFormatcent);
-                    g.DrawString("Bank Name", drawFontArial16Bold, drawBrush, (float)30, (float)vpos1);
-                    g.DrawString("Address", drawFontArial16Bold, drawBrush, (float)160, (float)vpos1);
-                    g.DrawString("Phone", drawFontArial16Bold, drawBrush, (float)340, (float)vpos1, drawFormatRight);
-                    g.DrawString("IFSCCode", drawFontArial16Bold, drawBrush, (float)350, (float)vpos1);
-                    g.DrawString("MICARCode", drawFontArial16Bold, drawBrush, (float)430, (float)vpos1);
-                    g.DrawString("Email", drawFontArial16Bold, drawBrush, (float)530, (float)vpos1, drawFormatLeft);
-                    g.DrawString("website", drawFontArial16Bold, drawBrush, (float)690, (float)vpos1, drawFormatLeft);
+                    g.DrawString("No", drawFontArial10Bold, drawBrush, (float)15, (float)vpos1, drawFormatcent);
+                    g.DrawString("Bank Name", drawFontArial10Bold, drawBrush, (float)30, (float)vpos1);
+                    g.DrawString("Address", drawFontArial10Bold, drawBrush, (float)160, (float)vpos1);
+                    g.DrawString("Phone", drawFontArial10Bold, drawBrush, (float)340, (float)vpos1, drawFormatRight);
+                    g.DrawString("IFSCCode", drawFontArial10Bold, drawBrush, (float)350, (float)vpos1);
+                    g.DrawString("MICARCode", drawFontArial10Bold, drawBrush, (float)430, (float)vpos1);
+                    g.DrawString("Email", drawFontArial10Bold, drawBrush, (float)530, (float)vpos1, drawFormatLeft);
+                    g.DrawString("website", drawFontArial10Bold, drawBrush, (float)690, (float)vpos1, drawFormatLeft);
 
                     vpos1 += 10;
 
@@ -542,20 +542,20 @@ namespace ChequePrintingSoftware
                     {
                         if (dt.Rows.Count > 0)
                         {
-                            g.DrawString("Bank Wise Cheque Report", drawFontArial16Bold, drawBrush, new RectangleF(0, 10, 826, 1169), centerformat);
+                            g.DrawString("Bank Wise Cheque Report", drawFontArial10Bold, drawBrush, new RectangleF(0, 10, 826, 1169), centerformat);
 
-                            g.DrawString(dt.Rows[0]["CompanyName"].ToString(), drawFontArial16Bold, drawBrush, new RectangleF(0, 30, 826, 1169), centerformat);
+                            g.DrawString(dt.Rows[0]["CompanyName"].ToString(), drawFontArial10Bold, drawBrush, new RectangleF(0, 30, 826, 1169), centerformat);
                             g.DrawString(dt.Rows[0]["CompanyAddress"].ToString(), drawFont1, drawBrush, new RectangleF(0, 55, 826, 1169), centerformat);
                             g.DrawString("From:" + dtpFromDate.Value.ToString("dd/MM/yyyy").Replace("/", "-") + " To:" + dtpTodate.Value.ToString("dd/MM/yyyy").Replace("/", "-"), drawFont1, drawBrush, 330, 80);
                             vpos1 += 90;
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 15;
-                            g.DrawString("Bank Name", drawFontArial16Bold, drawBrush, (float)30, (float)vpos1, drawFormatLeft);
-                            g.DrawString("No", drawFontArial16Bold, drawBrush, (float)230, (float)vpos1, drawFormatRight);
-                            g.DrawString("Party Name", drawFontArial16Bold, drawBrush, (float)250, (float)vpos1, drawFormatLeft);
-                            g.DrawString("Cheque No", drawFontArial16Bold, drawBrush, (float)520, (float)vpos1, drawFormatRight);
-                            g.DrawString("Cheque Date", drawFontArial16Bold, drawBrush, (float)660, (float)vpos1, drawFormatRight);
-                            g.DrawString("Amount", drawFontArial16Bold, drawBrush, (float)800, (float)vpos1, drawFormatRight);
+                            g.DrawString("Bank Name", drawFontArial10Bold, drawBrush, (float)30, (float)vpos1, drawFormatLeft);
+                            g.DrawString("No", drawFontArial10Bold, drawBrush, (float)230, (float)vpos1, drawFormatRight);
+                            g.DrawString("Party Name", drawFontArial10Bold, drawBrush, (float)250, (float)vpos1, drawFormatLeft);
+                            g.DrawString("Cheque No", drawFontArial10Bold, drawBrush, (float)520, (float)vpos1, drawFormatRight);
+                            g.DrawString("Cheque Date", drawFontArial10Bold, drawBrush, (float)660, (float)vpos1, drawFormatRight);
+                            g.DrawString("Amount", drawFontArial10Bold, drawBrush, (float)800, (float)vpos1, drawFormatRight);
                             vpos1 += 8;
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             if (dt.Rows.Count > 0)
@@ -571,8 +571,8 @@ namespace ChequePrintingSoftware
                                 {
                                     startposition = 50;
                                     e.HasMorePages = true;
-                                    g.DrawString("Date:" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, (float)15, (float)(vpos1 + 15), drawFormatLeft);
-                                    g.DrawString("Page " + page + "", drawFontArial14Bold, drawBrush, (float)800, (float)(vpos1 + 15), drawFormatRight);
+                                    g.DrawString("Date:" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial9Bold, drawBrush, (float)15, (float)(vpos1 + 15), drawFormatLeft);
+                                    g.DrawString("Page " + page + "", drawFontArial9Bold, drawBrush, (float)800, (float)(vpos1 + 15), drawFormatRight);
                                     return;
                                 }
 
@@ -589,10 +589,10 @@ namespace ChequePrintingSoftware
                                         {
                                             if (gruptotal != 0)
                                             {
-                                                g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)(vpos1));
+                                                g.DrawString(PrintLine(), drawFontArial9Bold, drawBrush, (float)startX, (float)(vpos1));
                                                 vpos1 += 13;
-                                                g.DrawString("Bank Wise Total:", drawFontArial14Bold, drawBrush, (float)660, (float)vpos1, drawFormatRight);
-                                                g.DrawString(string.Format("{0:0.00}", gruptotal), drawFontArial14Bold, drawBrush, (float)800, (float)vpos1, drawFormatRight);
+                                                g.DrawString("Bank Wise Total:", drawFontArial9Bold, drawBrush, (float)660, (float)vpos1, drawFormatRight);
+                                                g.DrawString(string.Format("{0:0.00}", gruptotal), drawFontArial9Bold, drawBrush, (float)800, (float)vpos1, drawFormatRight);
                                                 vpos1 += 5;
                                             }
                                         }
@@ -613,7 +613,7 @@ namespace ChequePrintingSoftware
                                     }
                                     vpos1 += 13;
                                     startposition++;
-                                    g.DrawString(System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(groupKey), drawFontArial14Bold, drawBrush, (float)30, (float)(vpos1 + 6), drawFormatLeft);
+                                    g.DrawString(System.Globalization.CultureInfo.CurrentCulture.TextInfo.ToTitleCase(groupKey), drawFontArial9Bold, drawBrush, (float)30, (float)(vpos1 + 6), drawFormatLeft);
                                     newGroup = "false";
                                     gruptotal = 0;
                                 }
@@ -643,28 +643,28 @@ namespace ChequePrintingSoftware
                             }
                             newGroup = "";
 
-                            g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
+                            g.DrawString(PrintLine(), drawFontArial9Bold, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 13;
-                            g.DrawString("Bank Wise Total:", drawFontArial14Bold, drawBrush, (float)660, (float)vpos1, drawFormatRight);
-                            g.DrawString(string.Format("{0:0.00}", gruptotal), drawFontArial14Bold, drawBrush, (float)810, (float)vpos1, drawFormatRight);
+                            g.DrawString("Bank Wise Total:", drawFontArial9Bold, drawBrush, (float)660, (float)vpos1, drawFormatRight);
+                            g.DrawString(string.Format("{0:0.00}", gruptotal), drawFontArial9Bold, drawBrush, (float)810, (float)vpos1, drawFormatRight);
                             vpos1 += 5;
                             if (startposition > e.MarginBounds.Height)
                             {
                                 startposition = 50;
                                 e.HasMorePages = true;
-                                g.DrawString("Date:" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, (float)15, (float)(vpos1 + 20), drawFormatLeft);
-                                g.DrawString("Page " + page + "", drawFontArial14Bold, drawBrush, (float)800, (float)(vpos1 + 20), drawFormatRight);
+                                g.DrawString("Date:" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial9Bold, drawBrush, (float)15, (float)(vpos1 + 20), drawFormatLeft);
+                                g.DrawString("Page " + page + "", drawFontArial9Bold, drawBrush, (float)800, (float)(vpos1 + 20), drawFormatRight);
                                 return;
                             }
                             j = 0;
-                            g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
+                            g.DrawString(PrintLine(), drawFontArial9Bold, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 17;
-                            g.DrawString("Grand Total:", drawFontArial14Bold, drawBrush, (float)660, (float)vpos1, drawFormatRight);
-                            g.DrawString(string.Format("{0:0.00}", grandtotalamt), drawFontArial14Bold, drawBrush, (float)810, (float)vpos1, drawFormatRight);
+                            g.DrawString("Grand Total:", drawFontArial9Bold, drawBrush, (float)660, (float)vpos1, drawFormatRight);
+                            g.DrawString(string.Format("{0:0.00}", grandtotalamt), drawFontArial9Bold, drawBrush, (float)810, (float)vpos1, drawFormatRight);
                             vpos1 += 7;
-                            g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
-                            g.DrawString("Date:" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, (float)15, (float)(vpos1 + 20), drawFormatLeft);
-                            g.DrawString("Page " + page + "", drawFontArial14Bold, drawBrush, (float)800, (float)(vpos1 + 20), drawFormatRight);
+                            g.DrawString(PrintLine(), drawFontArial9Bold, drawBrush, (float)startX, (float)vpos1);
+                            g.DrawString("Date:" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial9Bold, drawBrush, (float)15, (float)(vpos1 + 20), drawFormatLeft);
+                            g.DrawString("Page " + page + "", drawFontArial9Bold, drawBrush, (float)800, (float)(vpos1 + 20), drawFormatRight);
                         }
                         else
                         {
@@ -693,9 +693,9 @@ namespace ChequePrintingSoftware
                         if (dt.Rows.Count > 0)
                         {
 
-                            g.DrawString("Print Date Wise Cheque Statement", drawFontArial16Bold, drawBrush, new RectangleF(0, 10, 826, 1169), centerformat);
-                            g.DrawString(dt.Rows[0]["CompanyName"].ToString(), drawFontArial16Bold, drawBrush, new RectangleF(0, 30, 826, 1169), centerformat);
-                            g.DrawString(dt.Rows[0]["CompanyAddress"].ToString(), drawFontArial14Bold, drawBrush, new RectangleF(0, 55, 826, 1169), centerformat);
+                            g.DrawString("Print Date Wise Cheque Statement", drawFontArial10Bold, drawBrush, new RectangleF(0, 10, 826, 1169), centerformat);
+                            g.DrawString(dt.Rows[0]["CompanyName"].ToString(), drawFontArial10Bold, drawBrush, new RectangleF(0, 30, 826, 1169), centerformat);
+                            g.DrawString(dt.Rows[0]["CompanyAddress"].ToString(), drawFontArial9Bold, drawBrush, new RectangleF(0, 55, 826, 1169), centerformat);
                             if (cmbDate.Text == "With Date")
                             {
                                 g.DrawString("From:" + dtpFromDate.Value.ToString("dd/MM/yyyy").Replace("/", "-") + " To:" + dtpTodate.Value.ToString("dd/MM/yyyy").Replace("/", "-"), drawFont1, drawBrush, 330, 80);
@@ -708,13 +708,13 @@ namespace ChequePrintingSoftware
                                 g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             }
                             vpos1 += 20;
-                            g.DrawString("Print Date", drawFontArial16Bold, drawBrush, (float)15, (float)vpos1, drawFormatLeft);
-                            g.DrawString("No", drawFontArial16Bold, drawBrush, (float)130, (float)vpos1, drawFormatRight);
-                            g.DrawString("Party Name", drawFontArial16Bold, drawBrush, (float)150, (float)vpos1, drawFormatLeft);
-                            g.DrawString("Bank Name", drawFontArial16Bold, drawBrush, (float)300, (float)vpos1, drawFormatLeft);
-                            g.DrawString("Cheque No", drawFontArial16Bold, drawBrush, (float)570, (float)vpos1, drawFormatRight);
-                            g.DrawString("Cheque Date", drawFontArial16Bold, drawBrush, (float)700, (float)vpos1, drawFormatRight);
-                            g.DrawString("Amount", drawFontArial16Bold, drawBrush, (float)800, (float)vpos1, drawFormatRight);
+                            g.DrawString("Print Date", drawFontArial10Bold, drawBrush, (float)15, (float)vpos1, drawFormatLeft);
+                            g.DrawString("No", drawFontArial10Bold, drawBrush, (float)130, (float)vpos1, drawFormatRight);
+                            g.DrawString("Party Name", drawFontArial10Bold, drawBrush, (float)150, (float)vpos1, drawFormatLeft);
+                            g.DrawString("Bank Name", drawFontArial10Bold, drawBrush, (float)300, (float)vpos1, drawFormatLeft);
+                            g.DrawString("Cheque No", drawFontArial10Bold, drawBrush, (float)570, (float)vpos1, drawFormatRight);
+                            g.DrawString("Cheque Date", drawFontArial10Bold, drawBrush, (float)700, (float)vpos1, drawFormatRight);
+                            g.DrawString("Amount", drawFontArial10Bold, drawBrush, (float)800, (float)vpos1, drawFormatRight);
                             vpos1 += 10;
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             if (dt.Rows.Count > 0)
@@ -728,8 +728,8 @@ namespace ChequePrintingSoftware
                                 {
                                     startposition = 50;
                                     e.HasMorePages = true;
-                                    g.DrawString("Page :" + page + "", drawFontArial14Bold, drawBrush, 800, (float)(vpos1 + 20), drawFormatRight);
-                                    g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
+                                    g.DrawString("Page :" + page + "", drawFontArial9Bold, drawBrush, 800, (float)(vpos1 + 20), drawFormatRight);
+                                    g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial9Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
                                     return;
                                 }
 
@@ -747,8 +747,8 @@ namespace ChequePrintingSoftware
 
                                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)(vpos1));
                                             vpos1 += 13;
-                                            g.DrawString("PrintDate Wise Total:", drawFontArial14Bold, drawBrush, (float)700, (float)vpos1, drawFormatRight);
-                                            g.DrawString(string.Format("{0:0.00}", gruptotal), drawFontArial14Bold, drawBrush, (float)800, (float)vpos1, drawFormatRight);
+                                            g.DrawString("PrintDate Wise Total:", drawFontArial9Bold, drawBrush, (float)700, (float)vpos1, drawFormatRight);
+                                            g.DrawString(string.Format("{0:0.00}", gruptotal), drawFontArial9Bold, drawBrush, (float)800, (float)vpos1, drawFormatRight);
                                             vpos1 += 3;
                                         }
 
@@ -765,7 +765,7 @@ namespace ChequePrintingSoftware
                                 {
                                     g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                                     vpos1 += 13;
-                                    g.DrawString(groupKey.Replace("-", "/"), drawFontArial14Bold, drawBrush, 15, (float)vpos1, drawFormatLeft);
+                                    g.DrawString(groupKey.Replace("-", "/"), drawFontArial9Bold, drawBrush, 15, (float)vpos1, drawFormatLeft);
                                     newGroup = "false";
                                     gruptotal = 0;
                                 }
@@ -791,30 +791,30 @@ namespace ChequePrintingSoftware
 
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 13;
-                            g.DrawString("PrintDate Wise Total:", drawFontArial14Bold, drawBrush, (float)700, (float)vpos1, drawFormatRight);
-                            g.DrawString(string.Format("{0:0.00}", gruptotal), drawFontArial14Bold, drawBrush, (float)800, (float)vpos1, drawFormatRight);
+                            g.DrawString("PrintDate Wise Total:", drawFontArial9Bold, drawBrush, (float)700, (float)vpos1, drawFormatRight);
+                            g.DrawString(string.Format("{0:0.00}", gruptotal), drawFontArial9Bold, drawBrush, (float)800, (float)vpos1, drawFormatRight);
                             vpos1 += 3;
 
                             if (startposition > e.MarginBounds.Height)
                             {
                                 startposition = 50;
                                 e.HasMorePages = true;
-                                g.DrawString("Page :" + page + "", drawFontArial14Bold, drawBrush, 800, (float)(vpos1 + 20), drawFormatRight);
-                                g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
+                                g.DrawString("Page :" + page + "", drawFontArial9Bold, drawBrush, 800, (float)(vpos1 + 20), drawFormatRight);
+                                g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial9Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
                                 return;
                             }
                             j = 0;
-                            g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
+                            g.DrawString(PrintLine(), drawFontArial9Bold, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 17;
-                            g.DrawString("Grand Total:", drawFontArial14Bold, drawBrush, (float)700, (float)vpos1, drawFormatRight);
-                            g.DrawString(string.Format("{0:0.00}", grandtotalamt), drawFontArial14Bold, drawBrush, (float)800, (float)vpos1, drawFormatRight);
+                            g.DrawString("Grand Total:", drawFontArial9Bold, drawBrush, (float)700, (float)vpos1, drawFormatRight);
+                            g.DrawString(string.Format("{0:0.00}", grandtotalamt), drawFontArial9Bold, drawBrush, (float)800, (float)vpos1, drawFormatRight);
 
                             vpos1 += 5;
-                            g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
-                            g.DrawString("Page " + page + "", drawFontArial14Bold, drawBrush, (float)800, (float)(vpos1 + 20), drawFormatRight);
+                            g.DrawString(PrintLine(), drawFontArial9Bold, drawBrush, (float)startX, (float)vpos1);
+                            g.DrawString("Page " + page + "", drawFontArial9Bold, drawBrush, (float)800, (float)(vpos1 + 20), drawFormatRight);
                             if (vpos1 != 1030)
                             {
-                                g.DrawString("             ", drawFontArial14Bold, drawBrush, 800, 1030, drawFormatRight);
+                                g.DrawString("             ", drawFontArial9Bold, drawBrush, 800, 1030, drawFormatRight);
                             }
                         }
                         else
@@ -842,23 +842,23 @@ namespace ChequePrintingSoftware
                 }
                 else if (dt.Rows.Count > 0)
                 {
-                    g.DrawString("Customer Wise Cheque Statement", drawFontArial16Bold, drawBrush, new RectangleF(0, 10, 826, 1169), centerformat);
-                    g.DrawString(dt.Rows[0]["CompanyName"].ToString(), drawFontArial16Bold, drawBrush, new RectangleF(0, 25, 826, 1169), centerformat);
-                    g.DrawString(dt.Rows[0]["CompanyAddress"].ToString(), drawFontArial16Bold, drawBrush, new RectangleF(0, 40, 826, 1169), centerformat);
+                    g.DrawString("Customer Wise Cheque Statement", drawFontArial10Bold, drawBrush, new RectangleF(0, 10, 826, 1169), centerformat);
+                    g.DrawString(dt.Rows[0]["CompanyName"].ToString(), drawFontArial10Bold, drawBrush, new RectangleF(0, 25, 826, 1169), centerformat);
+                    g.DrawString(dt.Rows[0]["CompanyAddress"].ToString(), drawFontArial10Bold, drawBrush, new RectangleF(0, 40, 826, 1169), centerformat);
 
                     g.DrawString("From: " + dtpFromDate.Value.ToString("dd/MM/yyyy").Replace("/", "-") + " To: " + dtpTodate.Value.ToString("dd/MM/yyyy").Replace("/", "-") + "", drawFont1, drawBrush, 330, 65);
                     vpos1 += 80;
-                    g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
+                    g.DrawString(PrintLine(), drawFontArial9Bold, drawBrush, (float)startX, (float)vpos1);
                     vpos1 += 15;
-                    g.DrawString("Party Name", drawFontArial16Bold, drawBrush, (float)13, (float)vpos1, drawFormatLeft);
-                    g.DrawString("No.", drawFontArial16Bold, drawBrush, (float)200, (float)vpos1, drawFormatRight);
-                    g.DrawString("Bank Name", drawFontArial16Bold, drawBrush, (float)215, (float)vpos1, drawFormatLeft);
-                    g.DrawString("Cheque NO", drawFontArial16Bold, drawBrush, (float)510, (float)vpos1, drawFormatRight);
-                    g.DrawString("Cheque Date", drawFontArial16Bold, drawBrush, (float)600, (float)vpos1, drawFormatRight);
-                    g.DrawString("Print Date", drawFontArial16Bold, drawBrush, (float)680, (float)vpos1, drawFormatRight);
-                    g.DrawString("Amount", drawFontArial16Bold, drawBrush, (float)800, (float)vpos1, drawFormatRight);
+                    g.DrawString("Party Name", drawFontArial10Bold, drawBrush, (float)13, (float)vpos1, drawFormatLeft);
+                    g.DrawString("No.", drawFontArial10Bold, drawBrush, (float)200, (float)vpos1, drawFormatRight);
+                    g.DrawString("Bank Name", drawFontArial10Bold, drawBrush, (float)215, (float)vpos1, drawFormatLeft);
+                    g.DrawString("Cheque NO", drawFontArial10Bold, drawBrush, (float)510, (float)vpos1, drawFormatRight);
+                    g.DrawString("Cheque Date", drawFontArial10Bold, drawBrush, (float)600, (float)vpos1, drawFormatRight);
+                    g.DrawString("Print Date", drawFontArial10Bold, drawBrush, (float)680, (float)vpos1, drawFormatRight);
+                    g.DrawString("Amount", drawFontArial10Bold, drawBrush, (float)800, (float)vpos1, drawFormatRight);
                     vpos1 += 7;
-                    g.DrawString(PrintLine(), drawFontArial14Bold, drawBrush, (float)startX, (float)vpos1);
+                    g.DrawString(PrintLine(), drawFontArial9Bold, drawBrush, (float)startX, (float)vpos1);
                     if (dt.Rows.Count > 0)
                     {
                         page += 1;
@@ -871,8 +871,8 @@ namespace ChequePrintingSoftware
                         {
                             startposition = 50;
                             e.HasMorePages = true;
-                            g.DrawString("Page :" + page + "", drawFontArial14Bold, drawBrush, 800, (float)(vpos1 + 20), drawFormatRight);
-                            g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
+                            g.DrawString("Page :" + page + "", drawFontArial9Bold, drawBrush, 800, (float)(vpos1 + 20), drawFormatRight);
+                            g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial9Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
                             return;
                         }
 
@@ -883,14 +883,14 @@ namespace ChequePrintingSoftware
                         {
                             if (j > 0)
                             {
-                                g.DrawString("Total : ", drawFontArial14Bold, drawBrush, (float)700, (float)vpos1, drawFormatRight);
-                                g.DrawString(string.Format("{0:0.00}", gruptotal), drawFontArial14Bold, drawBrush, (float)800, (float)vpos1, drawFormatRight);
+                                g.DrawString("Total : ", drawFontArial9Bold, drawBrush, (float)700, (float)vpos1, drawFormatRight);
+                                g.DrawString(string.Format("{0:0.00}", gruptotal), drawFontArial9Bold, drawBrush, (float)800, (float)vpos1, drawFormatRight);
                                 g.DrawString(PrintLine(), drawFont1, drawBrush, (float)0, (float)(vpos1 + 5));
                                 gruptotal = 0;
                                 vpos1 += 24;
                                 startposition += 24;
                             }
-                            g.DrawString(dt.Rows[j]["PartyName"].ToString(), drawFontArial14Bold, drawBrush, (float)13, (float)vpos1, drawFormatLeft);
+                            g.DrawString(dt.Rows[j]["PartyName"].ToString(), drawFontArial9Bold, drawBrush, (float)13, (float)vpos1, drawFormatLeft);
                             i = 1;
                         }
 
@@ -914,14 +914,14 @@ namespace ChequePrintingSoftware
                             {
                                 startposition = 50;
                                 e.HasMorePages = true;
-                                g.DrawString("Page :" + page + "", drawFontArial14Bold, drawBrush, 800, (float)(vpos1 + 20), drawFormatRight);
-                                g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial14Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
+                                g.DrawString("Page :" + page + "", drawFontArial9Bold, drawBrush, 800, (float)(vpos1 + 20), drawFormatRight);
+                                g.DrawString("Date :" + date.ToString("dd/MM/yyyy hh:mm"), drawFontArial9Bold, drawBrush, 13, (float)(vpos1 + 20), drawFormatLeft);
                                 return;
                             }
                             vpos1 += 23;
                             startposition += 28;
-                            g.DrawString("Total : ", drawFontArial14Bold, drawBrush, (float)700, (float)vpos1, drawFormatRight);
-                            g.DrawString(string.Format("{0:0.00}", gruptotal), drawFontArial14Bold, drawBrush, (float)815, (float)vpos1, drawFormatRight);
+                            g.DrawString("Total : ", drawFontArial9Bold, drawBrush, (float)700, (float)vpos1, drawFormatRight);
+                            g.DrawString(string.Format("{0:0.00}", gruptotal), drawFontArial9Bold, drawBrush, (float)815, (float)vpos1, drawFormatRight);
                         }
                     }
                     vpos1 += 3;
@@ -934,11 +934,11 @@ namespace ChequePrintingSoftware
                     j = 0;
                     g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                     vpos1 += 13;
-                    g.DrawString("Grand Total", drawFontArial14Bold, drawBrush, (float)680, (float)vpos1, drawFormatRight);
-                    g.DrawString(string.Format("{0:0.00}", grandtotalamt), drawFontArial14Bold, drawBrush, (float)815, (float)vpos1, drawFormatRight);
+                    g.DrawString("Grand Total", drawFontArial9Bold, drawBrush, (float)680, (float)vpos1, drawFormatRight);
+                    g.DrawString(string.Format("{0:0.00}", grandtotalamt), drawFontArial9Bold, drawBrush, (float)815, (float)vpos1, drawFormatRight);
                     vpos1 += 3;
                     g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
-                    g.DrawString("Page " + page + "", drawFontArial14Bold, drawBrush, (float)800, (float)(vpos1 + 20), drawFormatRight);
+                    g.DrawString("Page " + page + "", drawFontArial9Bold, drawBrush, (float)800, (float)(vpos1 + 20), drawFormatRight);
 
                     page = 0;
                     gruptotal = 0;
@@ -1004,16 +1004,16 @@ namespace ChequePrintingSoftware
 
                 if (cdt.Rows.Count > 0)
                 {
-                    g.DrawString("Cheque Missing Statement", drawFontArial16Bold, drawBrush, new RectangleF(0, 10, 826, 1169), centerformat);
-                    g.DrawString(cdt.Rows[0]["CompanyName"].ToString(), drawFontArial16Bold, drawBrush, new RectangleF(0, 30, 826, 1169), centerformat);
+                    g.DrawString("Cheque Missing Statement", drawFontArial10Bold, drawBrush, new RectangleF(0, 10, 826, 1169), centerformat);
+                    g.DrawString(cdt.Rows[0]["CompanyName"].ToString(), drawFontArial10Bold, drawBrush, new RectangleF(0, 30, 826, 1169), centerformat);
                     g.DrawString(cdt.Rows[0]["CompanyAddress"].ToString(), drawFont1, drawBrush, new RectangleF(0, 55, 826, 1169), centerformat);
                     vpos1 += 80;
                     g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                     vpos1 += 20;
-                    g.DrawString("Bank Name", drawFontArial16Bold, drawBrush, (float)15, (float)vpos1, drawFormatLeft);
-                    g.DrawString("No", drawFontArial16Bold, drawBrush, (float)200, (float)vpos1, drawFormatRight);
-                    g.DrawString("Cheque Book", drawFontArial16Bold, drawBrush, (float)310, (float)vpos1, drawFormatRight);
-                    g.DrawString("Missing Cheque", drawFontArial16Bold, drawBrush, (float)360, (float)vpos1, drawFormatLeft);
+                    g.DrawString("Bank Name", drawFontArial10Bold, drawBrush, (float)15, (float)vpos1, drawFormatLeft);
+                    g.DrawString("No", drawFontArial10Bold, drawBrush, (float)200, (float)vpos1, drawFormatRight);
+                    g.DrawString("Cheque Book", drawFontArial10Bold, drawBrush, (float)310, (float)vpos1, drawFormatRight);
+                    g.DrawString("Missing Cheque", drawFontArial10Bold, drawBrush, (float)360, (float)vpos1, drawFormatLeft);
                     vpos1 += 10;
                     g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                     if (cdt.Rows.Count > 0)
@@ -1062,7 +1062,7 @@ namespace ChequePrintingSoftware
                         {
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 13;
-                            g.DrawString(groupKey, drawFontArial14Bold, drawBrush, 15, (float)vpos1, drawFormatLeft);
+                            g.DrawString(groupKey, drawFontArial9Bold, drawBrush, 15, (float)vpos1, drawFormatLeft);
                             newGroup = "false";
                         }
 
@@ -1114,20 +1114,20 @@ namespace ChequePrintingSoftware
 
                 if (dt.Rows.Count > 0)
                 {
-                    g.DrawString("Canceled Cheque Report", drawFontArial16Bold, drawBrush, new RectangleF(0, 10, 826, 1169), centerformat);
-                    g.DrawString(dt.Rows[0]["CompanyName"].ToString(), drawFontArial16Bold, drawBrush, new RectangleF(0, 30, 826, 1169), centerformat);
+                    g.DrawString("Canceled Cheque Report", drawFontArial10Bold, drawBrush, new RectangleF(0, 10, 826, 1169), centerformat);
+                    g.DrawString(dt.Rows[0]["CompanyName"].ToString(), drawFontArial10Bold, drawBrush, new RectangleF(0, 30, 826, 1169), centerformat);
                     g.DrawString(dt.Rows[0]["CompanyAddress"].ToString(), drawFont1, drawBrush, new RectangleF(0, 55, 826, 1169), centerformat);
 
                     g.DrawString("From:" + dtpFromDate.Value.ToString("dd/MM/yyyy").Replace("/", "-") + "To:" + dtpTodate.Value.ToString("dd/MM/yyyy").Replace("/", "-"), drawFont1, drawBrush, 330, 80);
                     vpos1 += 100;
                     g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                     vpos1 += 20;
-                    g.DrawString("BankName", drawFontArial16Bold, drawBrush, (float)15, (float)vpos1, drawFormatLeft);
-                    g.DrawString("No", drawFontArial16Bold, drawBrush, (float)200, (float)vpos1, drawFormatRight);
-                    g.DrawString("PartyName", drawFontArial16Bold, drawBrush, (float)220, (float)vpos1, drawFormatLeft);
-                    g.DrawString("ChequeNo", drawFontArial16Bold, drawBrush, (float)500, (float)vpos1, drawFormatRight);
-                    g.DrawString("Cheque Date", drawFontArial16Bold, drawBrush, (float)520, (float)vpos1, drawFormatLeft);
-                    g.DrawString("Amount", drawFontArial16Bold, drawBrush, (float)780, (float)vpos1, drawFormatRight);
+                    g.DrawString("BankName", drawFontArial10Bold, drawBrush, (float)15, (float)vpos1, drawFormatLeft);
+                    g.DrawString("No", drawFontArial10Bold, drawBrush, (float)200, (float)vpos1, drawFormatRight);
+                    g.DrawString("PartyName", drawFontArial10Bold, drawBrush, (float)220, (float)vpos1, drawFormatLeft);
+                    g.DrawString("ChequeNo", drawFontArial10Bold, drawBrush, (float)500, (float)vpos1, drawFormatRight);
+                    g.DrawString("Cheque Date", drawFontArial10Bold, drawBrush, (float)520, (float)vpos1, drawFormatLeft);
+                    g.DrawString("Amount", drawFontArial10Bold, drawBrush, (float)780, (float)vpos1, drawFormatRight);
                     vpos1 += 10;
                     if (dt.Rows.Count > 0)
                     {
@@ -1164,7 +1164,7 @@ namespace ChequePrintingSoftware
                         {
                             g.DrawString(PrintLine(), drawFont1, drawBrush, (float)startX, (float)vpos1);
                             vpos1 += 18;
-                            g.DrawString(groupKey, drawFontArial14Bold, drawBrush, 15, (float)vpos1, drawFormatLeft);
+                            g.DrawString(groupKey, drawFontArial9Bold, drawBrush, 15, (float)vpos1, drawFormatLeft);
                             newGroup = "false";
                         }
 
