@@ -25,7 +25,7 @@ namespace ChequePrintingSoftware
         private static int MdiHeight { get { return ChequePrintingSoftware.MdiHeight; } }
         #endregion
 
-        #region extra_designer_or_private_variables_are_defined_here
+        #region controls and fields
         Panel panelCheque;
         Label label18;
         TextBox txtAmount;
