@@ -151,7 +151,7 @@ namespace ChequePrintingSoftware
                             objPrint.ChequeBookId = Convert.ToInt32(Conversion.Val(ddlChqbook.SelectedValue.ToString()));
                         }
                         catch { }
-                        objPrint.Amount = Convert.ToDouble(Conversion.Val(txtAmount.Text));
+                        objPrint.Amount = Conversion.Val(txtAmount.Text);
                         objPrint.AmountSuffix = txtAmountSuffix.Text;
                         objPrint.ChequeNo = txtChequeNo.Text.Trim();
                         if (cbAcpay.Checked == true)
@@ -327,7 +327,7 @@ namespace ChequePrintingSoftware
                     }
                   
                     objPrint.ChequeBookId = Convert.ToInt32(Conversion.Val(ddlChqbook.SelectedValue.ToString()));
-                    objPrint.Amount = Convert.ToDouble(Conversion.Val(txtAmount.Text));
+                    objPrint.Amount = Conversion.Val(txtAmount.Text);
                     objPrint.ChequeNo = txtChequeNo.Text.Trim();
                     if (cbAcpay.Checked == true)
                     {

@@ -612,38 +612,38 @@ namespace ChequePrintingSoftware
 
                         objTemp.AccountPayeeBold = cbPay.Checked ? 1 : 0;
                         objTemp.AccountPayeeFont = ddlPayFont.Text;
-                        objTemp.AccountPayeeLeft = Convert.ToDouble(Conversion.Val(txtPayLeft.Text));
-                        objTemp.AccountPayeeSize = Convert.ToDouble(Conversion.Val(txtPaySize.Text));
-                        objTemp.AccountPayeeTop = Convert.ToDouble(Conversion.Val(txtPayTop.Text));
+                        objTemp.AccountPayeeLeft = Conversion.Val(txtPayLeft.Text);
+                        objTemp.AccountPayeeSize = Conversion.Val(txtPaySize.Text);
+                        objTemp.AccountPayeeTop = Conversion.Val(txtPayTop.Text);
                         objTemp.AmountFont = ddlAmoFont.Text;
                         objTemp.AmountFontBold = cbAmo.Checked ? 1 : 0;
-                        objTemp.AmountFontSize = Convert.ToDouble(Conversion.Val(txtAmoSize.Text));
-                        objTemp.AmountLeft = Convert.ToDouble(Conversion.Val(txtAmoLeft.Text));
-                        objTemp.AmountTop = Convert.ToDouble(Conversion.Val(txtAmoTop.Text));
+                        objTemp.AmountFontSize = Conversion.Val(txtAmoSize.Text);
+                        objTemp.AmountLeft = Conversion.Val(txtAmoLeft.Text);
+                        objTemp.AmountTop = Conversion.Val(txtAmoTop.Text);
                         objTemp.DateFont = ddlDateFont.Text;
                         objTemp.DateFontBold = cbDate.Checked ? 1 : 0;
-                        objTemp.DateFontSize = Convert.ToDouble(Conversion.Val(txtDateSize.Text));
-                        objTemp.DateLeft = Convert.ToDouble(Conversion.Val(txtDateLeft.Text));
-                        objTemp.DateTop = Convert.ToDouble(Conversion.Val(txtDateTop.Text));
+                        objTemp.DateFontSize = Conversion.Val(txtDateSize.Text);
+                        objTemp.DateLeft = Conversion.Val(txtDateLeft.Text);
+                        objTemp.DateTop = Conversion.Val(txtDateTop.Text);
                         objTemp.InwordsFont = ddlWordFont.Text;
                         objTemp.InwordsFontBold = cbWord.Checked ? 1 : 0;
-                        objTemp.InwordsFontSize = Convert.ToDouble(Conversion.Val(txtWordSize.Text));
-                        objTemp.InwordsLeft = Convert.ToDouble(Conversion.Val(txtWordLeft.Text));
-                        objTemp.InwordsTop = Convert.ToDouble(Conversion.Val(txtWordTop.Text));
+                        objTemp.InwordsFontSize = Conversion.Val(txtWordSize.Text);
+                        objTemp.InwordsLeft = Conversion.Val(txtWordLeft.Text);
+                        objTemp.InwordsTop = Conversion.Val(txtWordTop.Text);
                         objTemp.PartyFont = ddlPartyFont.Text;
                         objTemp.PartyFontBold = cbParty.Checked ? 1 : 0;
                         objTemp.Landscape = cbLandscape.Checked ? 1 : 0;
-                        objTemp.PartyFontSize = Convert.ToDouble(Conversion.Val(txtPartySize.Text));
-                        objTemp.PartyNameLeft = Convert.ToDouble(Conversion.Val(txtPartyLeft.Text));
-                        objTemp.PartyNameTop = Convert.ToDouble(Conversion.Val(txtPartyTop.Text));
+                        objTemp.PartyFontSize = Conversion.Val(txtPartySize.Text);
+                        objTemp.PartyNameLeft = Conversion.Val(txtPartyLeft.Text);
+                        objTemp.PartyNameTop = Conversion.Val(txtPartyTop.Text);
                         objTemp.RemarkBold = cbPremark.Checked ? 1 : 0;
                         objTemp.RemarkFont = ddlPremarkFont.Text;
-                        objTemp.RemarkLeft = Convert.ToDouble(Conversion.Val(txtPremarkLeft.Text));
-                        objTemp.RemarkSize = Convert.ToDouble(Conversion.Val(txtPremarkSize.Text));
-                        objTemp.RemarkTop = Convert.ToDouble(Conversion.Val(txtPRemarkTop.Text));
+                        objTemp.RemarkLeft = Conversion.Val(txtPremarkLeft.Text);
+                        objTemp.RemarkSize = Conversion.Val(txtPremarkSize.Text);
+                        objTemp.RemarkTop = Conversion.Val(txtPRemarkTop.Text);
 
-                        objTemp.LeftMargin = Convert.ToDouble(Conversion.Val(txtleftmrg.Text));
-                        objTemp.TopMargin = Convert.ToDouble(Conversion.Val(txttopmrg.Text));
+                        objTemp.LeftMargin = Conversion.Val(txtleftmrg.Text);
+                        objTemp.TopMargin = Conversion.Val(txttopmrg.Text);
 
 
                         // A non-empty txtRowID, filled by Display from an existing template, means
@@ -651,7 +651,7 @@ namespace ChequePrintingSoftware
                         // only when exactly one row is affected.
                         if (txtRowID.Text != "")
                         {
-                            objTemp.RowID = Convert.ToDouble(Conversion.Val(txtRowID.Text));
+                            objTemp.RowID = Conversion.Val(txtRowID.Text);
                             objTemp.ModCPU = objdbl.GetCPUName();
                             objTemp.ModDate = objdbl.GetServerDate();
                             result = objdbl.Update(objTemp, objTemp.Table_name);
